@@ -1,0 +1,59 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.StaticLib;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataTypes.DataTypeAttributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Services.References;
+using CoDIA.Extension.Services.Result;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel;
+using Symbols = EDDOSymbolTable;
+using FBS = EDDODevicePackage110.Library.Inside.IFunction.FBSync;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Attribute dependency that sets the unit label of the slot 1 data 1 value from the transformed
+/// process value unit.
+/// </summary>
+public class C4WHBTR_InputOutputSlot1Data1Value_2_GlobalDep : AttributeDependency
+{
+public override void DoCalculate(CalcInfo calcInfo)
+{
+var d = DataObject as EDDFloatDataObject;
+var ev_TransformedProcessValueUnit = _arguments[0] as EDDEnumerated16DataObject;
+calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
+// Only these four codes change the label. Any other code leaves the previous Unit untouched, but
+// the checks below still run.
+switch(ev_TransformedProcessValueUnit.Value)
+{
+case 251: // mA
+d.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c7d00d-01fb-d2bd-70ce-ce9e332372a3", "mA", "UNIT");
+break;
+case 32989: // No Unit
+d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "12225b71-3f41-69e5-9fd4-c1a680c0e3f9", " ", "UNIT");
+break;
+case 2289: // hz
+d.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c7d00d-01fb-d2bd-70ce-a9d7332372a3", "Hz", "UNIT");
+break;
+// Code 2281 shows the same blank "NoUnit" label as 32989, under its own resource id.
+case 2281:
+d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "21097667-5637-62e6-1334-1016d5344a6f", " ", "UNIT");
+break;
+}
+// Unit and Default are checked after every branch, including when no case matched.
+calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(d, FloatAttribute.Default);
+}
+}
+}

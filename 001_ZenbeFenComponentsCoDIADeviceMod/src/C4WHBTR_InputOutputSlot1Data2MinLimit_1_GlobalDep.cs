@@ -1,0 +1,57 @@
+using CoDIA.Infrastructure.Utilities;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.InformationService.ProcessInformation;
+
+using CoDIA.DataTypes.Recommendations;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.AttributeItems;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjets;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.BasicDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.EDDFramework.AttributeItems;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   /// <summary>
+   /// Sets the unit of the slot 1, data 2 minimum limit from the selected unit code.
+   /// </summary>
+   public class C4WHBTR_InputOutputSlot1Data2MinLimit_1_GlobalDep: AttributeDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
+         // The switch reads Value directly, so argument one must be an EDDEnumerated16DataObject.
+         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument1 as IDataObject);
+ 
+         // Four codes map to a unit text. Any other code keeps the previous Unit.
+         switch(argument1.Value)
+         {
+            case 251://OK DD
+              objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08e9290b3a3", "mA", "UNIT", new object[] {});  
+              break;
+            case 32989: //OK DD
+              // Codes 32989 and 2281 both set a blank unit text, under separate identifiers.
+              objectParameter.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb298369-2025-7dfd-2359-029565d7e4ea", " ", "UNIT", new object[] { });  
+              break;  
+            case 2289: //OKK DD
+              objectParameter.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8c715-03d2-d6cb-a7e3-c08e926beca3", "Hz", "UNIT", new object[] { });  
+              break;
+            case 2281:
+              objectParameter.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6f8ff878-0740-7315-1952-0309c4265440", " ", "UNIT", new object[] { });  
+              break; 
+         }  
+      
+         // Both attributes are flagged after every run, whether or not a case matched.
+         calcInfo.CheckAttribute(objectParameter as IDataObject,"Unit");
+         calcInfo.CheckAttribute(objectParameter as IDataObject,"Default");    
+      }//DoCalculate
+   }//DU dependency
+}

@@ -1,0 +1,59 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.StaticLib;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataTypes.DataTypeAttributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Services.References;
+using CoDIA.Extension.Services.Result;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel;
+using Symbols = EDDOSymbolTable;
+using FBS = EDDODevicePackage110.Library.Inside.IFunction.FBSync;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Attribute dependency that sets the unit label of the slot 2 data 1 maximum limit from the
+/// transformed process value unit.
+/// </summary>
+public class C4WHBTR_InputOutputSlot2Data1MaxLimit_2_GlobalDep : AttributeDependency
+{
+public override void DoCalculate(CalcInfo calcInfo)
+{
+var d = DataObject as EDDFloatDataObject;
+var ev_TransformedProcessValueUnit = _arguments[0] as EDDEnumerated16DataObject;
+calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
+// Only these four codes change the label. Any other code keeps the previous Unit, which is still
+// checked below.
+switch(ev_TransformedProcessValueUnit.Value)
+{
+case 251: // mA
+d.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c7c70d-0dd2-d6cb-a7e3-c08f9390b3a3", "mA", "UNIT");
+break;
+case 32989: // No Unit
+d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fa297b73-2025-7dfd-2359-039665d7e4ea", " ", "UNIT");
+break;
+case 2289: // hz
+d.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c7c70d-0dd2-d6cb-a7e3-c08f936beca3", "Hz", "UNIT");
+break;
+// Code 2281 gets a blank label like 32989, through a separate resource id.
+case 2281:
+d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6e8ff082-0740-7315-1952-040ac4265440", " ", "UNIT");
+break;
+}
+// Unit and Default are checked on every path so that the limit follows the current unit.
+calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(d, FloatAttribute.Default);
+}
+}
+}

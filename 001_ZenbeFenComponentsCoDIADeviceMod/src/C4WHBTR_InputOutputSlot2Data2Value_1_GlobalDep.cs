@@ -1,0 +1,61 @@
+using CoDIA.Infrastructure.Utilities;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.InformationService.ProcessInformation;
+
+using CoDIA.DataTypes.Recommendations;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.AttributeItems;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjets;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.BasicDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.EDDFramework.AttributeItems;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{ 
+   /// <summary>
+   /// Sets the engineering unit of the slot 2, data 2 value from the unit code selected in the
+   /// first argument.
+   /// </summary>
+   public class C4WHBTR_InputOutputSlot2Data2Value_1_GlobalDep: AttributeDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+        {
+          EDDFloatDataObject objectParameter = DataObject as EDDFloatDataObject;
+          // Argument one must be an EDDEnumerated16DataObject, because the switch reads its Value
+          // directly.
+          EDDEnumerated16DataObject argument1 = _arguments[0] as EDDEnumerated16DataObject;
+          calcInfo.CheckArgument(argument1 as IDataObject);
+ 
+          // Four codes map to a unit text, each with its own identifier string. A code outside
+          // these four leaves Unit as it was.
+          switch (argument1.Value)
+          {
+              case 251: //Dropdown value is the same than DD file index 251
+                  objectParameter.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8d00d-01fb-d2bd-6fce-ce9e342372a3", "mA", "UNIT", new object[] { });
+                  break;
+              case 32989: //Ø in utf8-Dropdown value is the same than DD file index 32989
+                  // This case and 2281 both give a blank unit, under separate identifiers.
+                  objectParameter.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "13225b71-3f41-69e4-9fd4-c1a780c0e3f9", " ", "UNIT", new object[] { });
+                  break;
+              case 2289: //Hz -Dropdown value is the same than DD file index 2289
+                  objectParameter.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8d00d-01fb-d2bd-6fce-a9d7342372a3", "Hz", "UNIT", new object[] { });
+                  break;
+
+              case 2281: //% -Dropdown value is the same than DD file index 2281
+                  objectParameter.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "22097667-5637-62e5-1334-1017d5344a6f", " ", "UNIT", new object[] { });
+                  break;
+          }
+
+          // Unit and Default are reported as changed after the switch, even when no case matched.
+          calcInfo.CheckAttribute(objectParameter as IDataObject, "Unit");
+          calcInfo.CheckAttribute(objectParameter as IDataObject, "Default");
+      }//DoCalculate
+   }//DU dependency
+}

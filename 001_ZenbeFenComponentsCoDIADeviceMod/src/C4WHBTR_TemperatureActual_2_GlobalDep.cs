@@ -1,0 +1,61 @@
+using System.Diagnostics;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.StaticLib;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataTypes.DataTypeAttributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Services.References;
+using CoDIA.Extension.Services.Result;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel;
+using Symbols = EDDOSymbolTable;
+using FBS = EDDODevicePackage110.Library.Inside.IFunction.FBSync;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Attribute dependency that copies the description of the selected temperature unit onto this
+/// value.
+/// </summary>
+public class C4WHBTR_TemperatureActual_2_GlobalDep : AttributeDependency
+{
+public override void DoCalculate(CalcInfo calcInfo)
+{
+var d = DataObject as EDDFloatDataObject;
+var ev_TemperatureUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
+
+// Unit-Dependency 
+Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+
+calcInfo.CheckArgument(ev_TemperatureUnitEnum);
+
+// GetCurrentItem returns null when the stored enumeration value has no list item. The unit then
+// stays as it was and only an error is logged.
+var defaultValue = ev_TemperatureUnitEnum.GetCurrentItem(); 
+if (defaultValue != null)
+{
+// The item description is used directly as the unit label shown next to the value.
+d.Unit = defaultValue.Description;
+}
+else
+{
+Log.Error(this, "Current item is null! DataObject: " + ev_TemperatureUnitEnum.Tag);
+}
+
+// Both checks run on either path, so a failed lookup still reports Unit and Default.
+calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+
+
+calcInfo.CheckAttribute(d, FloatAttribute.Default);
+}
+}
+}

@@ -1,0 +1,141 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects;
+using CoDIA.Services.ParameterCommunication;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Interfaces.Frameworks.Tags;
+using CoDIA.Extension.Interfaces.Frameworks.UnitSystemManager;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.PresentationData;
+using CoDIA.Extension.Interfaces.Frameworks.ParameterCommunication;
+using CoDIA.Extension.Services.ParameterCommunication.Events;
+using CoDIA.Services.Data;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Services.Data.Model;
+using System.ComponentModel;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Data;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Tags;
+using CoDIA.Extension.Interfaces.Frameworks.Tags.TagDatastructure;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Sets visibility, printability, device write access and the offered enumeration items of the
+	/// second burst device variable code from seven device values read in a fixed argument order.
+	/// </summary>
+	public class HBM_BurstDeviceVariableCode2_2_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+        /// This function is called when the dependency is evaluated
+		/// @param	calcInfo	A Object containing the information about the calculation ordering
+        /// @return	None
+        /// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+
+			EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject; 
+
+			#region Read dependent device variables
+			// Argument positions must match the order in which the dependency was registered; a
+			// wrong position makes the cast yield null and the first property access throw.
+			EDDEnumerated8DataObject burstCommandDataObject = _arguments[0] as EDDEnumerated8DataObject;
+			EDDU8DataObject burstDeviceVariableCode2DataObject = _arguments[1] as EDDU8DataObject;
+			EDDEnumerated16DataObject swVersion1DataObject = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject burstPressureUnitCodeDataObject = _arguments[3] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated32DataObject swOptionDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
+			EDDBitEnumerated32DataObject hbmSupportedVariablesDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
+
+			#endregion Read dependent device variables
+
+			#region Set device online state
+			// Marks offline parameters read-only up front; the write-protection block below sets
+			// the flag again, so both must agree on the offline case.
+			if (!calcInfo.IsParameterOnline(dataObject)) { dataObject.IsDeviceWritable = false; } 
+			#endregion Set device online state
+
+			Log.Debug(this, "IsVisible Dependency: IsBurstCommand9Or33");
+			// Each CheckArgument comes before its value is read, so the framework sees every input
+			// this dependency relies on.
+			calcInfo.CheckArgument(burstCommandDataObject);
+			// The setting is shown and printed only when the burst command is 9 or 33; any other
+			// command hides it and leaves it out of printouts.
+			if ((burstCommandDataObject.Value == 33 
+			|| burstCommandDataObject.Value == 9))
+			{
+				dataObject.IsVisible = true;
+				dataObject.IsPrintable = true;
+			}
+			else
+			{
+				dataObject.IsVisible = false;
+				dataObject.IsPrintable = false;
+			}
+
+			// Reports that visibility and printability may have changed, so it must follow both
+			// assignments.
+			calcInfo.CheckAttribute(dataObject, "Validity");
+
+			#region Write Protection Dependencies
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start WriteProtection Dependency");
+			calcInfo.CheckArgument(communicationStatusDataObject);
+			// Writable only when bits 0x100 and 0x200 of the communication status are both clear;
+			// either bit set forces read-only, even online. Example: status 0x0300 or 0x0100 gives
+			// read-only, 0x0000 gives writable when online.
+			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			{
+			 	if (!calcInfo.IsParameterOnline(dataObject)) 
+			 		dataObject.IsDeviceWritable = false; 
+			 	else 
+			 		dataObject.IsDeviceWritable = true; 
+			}
+			else
+			{
+			 	dataObject.IsDeviceWritable = false;
+			}
+
+			// Reports the write-access result, so it must follow every assignment to
+			// IsDeviceWritable above.
+			calcInfo.CheckAttribute(dataObject,"Handling");
+			#endregion
+
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start IsDynamicEnum Dependency: IsSwOptionDensity");
+			calcInfo.CheckArgument(swOptionDataObject);
+			// Enumeration item 3 is offered only while bit 0x100 of the software option is set.
+			if ((swOptionDataObject.Value & 0x100) == 0x100)
+			{
+				dataObject.SetItemValidity(3, true);
+			}
+			else
+			{
+				dataObject.SetItemValidity(3, false);
+			}
+
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
+			calcInfo.CheckArgument(swVersion1DataObject);
+			calcInfo.CheckArgument(hbmSupportedVariablesDataObject);
+			calcInfo.CheckArgument(burstPressureUnitCodeDataObject);
+			calcInfo.CheckArgument(burstDeviceVariableCode2DataObject);
+			// Item 8 is offered whenever the software version is not 33004. For 33004 it also
+			// needs bit 0x4000 of the supported variables, a unit code other than 33138 and this
+			// code equal to 1; otherwise it is withdrawn.
+			if (swVersion1DataObject.Value != 33004
+			|| ((hbmSupportedVariablesDataObject.Value & 0x4000) == 0x4000
+			&& burstPressureUnitCodeDataObject.Value != 33138
+			&& burstDeviceVariableCode2DataObject.Value == 1))
+			{
+				dataObject.SetItemValidity(8, true);
+			}
+			else
+			{
+				dataObject.SetItemValidity(8, false);
+			}
+
+			// Reports the changed item validity; it comes last so both item rules above are
+			// already applied.
+			calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
+
+		}
+		}
+	}

@@ -1,0 +1,133 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects;
+using CoDIA.Services.ParameterCommunication;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Interfaces.Frameworks.Tags;
+using CoDIA.Extension.Interfaces.Frameworks.UnitSystemManager;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.PresentationData;
+using CoDIA.Extension.Interfaces.Frameworks.ParameterCommunication;
+using CoDIA.Extension.Services.ParameterCommunication.Events;
+using CoDIA.Services.Data;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Services.Data.Model;
+using System.ComponentModel;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Data;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Tags;
+using CoDIA.Extension.Interfaces.Frameworks.Tags.TagDatastructure;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Same rules as for the second and third codes, applied to the fourth burst device variable
+	/// code, with the mass unit code as one of its inputs.
+	/// </summary>
+	public class HBM_BurstDeviceVariableCode4_2_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+        /// This function is called when the dependency is evaluated
+		/// @param	calcInfo	A Object containing the information about the calculation ordering
+        /// @return	None
+        /// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+
+			EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject; 
+
+			#region Read dependent device variables
+			// Argument positions must match the registration order; a mismatch makes the cast
+			// yield null and the first property access throw.
+			EDDEnumerated8DataObject burstCommandDataObject = _arguments[0] as EDDEnumerated8DataObject;
+			EDDU8DataObject burstDeviceVariableCode4DataObject = _arguments[1] as EDDU8DataObject;
+			EDDEnumerated16DataObject swVersion3DataObject = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject burstMassUnitCodeDataObject = _arguments[3] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated32DataObject swOptionDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
+			EDDBitEnumerated32DataObject hbmSupportedVariablesDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
+
+			#endregion Read dependent device variables
+
+			#region Set device online state
+			// Offline parameters start read-only; the write-protection block below keeps them
+			// read-only.
+			if (!calcInfo.IsParameterOnline(dataObject)) { dataObject.IsDeviceWritable = false; } 
+			#endregion Set device online state
+
+			Log.Debug(this, "IsVisible Dependency: IsBurstCommand9Or33");
+			calcInfo.CheckArgument(burstCommandDataObject);
+			// Shown and printed only for burst command 9 or 33.
+			if ((burstCommandDataObject.Value == 33 
+			|| burstCommandDataObject.Value == 9))
+			{
+				dataObject.IsVisible = true;
+				dataObject.IsPrintable = true;
+			}
+			else
+			{
+				dataObject.IsVisible = false;
+				dataObject.IsPrintable = false;
+			}
+
+			// Must follow the visibility and printability assignments.
+			calcInfo.CheckAttribute(dataObject, "Validity");
+
+			#region Write Protection Dependencies
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_2 start WriteProtection Dependency");
+			calcInfo.CheckArgument(communicationStatusDataObject);
+			// Read-only if communication status bit 0x100 or 0x200 is set; otherwise writable only
+			// online. Example: 0x0100 gives read-only.
+			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			{
+			 	if (!calcInfo.IsParameterOnline(dataObject)) 
+			 		dataObject.IsDeviceWritable = false; 
+			 	else 
+			 		dataObject.IsDeviceWritable = true; 
+			}
+			else
+			{
+			 	dataObject.IsDeviceWritable = false;
+			}
+
+			// Must follow every assignment to IsDeviceWritable.
+			calcInfo.CheckAttribute(dataObject,"Handling");
+			#endregion
+
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_2 start IsDynamicEnum Dependency: IsSwOptionDensity");
+			calcInfo.CheckArgument(swOptionDataObject);
+			// Item 3 is offered only while software option bit 0x100 is set.
+			if ((swOptionDataObject.Value & 0x100) == 0x100)
+			{
+				dataObject.SetItemValidity(3, true);
+			}
+			else
+			{
+				dataObject.SetItemValidity(3, false);
+			}
+
+			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_2 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
+			calcInfo.CheckArgument(swVersion3DataObject);
+			calcInfo.CheckArgument(hbmSupportedVariablesDataObject);
+			calcInfo.CheckArgument(burstMassUnitCodeDataObject);
+			calcInfo.CheckArgument(burstDeviceVariableCode4DataObject);
+			// Item 8 is always offered unless the software version is 33004. Then it needs bit
+			// 0x4000, a mass unit code other than 33138 and this code equal to 1.
+			if (swVersion3DataObject.Value != 33004
+			|| ((hbmSupportedVariablesDataObject.Value & 0x4000) == 0x4000
+			&& burstMassUnitCodeDataObject.Value != 33138
+			&& burstDeviceVariableCode4DataObject.Value == 1))
+			{
+				dataObject.SetItemValidity(8, true);
+			}
+			else
+			{
+				dataObject.SetItemValidity(8, false);
+			}
+
+			// Runs after both item rules so the reported list is complete.
+			calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
+
+		}
+		}
+	}

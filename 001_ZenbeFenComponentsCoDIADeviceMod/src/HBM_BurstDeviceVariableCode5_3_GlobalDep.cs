@@ -1,0 +1,109 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Attribute rule for one burst-message device-variable slot. It sets visibility, printability,
+    /// device writability and the validity of enumeration items 3 and 8 from seven arguments.
+    /// </summary>
+    public class HBM_BurstDeviceVariableCode5_3_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Each block reads its arguments through CheckArgument, then reports the changed attribute
+        /// group through CheckAttribute. Keep each pair with its block when reordering.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+           EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
+// The casts rely on the argument order 0 to 6 being registered exactly as listed. A different
+// order or type throws InvalidCastException here.
+EDDEnumerated8DataObject argIsBurstCommand9_0 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argHBM_BurstCommand9PreambleExtension = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject arg_HBTMonitoringMode_0 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argWriteProtectionDisplay = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argDevOptExtend = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject arg_PowerLineFrequency_0 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+if (!calcInfo.IsParameterOnline(target))
+{
+	target.IsDeviceWritable=(false);
+}
+
+
+
+Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
+calcInfo.CheckArgument(argIsBurstCommand9_0);
+// Only the exact value 9 shows the slot. Every other value hides it and leaves it out of
+// printouts.
+if (argIsBurstCommand9_0.Value==(9))
+{
+	target.IsVisible=(true);
+	target.IsPrintable=(true);
+}
+else
+{
+	target.IsVisible=(false);
+	target.IsPrintable=(false);
+}
+calcInfo.CheckAttribute(target,"Validity");
+
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start WriteProtection Dependency");
+calcInfo.CheckArgument(argWriteProtectionDisplay);
+// Writing is blocked if either bit 0x100 or bit 0x200 is set. For example, 0 allows writing, while
+// 256, 512 or 768 block it.
+if ((argWriteProtectionDisplay.Value&(256))!=(256)&&(argWriteProtectionDisplay.Value&(512))!=(512))
+{
+	// Even with both bits clear, the slot is writable only while the parameter is online.
+	if (!calcInfo.IsParameterOnline(target))
+	{
+		//T_IsDeviceWritableWriteProtection
+		target.IsDeviceWritable=(false);
+	}
+	else
+	{
+		target.IsDeviceWritable=(true);
+	}
+}
+else
+{
+	//T_IsDeviceWritableWriteProtection
+	target.IsDeviceWritable=(false);
+}
+calcInfo.CheckAttribute(target,"Handling");
+
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
+calcInfo.CheckArgument(argDevOptExtend);
+// Item 3 is offered only when bit 0x100 of the option mask is set. For example, 0x1100 enables it
+// and 0x1000 does not.
+if ((argDevOptExtend.Value&(256))==(256))
+{
+	target.SetItemValidity(3,true);
+}
+else
+{
+	target.SetItemValidity(3,false);;
+}
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
+calcInfo.CheckArgument(arg_HBTMonitoringMode_0);
+calcInfo.CheckArgument(arg_PowerLineFrequency_0);
+calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode);
+calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension);
+// Item 8 is valid when the monitoring mode differs from 33004. It is also valid when bit 0x4000 is
+// set, the second mode is not 33138 and the extension byte is exactly 1. The && group binds
+// tighter than ||, so all three must hold together.
+if (arg_HBTMonitoringMode_0.Value!=(33004)||((arg_PowerLineFrequency_0.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode.Value!=(33138)&&argHBM_BurstCommand9PreambleExtension.Value==
+(1)))
+{
+	target.SetItemValidity(8,true);
+}
+else
+{
+	target.SetItemValidity(8,false);;
+}
+calcInfo.CheckAttribute(target,"EDDEnumerationlist");
+
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Slot 8_3 applies the same rules as the other slot classes, with its own log texts.
+    /// </summary>
+    public class HBM_BurstDeviceVariableCode8_3_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Attribute groups are reported in the order Validity, Handling, EDDEnumerationlist.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+           EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
+// Argument order 0 to 6 and the data-object types must match the registration, or the casts throw.
+EDDEnumerated8DataObject argIsBurstCommand9_0_2 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argHBM_BurstCommand9PreambleExtension_2 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject arg_HBTMonitoringMode_0_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode_2 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argWriteProtectionDisplay_2 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argDevOptExtend_2 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject arg_PowerLineFrequency_0_2 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+if (!calcInfo.IsParameterOnline(target))
+{
+	target.IsDeviceWritable=(false);
+}
+
+
+
+Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
+calcInfo.CheckArgument(argIsBurstCommand9_0_2);
+// Only the exact value 9 shows and prints this slot.
+if (argIsBurstCommand9_0_2.Value==(9))
+{
+	target.IsVisible=(true);
+	target.IsPrintable=(true);
+}
+else
+{
+	target.IsVisible=(false);
+	target.IsPrintable=(false);
+}
+calcInfo.CheckAttribute(target,"Validity");
+
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start WriteProtection Dependency");
+calcInfo.CheckArgument(argWriteProtectionDisplay_2);
+// A set bit at 0x100 or 0x200 blocks writing. Values such as 512 or 768 do so.
+if ((argWriteProtectionDisplay_2.Value&(256))!=(256)&&(argWriteProtectionDisplay_2.Value&(512))!=(512))
+{
+	// With both bits clear, the slot is writable only while online.
+	if (!calcInfo.IsParameterOnline(target))
+	{
+		//T_IsDeviceWritableWriteProtection
+		target.IsDeviceWritable=(false);
+	}
+	else
+	{
+		target.IsDeviceWritable=(true);
+	}
+}
+else
+{
+	//T_IsDeviceWritableWriteProtection
+	target.IsDeviceWritable=(false);
+}
+calcInfo.CheckAttribute(target,"Handling");
+
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
+calcInfo.CheckArgument(argDevOptExtend_2);
+// Item 3 is enabled only by bit 0x100 of the extended option mask.
+if ((argDevOptExtend_2.Value&(256))==(256))
+{
+	target.SetItemValidity(3,true);
+}
+else
+{
+	target.SetItemValidity(3,false);;
+}
+Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
+calcInfo.CheckArgument(arg_HBTMonitoringMode_0_1);
+calcInfo.CheckArgument(arg_PowerLineFrequency_0_2);
+calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode_2);
+calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension_2);
+// Item 8 is valid when the mode is not 33004. It is also valid when bit 0x4000 is set, the second
+// mode is not 33138 and the extension byte is 1.
+if (arg_HBTMonitoringMode_0_1.Value!=(33004)||((arg_PowerLineFrequency_0_2.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode_2.Value!=(33138)&& argHBM_BurstCommand9PreambleExtension_2.Value==(1)))
+{
+	target.SetItemValidity(8,true);
+}
+else
+{
+	target.SetItemValidity(8,false);;
+}
+calcInfo.CheckAttribute(target,"EDDEnumerationlist");
+
+        }
+    }
+}
