@@ -170,7 +170,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ConditionalReferences.Constrain
 namespace CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataObjects.Attributes { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Multipliers { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Converters { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectContainers.ProtocolSpecific.ExtendedFunctionObjectGroup.HART { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectDefRoot { internal class NamespacePlaceholder { } }
@@ -214,7 +213,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework { internal class Name
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CommonDataObjects.DevInsp { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectRelations { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataviewOptions { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.EventArgs { internal class NamespacePlaceholder { } }
@@ -229,7 +227,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.InterfaceImplementati
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.InterfaceImplementations.DataObjectXmlComparers { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.InterfaceImplementations.DataObjectXmlComparers.EDD { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.InterfaceImplementations.DataObjectXmlComparers.U32.Attributes { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Predefined { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Predefined.Validation { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Proxies { internal class NamespacePlaceholder { } }
@@ -269,7 +266,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ModbusRTU { in
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.DataTypes { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules.Dependencies { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculation { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions { internal class NamespacePlaceholder { } }
@@ -437,7 +433,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Providers.Collections { inte
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProxiedObjectData { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Rules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.SmartRules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.StaticParameters { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.SubunitSpecificItems.SUB_THP02 { internal class NamespacePlaceholder { } }
@@ -573,7 +568,6 @@ namespace CoDIA.Frameworks.CommunicationModel.HostApplications.Maintenance { int
 namespace CoDIA.Frameworks.CommunicationModel.Protocols { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.CommunicationModel.ProxyServers { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.CommunicationModel.Services { internal class NamespacePlaceholder { } }
-namespace CoDIA.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DataTypes { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { internal class NamespacePlaceholder { } }
