@@ -12,6 +12,16 @@ namespace FrameHost
         public static readonly Dictionary<string, Action<Session, string[], TextWriter>> Commands =
             new Dictionary<string, Action<Session, string[], TextWriter>>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>Each part of the host registers its commands in a static Register() method.</summary>
+        static Program()
+        {
+            foreach (var type in typeof(Program).Assembly.GetTypes())
+            {
+                var register = type.GetMethod("Register", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, Type.EmptyTypes, null);
+                if (register != null && type != typeof(Program)) register.Invoke(null, null);
+            }
+        }
+
         public static int Main(string[] args)
         {
             var session = new Session();
