@@ -32,6 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// readonly pins the container reference once the object is constructed, but the parameters
 		/// inside it can still change.
 		/// </summary>
-		public readonly DatasetParameterContainer Parameters =  new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonDatasetContainers.DatasetParameterContainer(NoAttribute);
+		public readonly DatasetParameterContainer Parameters =  new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
     }
 }
