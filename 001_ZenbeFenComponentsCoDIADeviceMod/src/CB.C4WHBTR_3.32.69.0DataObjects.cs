@@ -19,11 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// <summary>
 		/// I/O module 1 type
 		/// </summary>
-		public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_3;
 		/// <summary>
 		/// I/O module 2 type
 		/// </summary>
-		public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_3;
 
 		/// <summary>
 		/// Attributes for 'I/O module'.

@@ -7,26 +7,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// This value is refreshed after writes to the history counter or the calibration
         /// confirmation.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject C4W_ZeroPoint_1;
         
         /// <summary>
         /// This string is re-read as part of the history refresh triggered by the counter or the
         /// confirmation.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeString_1;
         
         /// <summary>
         /// This limit is an input to the hour dependency and is refreshed after each hour write.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
         
         /// <summary>
         /// This limit is refreshed after writes to the day or the month, since both bound the day
         /// range.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalLoLimitHours_1;
         
@@ -34,19 +30,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// The declared range covers the full unsigned 32-bit span, so U32MinMaxRule never rejects
         /// a counter value.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject Dev_CalHistoryCounter_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalTimeDay_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
         
         /// <summary>
         /// This locking state is an input to most of the parameter dependencies in this container.
         /// Changing its type or name affects every dependency that lists it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The range is declared dynamic. The 0..255 pair is only the full byte span, and the

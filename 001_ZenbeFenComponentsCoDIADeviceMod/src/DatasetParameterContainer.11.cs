@@ -48,22 +48,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Software option overview: the density damping and measured density parameters depend on
         /// it.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = default(EDDBitEnumerated32DataObject);
         
         /// <summary>
         /// STD_LockingState_1 appears in the dependency list of every user-editable parameter in
         /// this file. The live values (status bytes, corrected volume flow, density) do not list
         /// it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = default(EDDBitEnumerated16DataObject);
         
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = default(EDDEnumerated16DataObject);
         
-        public EDDEnumerated16DataObject SU_Density_1 = default(EDDEnumerated16DataObject);
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1 = default(EDDEnumerated16DataObject);
         
-        public EDDEnumerated16DataObject SU_MassFlow_1 = default(EDDEnumerated16DataObject);
         
         /// <summary>
         /// Location string: the regex allows only printable ASCII (U+0020 to U+007E) and U+00A1 to

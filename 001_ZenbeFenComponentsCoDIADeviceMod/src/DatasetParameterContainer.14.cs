@@ -30,15 +30,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Dependency-source fields. The DependencyAttribute entries below refer to these by name,
         /// so their spelling has to stay in step with those strings.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_PromassQ_1;
         public EDDU8DataObject C4W_Mode2OscillationControl_1;
         public EDDEnumerated8DataObject HBM_BurstCommand_1;
         public EDDEnumerated8DataObject HBM_BurstCommand_2;
         public EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
         public EDDEnumerated16DataObject HBT_MonitoringMode_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute set for burst variable 5 of the first burst message. The "_1" suffix pairs it

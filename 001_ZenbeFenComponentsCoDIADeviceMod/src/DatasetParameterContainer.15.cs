@@ -42,25 +42,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region DatasetParameter DatasetParameter 
         
-        public EDDEnumerated16DataObject C4W_PromassQ_1;
         
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         
-        public EDDEnumerated8DataObject HBM_BurstCommand_2;
         
-        public EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
         
         public EDDEnumerated8DataObject HBM_BurstCommand_3;
         
         public EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
         
-        public EDDEnumerated16DataObject HBT_MonitoringMode_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Trigger level for burst message 2, a float that is not visible by default. The default

@@ -30,27 +30,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "C4WHBTR_InputOutputSlot1Type_1". The compiler does not check that string, so a rename
         /// must be made in both places.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_1;
 
         /// <summary>
         /// Three slot 2 dependencies list this field by name: the maximum limit, the value and the
         /// unit lookup through their GlobalDep types. Renaming it means updating each string.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_1;
         /// <summary>
         /// The density value's dependency refers to this bit-enumerated field by its exact name
         /// string. Keep the name and the string in step.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// The temperature verification value depends on this field through the string
         /// "SU_Temperature_1".
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// The density verification value depends on this field through the string "SU_Density_1".
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 		/// <summary>
 		/// Builds the attributes for the damping verification value, HART number 1302. It has no
 		/// unit attribute and no default, and it is not persisted.

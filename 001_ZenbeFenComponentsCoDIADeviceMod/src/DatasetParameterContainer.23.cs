@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// field by string in its DependencyAttribute, so renaming the field breaks that link
 		/// without a compile error.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_1;
 		/// <summary>
 		/// Decorators for slot 2 value 2. The DependencyAttribute names its source field as a
 		/// string, and that string must match a field declared in this class. The value is only
@@ -50,13 +49,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// C4WHBTR_InputOutputSlot2Data2MinLimit_1 name it by string as their dependency source, so
 		/// keep the name in step with those attributes.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_1;
 		/// <summary>
 		/// Slot 1 type for the second dataset, the counterpart of C4WHBTR_InputOutputSlot1Type_1.
 		/// C4WHBTR_InputOutputSlot1Data2Value_2 names it by string, so a rename must be made there
 		/// as well.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_2;
 		/// <summary>
 		/// Decorators for the verification mode, which is read only. The U16 default must be one of
 		/// the entries of VerificationMode_ENUM16, or EDDEnumValidationRule will reject it.
@@ -126,7 +123,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Enumerated value that C4WHBTR_MassFlowActual_2 names by string as its dependency source,
 		/// alongside its dynamic unit.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
 		/// <summary>
 		/// Decorators for the HBSI verification result. This method and the other result lists
 		/// below all share VerificationResult_ENUM16 and the same U16 default, so a change to that

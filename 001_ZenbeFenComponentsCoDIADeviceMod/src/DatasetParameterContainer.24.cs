@@ -35,16 +35,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Density is the only entry that depends on this bit-enumerated field as well as on its
         /// unit selector. Keep both names in that dependency list.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// The electronics temperature and the process temperature verification value both name
         /// this field as a dependency.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// The density verification value names this field as a dependency.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
 /// <summary>
 /// Lateral mode oscillation frequency. The unit is fixed to Hz instead of depending on a unit

@@ -29,12 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// refer to as a string. Renaming it without updating those strings breaks the link, and
         /// the compiler won't catch it.
         /// </summary>
-        public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_2;
         /// <summary>
         /// Its field name is the dependency key for the Slot2 attribute lists, so it must stay in
         /// step with the "C4WHBTR_InputOutputSlot2Type_2" strings below.
         /// </summary>
-        public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_2;
 
 		/// <summary>
 		/// Each *_Attrs method is expression-bodied and builds a new array, so every call returns

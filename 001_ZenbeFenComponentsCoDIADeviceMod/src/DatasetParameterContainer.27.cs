@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Declared as fields so dependency strings can name them. Each name must match the strings
         /// used in the DependencyAttribute entries below.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_3;
         
         /// <summary>
         /// The string "C4WHBTR_ExternVerificationFlags_3" in the DependencyAttribute of
@@ -19,21 +18,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject C4WHBTR_ExternVerificationFlags_3;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_3;
         
         /// <summary>
         /// Referenced only as the second dependency source of C4WHBTR_DensityActual_3.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Unit selector shared by the electronics and process temperature values.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
         
         /// <summary>
         /// Builds a new attribute array on every call, so callers share no instances. The

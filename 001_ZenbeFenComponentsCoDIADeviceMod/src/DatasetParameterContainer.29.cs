@@ -35,8 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// STD_SWOptionActiveOverview_1 and STD_LockingState_1 are inputs to several dependency
         /// classes below. Changing their type affects every parameter that lists them.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// The same register layout is repeated in _1, _2 and _3 variants of one data set. Only the

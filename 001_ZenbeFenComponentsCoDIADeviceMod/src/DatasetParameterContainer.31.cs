@@ -29,8 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDI32DataObject LocalUserLevel;
 		public EDDU8DataObject MDI_ModuleAvailable_1;
 		public EDDU8DataObject MDI_ModuleAvailable_2;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 /// <summary>
 /// Heartbeat monitoring mode is hidden, defaults to 33004, and only accepts entries listed in

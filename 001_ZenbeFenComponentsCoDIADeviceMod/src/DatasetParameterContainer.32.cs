@@ -25,11 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Dataset name shared by every parameter marked with DatasetAffinity. Renaming it splits
 		/// those parameters across datasets.
 		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "UpdownloadDatasetParameter";
 		#endregion
 		
 		#region Data objects attribute arrays
-		public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject();
 		
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_2_Attrs()
 		{
@@ -51,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(3, 4),
 				};
 		}
-		public EDDU16DataObject PFS_PulseSimulationValue_1 = new EDDU16DataObject();
 		
 		/// <summary>
 		/// Number of pulses output during simulation, full ushort range 0-65535. Not persisted, so
@@ -73,10 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 				};
 		}
-		public EDDEnumerated16DataObject PFS_StateSimulationValue_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject();
-		public EDDFloatDataObject PFS_FrequencySimulationValue_1 = new EDDFloatDataObject();
-		public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject();
 		
 		/// <summary>
 		/// Frequency output measuring mode, enum at HART address 0x3d7, stored with the up/download
@@ -99,7 +92,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 				};
 		}
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = new EDDEnumerated16DataObject();
 		
 		/// <summary>
 		/// End frequency of the frequency output, 0 to 10000 Hz, default at the upper limit.
@@ -126,9 +118,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Pulse simulation mode. PFS_PulseSimulationValue_1 depends on it together with the
 		/// operating mode and locking state.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_1 = new EDDEnumerated16DataObject();
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1 = new EDDEnumerated16DataObject();
-		public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject();
 		
 		/// <summary>
 		/// Module 3 firmware build number at HART address 0x99, index 0x02. Its label says it
@@ -303,7 +292,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Bit-enumerated locking state. Many dependencies above list it, so changes here can
 		/// enable or disable several parameters at once.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 		#endregion
 	}
 	

@@ -29,13 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject PFS_StateMode_1;
 		public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Density_1;
 		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 		public EDDEnumerated16DataObject TIC_TotUnit_1;
 		public EDDEnumerated16DataObject TIC_TotUnit_2;
 		public EDDEnumerated16DataObject TIC_TotUnit_3;

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// returns the decorator attributes that set their HART command, default, limits,
         /// dependencies and access level.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_MonitoringMode_1;
 
         public EDDU16DataObject PFS_PulseSimulationValue_1;
 
@@ -28,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_StateMode_1;
 
         public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
@@ -38,19 +36,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDFloatDataObject PFS_FrequencyMaxValue_1;
 
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
         public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
 
         public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Operating mode decides which of the pulse, frequency and switch settings apply. Changing

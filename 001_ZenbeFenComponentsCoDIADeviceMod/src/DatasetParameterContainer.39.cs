@@ -57,13 +57,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		//
 
 		/// <summary>Access data object PulseFrequencyState_ActInstance.</summary>
-	  	public EDDU32DataObject PulseFrequencyState_ActInstance = null;
 
 		/// <summary>Access data object Dev_HasRealTimeClock_1.</summary>
-	  	public EDDU8DataObject Dev_HasRealTimeClock_1 = null;
 
 		/// <summary>Access data object STD_LockingState_1.</summary>
-	  	public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
 		/// <summary>Access data object SPV_DiagItem1EventCategory_1.</summary>
 	  	public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = null;

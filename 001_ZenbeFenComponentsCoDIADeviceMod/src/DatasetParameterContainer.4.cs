@@ -379,7 +379,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Nearly every writable parameter above lists STD_LockingState_1 as a dependency.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject SU_Temperature_1;
                 

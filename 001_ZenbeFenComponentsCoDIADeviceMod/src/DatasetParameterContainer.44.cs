@@ -11,8 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 /// </summary>
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-	public EDDI32DataObject LocalUserLevel;
-	public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 	#region Attribute support
 

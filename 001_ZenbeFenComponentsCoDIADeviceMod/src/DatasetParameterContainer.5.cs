@@ -7,21 +7,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// so renaming a field means updating every string that names it, or the dependency no
 		/// longer points at this field.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_PromassQ_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_FluidSelection_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_PressureMode_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_DualModeActive_1;
 		/// <summary>
 		/// This is a 32-bit bit-enumerated value, unlike the 16-bit enumerations around it. The
 		/// application-specific parameters and the HBSI value depend on it.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Almost every dependency list below includes this locking state. The only exceptions are
 		/// the HBSI value, the read-only all-time extremes, and the density offset, whose
 		/// dependency names no fields.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// The fixed pressure value lists this field as a dependency next to its
 		/// DynamicUnitAttribute.
@@ -31,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// The measuring tube temperature minimum lists this field as a dependency next to its
 		/// DynamicUnitAttribute.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		
 		/// <summary>
 		/// Builds the attributes for the second oscillation mode control byte. It has no default,

@@ -35,19 +35,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Listed as a dependency of the viscosity reference temperature, coefficient X1,
         /// application specific parameter 8 and HBSI status parameters.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Listed as a dependency by almost every parameter in this container, so a change to its
         /// value reaches most of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Listed as a dependency by the two parameters whose unit is a DynamicUnitAttribute tagged
         /// "temp": the viscosity reference temperature and the electronics temperature minimum.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Listed as a dependency of density setpoint 1, whose unit and range are dynamic.

@@ -25,9 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// DependencyAttribute entries below. The string names in those entries must match these
 		/// field names exactly.
 		/// </summary>
-		public EDDEnumerated16DataObject C4W_PromassQ_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SU_MassFlow_1;
 
 		// Application specific parameter 6 (HART numbers 1138)

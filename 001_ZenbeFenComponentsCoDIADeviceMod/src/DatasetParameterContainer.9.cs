@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// This is the lock state that feeds the GlobalDep dependencies of the writable values
 		/// below.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1;
 

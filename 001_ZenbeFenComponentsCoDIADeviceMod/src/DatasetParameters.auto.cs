@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// compiles cleanly but silently breaks those links.
 		/// </summary>
 		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;

@@ -569,6 +569,7 @@ namespace CoDIA.Frameworks.CommunicationModel.Protocols { internal class Namespa
 namespace CoDIA.Frameworks.CommunicationModel.ProxyServers { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.CommunicationModel.Services { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DataTypes { internal class NamespacePlaceholder { } }
+namespace CoDIA.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DataDictionaries { internal class NamespacePlaceholder { } }

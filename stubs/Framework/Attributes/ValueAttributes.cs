@@ -14,6 +14,13 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
+    /// <summary>A container of a wizard's pages and state; its steps come from the menus.</summary>
+    public partial class WizardContainer : DataObjectContainerBase
+    {
+        public WizardContainer() { }
+        public WizardContainer(AttributesProvider provider) : base(provider) { }
+    }
+
     /// <summary>Which instance a run-time placeholder in a label, help link or dependency stands for.</summary>
     public enum Placeholder { RunTimePlaceholder = 0, All = 1, FailSafeMode = 2 }
 
@@ -31,7 +38,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public abstract class DefaultValueAttributeBase : DataObjectDecoratorAttributeBase
     {
         protected DefaultValueAttributeBase(object value) { DefaultValue = value; }
-        public object DefaultValue { get; private set; }
+        public object DefaultValue { get; protected set; }
         public override void Attach(DataObjectBase target) { if (DefaultValue != null) target.ObjectValue = DefaultValue; }
     }
 
@@ -47,7 +54,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantFloatDefaultAttribute : DefaultValueAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
     public class DynamicFloatDefaultAttribute : DefaultValueAttributeBase
     {
+        public DynamicFloatDefaultAttribute() : base(null) { }
         public DynamicFloatDefaultAttribute(float return_constant) : base(return_constant) { }
+        public float Default { get { return (float)DefaultValue; } set { DefaultValue = value; } }
         public DynamicFloatDefaultAttribute(float return_constant, int instance, int index) : base(return_constant) { Instance = instance; Index = index; }
         public int Instance { get; private set; }
         public int Index { get; private set; }
@@ -68,16 +77,20 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     /// <summary>Text from a resource table, shown by its fallback text.</summary>
     public abstract class TextAttributeBase : DataObjectDecoratorAttributeBase
     {
+        protected TextAttributeBase() { }
         protected TextAttributeBase(LocalizedString text) { Text = text; }
-        public LocalizedString Text { get; private set; }
+        public LocalizedString Text { get; set; }
     }
 
     public class ConstantLabelAttribute : TextAttributeBase
     {
         public ConstantLabelAttribute(string resourceFile, string textId, string uuid, string text, string description) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { }
         public ConstantLabelAttribute(object resxDeviceRevisionID, string ID1, string uid, string labelText, string description) : this((string)resxDeviceRevisionID, ID1, uid, labelText, description) { }
-        public ConstantLabelAttribute(global::System.Resources.ResourceManager resourceManager, string text) : base(new LocalizedString(null, null, null, text)) { }
-        public override void Attach(DataObjectBase target) { target.Label = Text; }
+        public ConstantLabelAttribute(global::System.Resources.ResourceManager resourceManager, LocalizedString text) : base(text) { }
+        public ConstantLabelAttribute() { }
+        /// <summary>Help text given together with the label.</summary>
+        public LocalizedString Help { get; set; }
+        public override void Attach(DataObjectBase target) { target.Label = Text; if (Help != null) target.Help = Help; }
     }
 
     public class DynamicLabelAttribute : TextAttributeBase
@@ -91,6 +104,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public ConstantHelpAttribute(string resourceFile, string textId, string uuid, string text, string description) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { }
         public ConstantHelpAttribute(object resxDeviceRevisionID, string id, string uid, string helpString, string description) : this((string)resxDeviceRevisionID, id, uid, helpString, description) { }
+        public ConstantHelpAttribute() { }
+        public LocalizedString Help { get { return Text; } set { Text = value; } }
         public override void Attach(DataObjectBase target) { target.Help = Text; }
     }
 
@@ -98,6 +113,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public ConstantUnitAttribute(string resourceFile, string textId, string uuid, string text, string description) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { }
         public ConstantUnitAttribute(object resxDeviceRevisionID, string ID1, string uid, string labelText, string renderVariantHint) : this((string)resxDeviceRevisionID, ID1, uid, labelText, renderVariantHint) { }
+        public ConstantUnitAttribute() { }
+        public LocalizedString Variable { get { return Text; } set { Text = value; } }
         public override void Attach(DataObjectBase target) { target.Unit = Text; }
     }
 
@@ -106,6 +123,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public DynamicUnitAttribute(string resourceFile, string textId, string uuid, string text, string description = null) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { }
         public DynamicUnitAttribute(DynUnit units) : base(units.Units.Select(u => u.Text).FirstOrDefault()) { Units = units; }
+        public DynamicUnitAttribute() { }
+        public LocalizedString Variable { get { return Text; } set { Text = value; } }
         public DynUnit Units { get; private set; }
         public override void Attach(DataObjectBase target) { target.Unit = Text; }
     }

@@ -89,6 +89,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 }
 
+/// <summary>Kind of device in the frame's catalog (the device model's Configuration names it).</summary>
+public enum ClassificationId { flow }
+
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
     /// <summary>User levels as the generated parameters number them.</summary>
