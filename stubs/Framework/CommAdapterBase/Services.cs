@@ -27,10 +27,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
 {
-    /// <summary>The function execution service; its ports run jobs as the binary transaction service does.</summary>
-    public interface IFunctionExecutionServer : EHCoDIA.Services.Interfaces.OSI.ICaBinaryTransactionServer { }
+    /// <summary>The function execution service, as a port's [ProvidedService] names it.</summary>
+    public interface IFunctionExecutionServer { }
 
-    public interface IFunctionExecutionClient : EHCoDIA.Services.Interfaces.OSI.ICaBinaryTransactionClient { }
+    public interface IFunctionExecutionClient { }
 }
 
 namespace EHCoDIA.Services.Interfaces.OSI
