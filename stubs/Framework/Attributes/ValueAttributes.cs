@@ -12,6 +12,15 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+    public partial class EnumListItem
+    {
+        /// <summary>An entry with a picture and no help (the unused last parameter keeps calls with a null help unambiguous).</summary>
+        public EnumListItem(decimal index, uint value, LocalizedString description, LocalizedImage image, bool noHelp = true) : this(index, value, description, null, image) { }
+    }
+}
+
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
     /// <summary>A container of a wizard's pages and state; its steps come from the menus.</summary>
@@ -39,25 +48,50 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         protected DefaultValueAttributeBase(object value) { DefaultValue = value; }
         public object DefaultValue { get; protected set; }
-        public override void Attach(DataObjectBase target) { if (DefaultValue != null) target.ObjectValue = DefaultValue; }
+        public override void Attach(DataObjectBase target)
+        {
+            var dynamic = DefaultValue as DynDef;
+            if (DefaultValue != null) target.ObjectValue = dynamic != null ? dynamic.First : DefaultValue;
+        }
     }
 
-    public class ConstantU8DefaultAttribute : DefaultValueAttributeBase { public ConstantU8DefaultAttribute(byte value) : base(value) { } }
+    /// <summary>A default that depends on the unit: one value per unit, named for the rule that picks it.</summary>
+    public abstract class DynDef
+    {
+        protected DynDef(global::System.Array values, string name) { Values = values; Name = name; }
+        public global::System.Array Values { get; private set; }
+        public string Name { get; private set; }
+        public object First { get { return Values.Length == 0 ? null : Values.GetValue(0); } }
+    }
+    public class DynDefFloat : DynDef { public DynDefFloat(float[] values, string name) : base(values, name) { } }
+    public class DynDefU8 : DynDef { public DynDefU8(byte[] values, string name) : base(values, name) { } }
+    public class DynDefU16 : DynDef { public DynDefU16(ushort[] values, string name) : base(values, name) { } }
+
+    public class ConstantU8DefaultAttribute : DefaultValueAttributeBase
+    {
+        public ConstantU8DefaultAttribute(byte value) : base(value) { }
+        public ConstantU8DefaultAttribute(DynDefU8 value) : base(value) { }
+    }
     public class ConstantU16DefaultAttribute : DefaultValueAttributeBase
     {
         public ConstantU16DefaultAttribute(ushort value) : base(value) { }
-        public ConstantU16DefaultAttribute(object u16Default) : base(Convert.ToUInt16(u16Default)) { }
+        public ConstantU16DefaultAttribute(object u16Default) : base(u16Default is DynDef ? u16Default : Convert.ToUInt16(u16Default)) { }
     }
     public class ConstantU32DefaultAttribute : DefaultValueAttributeBase { public ConstantU32DefaultAttribute(uint u32Default) : base(u32Default) { } }
     public class ConstantI32DefaultAttribute : DefaultValueAttributeBase { public ConstantI32DefaultAttribute(int value) : base(value) { } }
     public class DynamicU16DefaultAttribute : DefaultValueAttributeBase { public DynamicU16DefaultAttribute(ushort value) : base(value) { } }
-    public class ConstantFloatDefaultAttribute : DefaultValueAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
+    public class ConstantFloatDefaultAttribute : DefaultValueAttributeBase
+    {
+        public ConstantFloatDefaultAttribute(float value) : base(value) { }
+        public ConstantFloatDefaultAttribute(DynDefFloat value) : base(value) { }
+    }
     public class DynamicFloatDefaultAttribute : DefaultValueAttributeBase
     {
         public DynamicFloatDefaultAttribute() : base(null) { }
         public DynamicFloatDefaultAttribute(float return_constant) : base(return_constant) { }
         public float Default { get { return (float)DefaultValue; } set { DefaultValue = value; } }
         public DynamicFloatDefaultAttribute(float return_constant, int instance, int index) : base(return_constant) { Instance = instance; Index = index; }
+        public DynamicFloatDefaultAttribute(DynDefFloat value) : base(value) { }
         public int Instance { get; private set; }
         public int Index { get; private set; }
     }
@@ -69,9 +103,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
     public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
     {
+        public ConstantStringValidationRegexAttribute() { }
         public ConstantStringValidationRegexAttribute(string regexValue) { Regex = regexValue; }
         public ConstantStringValidationRegexAttribute(object regexString) : this((string)regexString) { }
-        public string Regex { get; private set; }
+        public string Regex { get; set; }
     }
 
     /// <summary>Text from a resource table, shown by its fallback text.</summary>
@@ -96,6 +131,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class DynamicLabelAttribute : TextAttributeBase
     {
         public DynamicLabelAttribute(string resourceFile, string textId, string uuid, string text, string description, Placeholder placeholder) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { Placeholder = placeholder; }
+        public DynamicLabelAttribute(string resourceFile, string textId, string uuid, string text, string description, object[] arguments) : base(new LocalizedString(resourceFile, textId, uuid, text, description, arguments)) { }
         public Placeholder Placeholder { get; private set; }
         public override void Attach(DataObjectBase target) { target.Label = Text; }
     }
@@ -174,7 +210,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     /// <summary>The units a dynamic unit can take.</summary>
     public class DynUnit
     {
-        public DynUnit(DisplayableString[] units) { Units = units; }
+        public DynUnit(DisplayableString[] units, string name = null) { Units = units; Name = name; }
+        public string Name { get; private set; }
         public DisplayableString[] Units { get; private set; }
     }
 }
@@ -313,12 +350,17 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     }
 
     public enum DatasetAffinity { UpDownloadDatasetTransaction = 1 }
+    public enum UpDownloadDataset { parameter = 1 }
+
+    /// <summary>The frame's user roles, lowest first (as the user-level parameter lists them).</summary>
+    public enum UserLevel { Operator = 1, Maintenance = 2, Service = 3, Expert = 3, HighestLevel = 5 }
 
     /// <summary>Names the datasets (e.g. the up/download list) the parameter belongs to.</summary>
     public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
         public DatasetAffinityAttribute(uint datasetCCoordinator, params string[] targetDatasetNames) { Affinity = datasetCCoordinator; DatasetNames = targetDatasetNames; }
         public DatasetAffinityAttribute(DatasetAffinity affinity, params string[] targetDatasetNames) : this((uint)affinity, targetDatasetNames) { }
+        public DatasetAffinityAttribute(UpDownloadDataset dataset, params string[] targetDatasetNames) : this((uint)dataset, targetDatasetNames) { }
         public DatasetAffinityAttribute(object detailLevel, params string[] targetDatasetNames) : this(Convert.ToUInt32(detailLevel), targetDatasetNames) { }
         public uint Affinity { get; private set; }
         public string[] DatasetNames { get; private set; }
@@ -327,6 +369,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 namespace CoDIA.Extension.Interfaces.EDD
 {
-    /// <summary>The frame's user levels, lowest first.</summary>
-    public enum UserLevel { Operator = 1, Standard = 1, Maintenance = 2, Advance = 3, Expert = 3, Service = 4, HighestLevel = 4 }
+    /// <summary>The EDD's user levels, lowest first.</summary>
+    public enum UserLevel { Standard = 1, Advance = 2 }
 }
