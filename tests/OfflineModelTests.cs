@@ -1,0 +1,39 @@
+using System.IO;
+using FrameHost;
+using Xunit;
+
+public class OfflineModelTests
+{
+    private static string Run(Session session, string line)
+    {
+        var output = new StringWriter();
+        Program.Execute(session, line, output);
+        return output.ToString().Trim();
+    }
+
+    [Fact]
+    public void ModelFromDMComponentShowsDefaultsLabelsAndEnumerationTexts()
+    {
+        var session = new Session();
+        Assert.Equal("DMComponent", session.Component.GetType().Name);
+        Assert.Equal("DMTreeDataModel", session.TreeModel.GetType().Name);
+        Assert.Equal("Tag (Tag) = DefaultTag", Run(session, "show Tag"));
+        Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "set STD_UserLevel_1 32959"));
+        Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "show STD_UserLevel_1"));
+        Assert.EndsWith("= Hardware locked", Run(session, "set STD_LockingState_1 256"));
+        Assert.EndsWith("= Operator", Run(session, "set STD_UserLevel_1 operator"));
+        Assert.EndsWith("= 910 TubesNotOscillating", Run(session, "set SPV_DiagListItem4Union_1 2164260944"));
+    }
+
+    [Fact]
+    public void UnknownParameterAndTextNotInListAreRefusedAndChangeNothing()
+    {
+        var session = new Session();
+        Assert.Equal("error: unknown parameter 'NoSuchParameter'", Run(session, "set NoSuchParameter 1"));
+        var before = Run(session, "show STD_UserLevel_1");
+        Assert.Equal("error: 'Chief' is not in the list of STD_UserLevel_1", Run(session, "set STD_UserLevel_1 Chief"));
+        Assert.StartsWith("error:", Run(session, "set C4W_DensityAdjustOffset_1 abc"));
+        Assert.Equal(before, Run(session, "show STD_UserLevel_1"));
+        Assert.Equal("Density adjustment offset (C4W_DensityAdjustOffset_1) = 0", Run(session, "show C4W_DensityAdjustOffset_1"));
+    }
+}
