@@ -37,13 +37,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
     /// <summary>The tree the frame shows; ProviderTypeName names the tree data model type to create.</summary>
-    public class Tree
+    public partial class Tree
     {
         public string ProviderTypeName { get; set; }
     }
 
     /// <summary>The model a component holds: its dataset, the offline root and the tree.</summary>
-    public class EDDModel
+    public partial class EDDModel
     {
         public Tree Tree { get; internal set; }
         public DataObjectContainerDatasetBase Dataset { get; internal set; }
@@ -83,7 +83,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 
     /// <summary>The tree data model the frame's modules work on: the component's model.</summary>
-    public abstract class EDDTreeDataModel
+    public abstract partial class EDDTreeDataModel
     {
         public EDDModel Model { get; internal set; }
     }
