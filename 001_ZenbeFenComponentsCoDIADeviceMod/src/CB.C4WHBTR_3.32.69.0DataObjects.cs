@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </summary> 
 	public partial class DatasetParameterContainer : DataObjectContainerBase { 
 	
-		/// <summary>
-		/// I/O module 1 type
-		/// </summary>
-		/// <summary>
-		/// I/O module 2 type
-		/// </summary>
 
 		/// <summary>
 		/// Attributes for 'I/O module'.

@@ -23,10 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public EDDFloatDataObject C4W_InputPressure_1;
     public EDDFloatDataObject C4W_FixPressure_1;
     public EDDFloatDataObject PFS_PulseValue_1;
-    /// <summary>
-    /// Every writable parameter here passes this name to its global dependency, so they all react
-    /// to changes in the locking state. Its name must stay the same as the one in those lists.
-    /// </summary>
     public EDDStringASCIIDataObject SPV_CurrentDiagnosticDateTimeString_1;
     public EDDStringASCIIDataObject SPV_DiagnosticItem4DateTimeString_1;
     public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;

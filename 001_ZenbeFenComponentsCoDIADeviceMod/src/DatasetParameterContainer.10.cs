@@ -3,15 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// This value is refreshed after writes to the history counter or the calibration
-        /// confirmation.
-        /// </summary>
         
-        /// <summary>
-        /// This string is re-read as part of the history refresh triggered by the counter or the
-        /// confirmation.
-        /// </summary>
         
         /// <summary>
         /// This limit is an input to the hour dependency and is refreshed after each hour write.
@@ -19,25 +11,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1;
         
         
-        /// <summary>
-        /// This limit is refreshed after writes to the day or the month, since both bound the day
-        /// range.
-        /// </summary>
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalLoLimitHours_1;
         
-        /// <summary>
-        /// The declared range covers the full unsigned 32-bit span, so U32MinMaxRule never rejects
-        /// a counter value.
-        /// </summary>
         
         
         
         
-        /// <summary>
-        /// This locking state is an input to most of the parameter dependencies in this container.
-        /// Changing its type or name affects every dependency that lists it.
-        /// </summary>
         
         /// <summary>
         /// The range is declared dynamic. The 0..255 pair is only the full byte span, and the

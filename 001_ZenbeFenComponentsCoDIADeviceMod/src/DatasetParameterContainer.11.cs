@@ -44,16 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = default(EDDEnumerated16DataObject);
         
-        /// <summary>
-        /// Software option overview: the density damping and measured density parameters depend on
-        /// it.
-        /// </summary>
         
-        /// <summary>
-        /// STD_LockingState_1 appears in the dependency list of every user-editable parameter in
-        /// this file. The live values (status bytes, corrected volume flow, density) do not list
-        /// it.
-        /// </summary>
         
         
         

@@ -24,10 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MinMeasVarValue_1;
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MaxMeasVarValue_1;
-    /// <summary>
-    /// STD_LockingState_1 appears in the dependency list of every writable dataset parameter here.
-    /// The read-only live values do not list it.
-    /// </summary>
 
     /// <summary>
     /// Corrected volume flow factor. It defaults to 1 and has a constant range from 0 up to about

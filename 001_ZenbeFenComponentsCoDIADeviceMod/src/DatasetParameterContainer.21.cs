@@ -25,27 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
 		}
 
-        /// <summary>
-        /// The slot 1 minimum-limit dependency names this field as
-        /// "C4WHBTR_InputOutputSlot1Type_1". The compiler does not check that string, so a rename
-        /// must be made in both places.
-        /// </summary>
 
-        /// <summary>
-        /// Three slot 2 dependencies list this field by name: the maximum limit, the value and the
-        /// unit lookup through their GlobalDep types. Renaming it means updating each string.
-        /// </summary>
-        /// <summary>
-        /// The density value's dependency refers to this bit-enumerated field by its exact name
-        /// string. Keep the name and the string in step.
-        /// </summary>
-        /// <summary>
-        /// The temperature verification value depends on this field through the string
-        /// "SU_Temperature_1".
-        /// </summary>
-        /// <summary>
-        /// The density verification value depends on this field through the string "SU_Density_1".
-        /// </summary>
 		/// <summary>
 		/// Builds the attributes for the damping verification value, HART number 1302. It has no
 		/// unit attribute and no default, and it is not persisted.

@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		/// <summary>
-		/// Slot 1 type for the first dataset. C4WHBTR_InputOutputSlot1Data2MaxLimit_1 names this
-		/// field by string in its DependencyAttribute, so renaming the field breaks that link
-		/// without a compile error.
-		/// </summary>
-		/// <summary>
 		/// Decorators for slot 2 value 2. The DependencyAttribute names its source field as a
 		/// string, and that string must match a field declared in this class. The value is only
 		/// read from the device over HART and is never written back. Its unit is dynamic, so the
@@ -44,16 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
-		/// <summary>
-		/// Slot 2 type. C4WHBTR_InputOutputSlot2Data2Value_1 and
-		/// C4WHBTR_InputOutputSlot2Data2MinLimit_1 name it by string as their dependency source, so
-		/// keep the name in step with those attributes.
-		/// </summary>
-		/// <summary>
-		/// Slot 1 type for the second dataset, the counterpart of C4WHBTR_InputOutputSlot1Type_1.
-		/// C4WHBTR_InputOutputSlot1Data2Value_2 names it by string, so a rename must be made there
-		/// as well.
-		/// </summary>
 		/// <summary>
 		/// Decorators for the verification mode, which is read only. The U16 default must be one of
 		/// the entries of VerificationMode_ENUM16, or EDDEnumValidationRule will reject it.
@@ -119,10 +104,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// enumerated entry.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject C4WHBTR_ExternVerificationFlags_2;
-		/// <summary>
-		/// Enumerated value that C4WHBTR_MassFlowActual_2 names by string as its dependency source,
-		/// alongside its dynamic unit.
-		/// </summary>
 		/// <summary>
 		/// Decorators for the HBSI verification result. This method and the other result lists
 		/// below all share VerificationResult_ENUM16 and the same U16 default, so a change to that

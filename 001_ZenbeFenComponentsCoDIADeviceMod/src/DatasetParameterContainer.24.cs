@@ -31,17 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot1Type_2;
         public EDDEnumerated16DataObject C4WHBTR_InputOutputSlot2Type_2;
-        /// <summary>
-        /// Density is the only entry that depends on this bit-enumerated field as well as on its
-        /// unit selector. Keep both names in that dependency list.
-        /// </summary>
-        /// <summary>
-        /// The electronics temperature and the process temperature verification value both name
-        /// this field as a dependency.
-        /// </summary>
-        /// <summary>
-        /// The density verification value names this field as a dependency.
-        /// </summary>
 
 /// <summary>
 /// Lateral mode oscillation frequency. The unit is fixed to Hz instead of depending on a unit

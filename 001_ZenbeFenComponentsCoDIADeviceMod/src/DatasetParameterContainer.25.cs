@@ -13,15 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		/// <summary>
-		/// Slot 1 type; the Data1 value and max-limit entries for slot 1 list this name as their
-		/// dependency source, so renaming it means updating those string literals too.
-		/// </summary>
-		/// <summary>
-		/// Slot 2 type; the slot 2 Data1 value, Data1 min-limit and Data2 max-limit entries name it
-		/// in their dependency attributes as a plain string, which the compiler does not check
-		/// against this field.
-		/// </summary>
 
 		/// <summary>
 		/// The reference temperature deviation is shown as a resistance in ohms, with the format

@@ -24,15 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Its field name is the dependency key that the Slot1 limit and value attribute lists
-        /// refer to as a string. Renaming it without updating those strings breaks the link, and
-        /// the compiler won't catch it.
-        /// </summary>
-        /// <summary>
-        /// Its field name is the dependency key for the Slot2 attribute lists, so it must stay in
-        /// step with the "C4WHBTR_InputOutputSlot2Type_2" strings below.
-        /// </summary>
 
 		/// <summary>
 		/// Each *_Attrs method is expression-bodied and builds a new array, so every call returns

@@ -6,10 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Declared as fields so dependency strings can name them. Each name must match the strings
-        /// used in the DependencyAttribute entries below.
-        /// </summary>
         
         /// <summary>
         /// The string "C4WHBTR_ExternVerificationFlags_3" in the DependencyAttribute of
@@ -19,13 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject C4WHBTR_ExternVerificationFlags_3;
         
         
-        /// <summary>
-        /// Referenced only as the second dependency source of C4WHBTR_DensityActual_3.
-        /// </summary>
         
-        /// <summary>
-        /// Unit selector shared by the electronics and process temperature values.
-        /// </summary>
         
         
         

@@ -31,10 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBT_VerificationMode_1 = null;
         public EDDU32DataObject HBT_ApplicationOperationHours_1 = null;
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = null;
-        /// <summary>
-        /// STD_SWOptionActiveOverview_1 and STD_LockingState_1 are inputs to several dependency
-        /// classes below. Changing their type affects every parameter that lists them.
-        /// </summary>
 
         /// <summary>
         /// The same register layout is repeated in _1, _2 and _3 variants of one data set. Only the

@@ -21,10 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Private constants
-		/// <summary>
-		/// Dataset name shared by every parameter marked with DatasetAffinity. Renaming it splits
-		/// those parameters across datasets.
-		/// </summary>
 		#endregion
 		
 		#region Data objects attribute arrays
@@ -114,10 +110,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(1, 2),
 				};
 		}
-		/// <summary>
-		/// Pulse simulation mode. PFS_PulseSimulationValue_1 depends on it together with the
-		/// operating mode and locking state.
-		/// </summary>
 		
 		/// <summary>
 		/// Module 3 firmware build number at HART address 0x99, index 0x02. Its label says it
@@ -288,10 +280,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(3, 4),
 				};
 		}
-		/// <summary>
-		/// Bit-enumerated locking state. Many dependencies above list it, so changes here can
-		/// enable or disable several parameters at once.
-		/// </summary>
 		#endregion
 	}
 	

@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The public fields are the parameter instances. Each matching static _Attrs method
-        /// returns the decorator attributes that set their HART command, default, limits,
-        /// dependencies and access level.
-        /// </summary>
 
         public EDDU16DataObject PFS_PulseSimulationValue_1;
 

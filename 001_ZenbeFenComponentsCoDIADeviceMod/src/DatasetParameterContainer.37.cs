@@ -24,14 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Named by the string "LocalUserLevel" in the dependency of STD_SWOptionActiveOverview_1,
-        /// so renaming this field means updating that string too.
-        /// </summary>
-        /// <summary>
-        /// Several dependencies name this field by the string "STD_LockingState_1", so the field
-        /// name and those strings must change together.
-        /// </summary>
 
         /// <summary>
         /// Each *_Attrs method returns a new array on every call, so callers never share one

@@ -29,37 +29,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public EDDU8DataObject Dev_HasRealTimeClock_1;
     /// <summary>
-    /// Refreshed after every write of STD_LicenseCode_1, so the list of enabled options follows a
-    /// newly entered code. The field name must stay in step with the RefreshParametersAttribute
-    /// string.
-    /// </summary>
-    /// <summary>
-    /// Refreshed after a write of STD_AccessCode_1 and also a dependency input of it. Entering an
-    /// access code can change the reported user level, and this value feeds back into the
-    /// access-code rules. Both links use the name as a string.
-    /// </summary>
-    /// <summary>
-    /// Refreshed by writes of both STD_LicenseCode_1 and STD_AccessCode_1. It is also a dependency
-    /// input for STD_AccessCode_1 and SPV_EventClassVerificationActive_1. Changing the active
-    /// options can therefore change what those two parameters allow.
-    /// </summary>
-    /// <summary>
-    /// Locking state read by most writable parameters here. It is the dependency trigger for the
-    /// license code and for every SPV_EventClass* parameter, so a lock change re-runs each of their
-    /// GlobalDep rules. Renaming it silently disconnects all of those string references.
-    /// </summary>
-    /// <summary>
     /// Application package code, marked NotPersistent, so it is sent to the device but not kept in
     /// a stored dataset. Its range is the full 0 to 0xFFFFFFFF, so U32MinMaxRule accepts any uint.
     /// Only user levels 1 and 2 may change it. Its write triggers a refresh of itself and both SW
     /// option overviews.
     /// </summary>
     public EDDU32DataObject STD_LicenseCode_1;
-    /// <summary>
-    /// Access code, limited to 0 to 9999 by ConstantRangeAttribute and checked by U16MinMaxRule.
-    /// For example, 10000 fits a ushort but is rejected. After a write, the active options overview
-    /// and the user level are re-read.
-    /// </summary>
     /// <summary>
     /// Read-only diagnostic message of fourth highest priority, validated against
     /// DeviceStates_ENUM32 with a default of 0. It is re-read whenever

@@ -56,11 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		// Parameter container definition section.
 		//
 
-		/// <summary>Access data object PulseFrequencyState_ActInstance.</summary>
 
-		/// <summary>Access data object Dev_HasRealTimeClock_1.</summary>
 
-		/// <summary>Access data object STD_LockingState_1.</summary>
 
 		/// <summary>Access data object SPV_DiagItem1EventCategory_1.</summary>
 	  	public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = null;

@@ -376,9 +376,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// Nearly every writable parameter above lists STD_LockingState_1 as a dependency.
-        /// </summary>
 
         public EDDEnumerated16DataObject SU_Temperature_1;
                 

@@ -259,30 +259,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Parameters
 
         /// <summary>
-        /// * Parameter reference for HART parameter "LocalUserLevel" 
-        /// * HART Command: [129]
-        /// Priority 21: Supported
-        /// </summary>
-        /// <summary>
-        /// * FQDNHierarchyHandler referenced by EDD [all parameters under SUBMODULE_CFD.7.410.14.0.8.3 and MODULE_SLOT.7.410.14.0.8.3]
-        /// * Parameter reference for HART parameter "MDI_ModuleAvailable_3" 
-        /// * HART Command: [77]
-        /// Priority 1: Supported
-        /// </summary>
-        /// <summary>
-        /// * Parameter reference for HART parameter "STD_SWOptionActiveOverview_1" 
-        /// * where is SWOptionActiveOverview_1, See G-H-D Device model & Description, Standard flags
-        /// * HART Command: [778]
-        /// Priority 2: Supported
-        /// </summary>
-        /// <summary>
-        /// * Parameter reference for HART parameter "STD_LockingState_1" 
-        /// * where is LockingState_1, indicates if the device is locked for changes, See G-H-D Device model & Description, LockingState flags and 1103
-        /// * HART Command: [797]
-        /// * SIL/EXIDA defined parameter
-        /// Priority 1: Supported
-        /// </summary>
-        /// <summary>
         /// * Parameter reference for HART parameter "STD_LanguagesSupported_1" 
         /// * where is STD_LanguagesSupported_1,See G-H-D Device model & Description, D 16
         /// * HART Command: [996]

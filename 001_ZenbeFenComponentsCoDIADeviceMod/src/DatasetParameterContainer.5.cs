@@ -9,23 +9,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_PressureMode_1;
 		/// <summary>
-		/// This is a 32-bit bit-enumerated value, unlike the 16-bit enumerations around it. The
-		/// application-specific parameters and the HBSI value depend on it.
-		/// </summary>
-		/// <summary>
-		/// Almost every dependency list below includes this locking state. The only exceptions are
-		/// the HBSI value, the read-only all-time extremes, and the density offset, whose
-		/// dependency names no fields.
-		/// </summary>
-		/// <summary>
 		/// The fixed pressure value lists this field as a dependency next to its
 		/// DynamicUnitAttribute.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
-		/// <summary>
-		/// The measuring tube temperature minimum lists this field as a dependency next to its
-		/// DynamicUnitAttribute.
-		/// </summary>
 		
 		/// <summary>
 		/// Builds the attributes for the second oscillation mode control byte. It has no default,

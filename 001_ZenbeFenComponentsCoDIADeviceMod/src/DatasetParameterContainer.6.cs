@@ -31,20 +31,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        /// <summary>
-        /// Listed as a dependency of the viscosity reference temperature, coefficient X1,
-        /// application specific parameter 8 and HBSI status parameters.
-        /// </summary>
 
-        /// <summary>
-        /// Listed as a dependency by almost every parameter in this container, so a change to its
-        /// value reaches most of them.
-        /// </summary>
 
-        /// <summary>
-        /// Listed as a dependency by the two parameters whose unit is a DynamicUnitAttribute tagged
-        /// "temp": the viscosity reference temperature and the electronics temperature minimum.
-        /// </summary>
 
         /// <summary>
         /// Listed as a dependency of density setpoint 1, whose unit and range are dynamic.

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
 
-		/// <summary>
-		/// This is the lock state that feeds the GlobalDep dependencies of the writable values
-		/// below.
-		/// </summary>
 
 	    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1;
 

@@ -23,29 +23,20 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
     
-        ///<summary>Data object <see cref="C4W_PromassQ_1"/>.</summary>
 
-        ///<summary>Data object <see cref="C4W_Mode2OscillationControl_1"/>.</summary>
 
-        ///<summary>Data object <see cref="FLOW_MeasVarMonitoringSelector_1"/>.</summary>
 
-        ///<summary>Data object <see cref="HBM_BurstCommand_1"/>.</summary>
 
         ///<summary>Data object <see cref="HBM_BurstTriggerMode_1"/>.</summary>
         public EDDEnumerated8DataObject HBM_BurstTriggerMode_1 = null;
 
-        ///<summary>Data object <see cref="HBT_MonitoringMode_1"/>.</summary>
 
-        ///<summary>Data object <see cref="STD_SWOptionEnabledOverview_1"/>.</summary>
 
-        ///<summary>Data object <see cref="STD_SWOptionActiveOverview_1"/>.</summary>
 
-        ///<summary>Data object <see cref="STD_LockingState_1"/>.</summary>
 
         ///<summary>Data object <see cref="SU_RefDensity_1"/>.</summary>
         public EDDEnumerated16DataObject SU_RefDensity_1 = null;
 
-        ///<summary>Data object <see cref="SU_Density_1"/>.</summary>
 
 
         /// <summary>
