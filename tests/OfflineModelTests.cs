@@ -18,10 +18,10 @@ public class OfflineModelTests
         Assert.Equal("DMComponent", session.Component.GetType().Name);
         Assert.Equal("DMTreeDataModel", session.TreeModel.GetType().Name);
         Assert.Equal("Tag (Tag) = DefaultTag", Run(session, "show Tag"));
+        Assert.EndsWith("= Operator", Run(session, "set STD_UserLevel_1 operator"));
         Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "set STD_UserLevel_1 32959"));
         Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "show STD_UserLevel_1"));
         Assert.EndsWith("= Hardware locked", Run(session, "set STD_LockingState_1 256"));
-        Assert.EndsWith("= Operator", Run(session, "set STD_UserLevel_1 operator"));
         Assert.EndsWith("= 910 TubesNotOscillating", Run(session, "set SPV_DiagListItem4Union_1 2164260944"));
     }
 
