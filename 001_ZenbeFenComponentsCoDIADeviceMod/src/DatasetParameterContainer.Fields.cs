@@ -81,15 +81,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       HO_PollingAddress_1, HO_RevDevice_1, HO_RevHART_1, HO_RevSW_1, HO_RevisionHW_1, SPV_EventListStatus_1,
       SPV_Version_1, STD_CustomizedData_1;
     public EDDU16DataObject C4WHBTR_VerificationCounter_1, C4WHBTR_VerificationCounter_2,
-      C4WHBTR_VerificationCounter_3, C4W_ApplicationSpecificInput0Mode_1, CountDownloadParameter,
-      CountUploadParameter, HBT_VerificationCounter_1, HO_ConfigChangedCounter_1, HO_ExpandedDeviceType_1,
-      HO_ExpandedVendorID_1, MDI_ModuleFirmwareBuildNumber_1, MDI_ModuleFirmwareBuildNumber_2,
-      MDI_ModuleFirmwareBuildNumber_3, MaxCountPrintableMenuParameter, SPV_CurrentEventId_1,
-      SPV_NumEntriesEventList_1, SPV_PreviousEventId_1, STD_ManufacturerID_1, STD_NewPrivateCodeConfirm_1,
-      STD_NewPrivateCodeFirst_1, STD_UDLRevision_1, STD_UDLVerificationDelay_1, SU_CorrVolume_1_Local, SU_Volume_1,
-      SU_Volume_1_Local, TDSP_ColorTheme_1, TDSP_InputSelector01_1, TDSP_InputSelector02_1, TDSP_InputSelector03_1,
-      TDSP_InputSelector04_1, TDSP_InstallationAngle_1, TDSP_Language_1, TIC_Channel_1, TIC_Control_1,
-      TIC_InternalControl_1, TIC_SumMode_1, TIC_TotUnit_1_Local;
+      C4WHBTR_VerificationCounter_3, CountDownloadParameter, CountUploadParameter, HBT_VerificationCounter_1,
+      HO_ConfigChangedCounter_1, HO_ExpandedDeviceType_1, HO_ExpandedVendorID_1, MDI_ModuleFirmwareBuildNumber_1,
+      MDI_ModuleFirmwareBuildNumber_2, MDI_ModuleFirmwareBuildNumber_3, MaxCountPrintableMenuParameter,
+      SPV_CurrentEventId_1, SPV_NumEntriesEventList_1, SPV_PreviousEventId_1, STD_ManufacturerID_1,
+      STD_NewPrivateCodeConfirm_1, STD_NewPrivateCodeFirst_1, STD_UDLRevision_1, STD_UDLVerificationDelay_1;
     public EDDU32DataObject CurrentOutput_ActInstance, HBM_BurstMaxPeriod_1, HBM_BurstMaxPeriod_2,
       HBM_BurstMaxPeriod_3, HBM_BurstMinPeriod_1, HBM_BurstMinPeriod_2, HBM_BurstMinPeriod_3, HO_DeviceID_1,
       HO_FinalAssemblyNumber_1, MDI_ModuleBootloaderRevision_1, MDI_ModuleBootloaderRevision_2,
@@ -126,8 +122,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       C4WHBTR_VerificationSensorResult_1, C4WHBTR_VerificationSensorResult_2, C4WHBTR_VerificationSensorResult_3,
       C4WHBTR_VerificationSystemCondResult_1, C4WHBTR_VerificationSystemCondResult_2,
       C4WHBTR_VerificationSystemCondResult_3, C4WHBTR_ZeroTrackingResult_1, C4WHBTR_ZeroTrackingResult_2,
-      C4WHBTR_ZeroTrackingResult_3, C4W_ApplicationSpecificInput1Mode_1, C4W_MeasCarrTubeTemp_1,
-      C4W_MeasurementTemperatureMode_1, C4W_ResetMinMaxRecords_1, C4W_SmartFilter_1,
+      C4WHBTR_ZeroTrackingResult_3, C4W_ApplicationSpecificInput0Mode_1, C4W_ApplicationSpecificInput1Mode_1,
+      C4W_MeasCarrTubeTemp_1, C4W_MeasurementTemperatureMode_1, C4W_ResetMinMaxRecords_1, C4W_SmartFilter_1,
       C4W_TemperatureCompensationMode_1, C4W_TemperatureMode_1, C4W_ZeroPointAdjustControl_1,
       C4W_ZeroPointAdjustState_1, CO_FailsafeMode_1, CO_InputSelector_1, CO_MeasuringMode_1, CO_OperatingMode_1,
       CO_SimulationMode_1, Dev_CalTimeAmPm_1, Dev_CalTimeMonth_1, Dev_DateTimeFormat_1, Dev_SDatImageAvailable_1,
@@ -154,11 +150,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       SPV_EventClassOscAmpLimit_1, SPV_EventClassRangeCurrentOut_1, SPV_EventClassRangeFrequencyOut_1,
       SPV_EventClassRangePulseOut_1, SPV_EventClassVerificationActive_1, SPV_EventClassZPCorrection_1,
       SPV_SimulationFailsafeMode_1, STD_ResetLevel_1, STD_UDLOperationCode_1, STD_UDLStatus_1,
-      SU_CorrVolumeFlow_1_Local, SU_CorrVolume_1, SU_Density_1_Local, SU_MassFlow_1_Local, SU_Mass_1,
-      SU_RefDensity_1_Local, SU_Temperature_1_Local, SU_VolumeFlow_1_Local, SerienNrParameter, TIC_Channel_2,
-      TIC_Channel_3, TIC_Control_2, TIC_Control_3, TIC_FailsafeMode_1, TIC_FailsafeMode_2, TIC_FailsafeMode_3,
-      TIC_InternalControl_2, TIC_InternalControl_3, TIC_SumMode_2, TIC_SumMode_3, TIC_TotUnit_2_Local,
-      TIC_TotUnit_3_Local;
+      SU_CorrVolumeFlow_1_Local, SU_CorrVolume_1, SU_CorrVolume_1_Local, SU_Density_1_Local, SU_MassFlow_1_Local,
+      SU_Mass_1, SU_RefDensity_1_Local, SU_Temperature_1_Local, SU_VolumeFlow_1_Local, SU_Volume_1, SU_Volume_1_Local,
+      SerienNrParameter, TDSP_ColorTheme_1, TDSP_InputSelector01_1, TDSP_InputSelector02_1, TDSP_InputSelector03_1,
+      TDSP_InputSelector04_1, TDSP_InstallationAngle_1, TDSP_Language_1, TIC_Channel_1, TIC_Channel_2, TIC_Channel_3,
+      TIC_Control_1, TIC_Control_2, TIC_Control_3, TIC_FailsafeMode_1, TIC_FailsafeMode_2, TIC_FailsafeMode_3,
+      TIC_InternalControl_1, TIC_InternalControl_2, TIC_InternalControl_3, TIC_SumMode_1, TIC_SumMode_2,
+      TIC_SumMode_3, TIC_TotUnit_1_Local, TIC_TotUnit_2_Local, TIC_TotUnit_3_Local;
     public EDDEnumerated32DataObject Dev_FlowSensorType_1, ExtendedConfigChangedEnumListForHISTOROM,
       SPV_SimulateDiagCode_1;
     public EDDBitEnumerated16DataObject STD_ChangeLoginPasswordState_1, STD_UDLFeature_1;
