@@ -7,12 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 
 		#region constant attribute values
-				/// <summary>
-				/// Every page in this file passes this one value, together with level 1, to
-				/// UserLevelValidityAttribute. Changing it changes who can see all of these pages
-				/// at once.
-				/// </summary>
-				private static readonly string _String_Parameters_LocalUserLevel;
 		#endregion
 
 		#region menu attributes declarations

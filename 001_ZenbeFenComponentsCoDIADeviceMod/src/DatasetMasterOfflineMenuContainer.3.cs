@@ -33,12 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this class, always paired with the level
-        /// 1. Changing its value or meaning changes the user-level rule of every page that carries
-        /// one, not just a single menu.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         #region DeviceMenu 'Device' [IEC61804-2]
         // --------------------------------------------------------------------------------------

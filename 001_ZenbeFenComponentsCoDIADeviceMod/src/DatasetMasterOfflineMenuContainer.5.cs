@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// Every menu below passes this field with level 1 to its UserLevelValidityAttribute, so
-		/// changing it changes the visibility of all these menus at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region EDD Menu Container(s)
 

@@ -7,14 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
     {
         /// <summary>
-        /// Every page below passes this field as the second argument of its
-        /// UserLevelValidityAttribute, so all pages are checked against the same source. Because
-        /// the field is static readonly, it can only be assigned in a field initializer or static
-        /// constructor of this class, never at run time afterwards. Whatever value it holds at type
-        /// initialization is captured into each attribute array when that array is built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each method of this shape builds a fresh attribute array on every call, so a caller that
         /// changes the returned array does not affect any other caller. The order is always the
         /// same: menu constraint, style, access, item list, label, user level. The one exception is

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Key of the parameter whose value drives every UserLevelValidityAttribute in this class.
-        /// Every user-level gate below reads this same path, so renaming the parameter means
-        /// changing only this string.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 	/// <summary>
 	/// Attribute set for the process variable adjustment menu. Menu style 5, access 1, a fixed item

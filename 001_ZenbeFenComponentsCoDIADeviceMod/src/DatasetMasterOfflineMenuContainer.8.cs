@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase {
 						
 		
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 				
 		private static DataObjectDecoratorAttributeBase[] HeartbeatTechnology_Menu_Instance_1_Attrs()

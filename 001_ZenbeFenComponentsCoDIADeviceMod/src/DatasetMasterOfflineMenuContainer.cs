@@ -6,13 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
  	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 		{
-			/// <summary>
-			/// This field is never assigned, so every UserLevelValidityAttribute in this class
-			/// receives null as its second argument alongside the level 1. Because it is static
-			/// readonly, it cannot be changed after type initialisation. Setting a value here would
-			/// change the user-level rule of every menu that passes it, all at once.
-			/// </summary>
-			private static readonly string _String_Parameters_LocalUserLevel = null;
 
 			/// <summary>
 			/// Root page shown together with the device image. The style is cast from the raw value

@@ -158,12 +158,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                   };
         }
 
-/// <summary>
-/// This is the user-level parameter passed to every UserLevelValidityAttribute in this file.
-/// Because the field is static readonly, it can only be given a value in a static constructor or an
-/// initializer of this class.
-/// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
 
 /// <summary>
 /// Each NE107 diagnostic window groups the event-category parameters for one area of the device:

@@ -9,11 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every list menu in this container passes this field to its user-level check, so a change
-        /// here affects all twelve event categories at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Local menus
 

@@ -37,11 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Strings
 
-		/// <summary>
-		/// Shared by every entry that carries a UserLevelValidityAttribute, so changing it changes
-		/// the required level context for all of them at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		#endregion
 		#region Attribute Definitions
 

@@ -2,7 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using System.Drawing.Text;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

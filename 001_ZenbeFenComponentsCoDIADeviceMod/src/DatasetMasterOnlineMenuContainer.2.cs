@@ -17,13 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		/// <summary>
-		/// Every menu in this part passes this field as the second argument of
-		/// UserLevelValidityAttribute, next to the minimum level that entry needs. It is declared
-		/// here with no initializer, so its value comes from a static constructor or another part
-		/// of the partial class.
-		/// </summary>
-		static readonly String _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Help areas come in pairs with the submenu that follows them and share its label key,
 		/// resource id and user level. The style is passed as the string "HELPPAGE", not as an
 		/// EnumMenuStyle value, so it must match the spelling the menu style attribute expects. A

@@ -26,13 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
         
-        /// <summary>
-        /// Every page below passes this field to UserLevelValidityAttribute as the parameter
-        /// reference that each page's required level is checked against. It is static readonly and
-        /// gets no initializer in this file, so any value it has must be assigned elsewhere in the
-        /// partial class. Otherwise it stays null for every page.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
         /// <summary>

@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
 
-        /// <summary>
-        /// Every user level check in this container compares its required level (1, 2 or 3) against
-        /// this one parameter path. Changing it moves the access rule for all pages at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the decorators for the Totalizer 2 configuration menu, a read-only menu shown

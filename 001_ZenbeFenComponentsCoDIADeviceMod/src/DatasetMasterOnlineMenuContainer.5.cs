@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class reads the user level from this one
-        /// parameter path. It is a plain string, so a rename of the parameter is not caught at
-        /// compile time and would break the level check for every menu entry here.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         /// <summary>
         /// The help area and the form below share the same resource key, the same id and the same

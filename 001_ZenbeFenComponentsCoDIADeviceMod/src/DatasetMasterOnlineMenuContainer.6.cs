@@ -1,38 +1,31 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Diagnostics;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Infrastructure.Services;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Services.ObjectModification;
-    using CoDIA.Infrastructure.Framework.DataObjects;
-    using CoDIA.Extension.Services;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Infrastructure.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Datalog;
-    using CoDIA.Infrastructure.Services.Compilation;
-    using CoDIA.Infrastructure.Framework.Expression;
-    using CoDIA.Infrastructure.Framework.DeviceApplication.Datalog;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Infrastructure.Services;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Services.ObjectModification;
+    using global::CoDIA.Infrastructure.Framework.DataObjects;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Infrastructure.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Datalog;
+    using global::CoDIA.Infrastructure.Services.Compilation;
+    using global::CoDIA.Infrastructure.Framework.Expression;
+    using global::CoDIA.Infrastructure.Framework.DeviceApplication.Datalog;
     using _Resources = ZenbeFen.Components.CoDIA.DeviceModel.Resources.NativeResourceRetriever;
-    using CoDIA.Extension.Frameworks.DataObjects.Datalog.Datalog;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Datalog.Datalog;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     public partial class @DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
 
 
-        /// <summary>
-        /// This is the second argument of every UserLevelValidityAttribute below, so all pages
-        /// check their minimum role against the same parameter. Being static readonly, it can be
-        /// assigned only during type initialization. Each Attrs method reads it when called, so its
-        /// value is fixed before any page is built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This help page and the grid in the next method form one pair. They share the label key,

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 {
-	/// <summary>
-	/// Key passed to every UserLevelValidityAttribute here as the parameter the page's minimum
-	/// level is checked against. It is never assigned in this file, so it holds whatever a static
-	/// constructor or initializer elsewhere in the partial class sets, or null if nothing does.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 
 	/// <summary>
 	/// Sensor module page. Its UserLevelValidityAttribute threshold is 3, the highest level used in

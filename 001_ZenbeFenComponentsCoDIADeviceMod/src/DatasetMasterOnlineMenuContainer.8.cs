@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Attributes
 		
-		/// <summary>
-		/// Every menu in this part hands this field to its UserLevelValidityAttribute, so it is the
-		/// one shared user-level reference for all of them. Changing how it is set affects the
-		/// visibility of every menu below at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// Help page for the density adjustment selection. Its style is given as the string

@@ -21,12 +21,6 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         #region resources
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this class, so all
-        /// user-level checks here read the same parameter. Changing it moves every menu item at
-        /// once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #endregion
         #region cached GD attributes
         #region cached attributes for menuitem Information

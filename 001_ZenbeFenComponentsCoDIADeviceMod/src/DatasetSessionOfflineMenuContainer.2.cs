@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region PrivateConstants
 
-        /// <summary>
-        /// Never assigned in the shown code, so it holds its default unless another part of the
-        /// partial class sets it. Every page below passes it to UserLevelValidityAttribute together
-        /// with level 1.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
 
 		#endregion
 

@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
 	{
 		// user level validity related
-		private static readonly string _String_Parameters_LocalUserLevel = "User level";
 
 		#region static DataObjectDecoratorAttributeBase array creation methods
 

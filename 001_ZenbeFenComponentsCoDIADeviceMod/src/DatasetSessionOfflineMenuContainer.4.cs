@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this file receives this field as its second
-        /// argument, alongside the numeric level. Renaming or retyping it affects the visibility of
-        /// all these menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method builds a new array on every call, and the order is the same in each
         /// one. The constraint marker comes first, then style, READ access, the item list, the
         /// label and the user level.

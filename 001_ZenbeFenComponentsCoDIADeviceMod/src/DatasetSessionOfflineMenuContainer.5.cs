@@ -15,13 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Read by every attribute factory in this class as the second argument of
-        /// UserLevelValidityAttribute, so all menus and pages shown here share this one source for
-        /// the user level check. It is static readonly and can only be assigned by a static
-        /// initializer or static constructor of this partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the decorators for the offline Simulation menu. A new array is created on each

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer
        :  HARTOfflineSessionBase
     {
-         /// <summary>
-         /// This is the shared parameter reference handed to every UserLevelValidityAttribute
-         /// below. Each menu's minimum level is compared against this one source, so renaming or
-         /// repointing it changes visibility for all menus at once.
-         /// </summary>
-         private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Every method below builds a fresh attribute array on each call, in the same order. The
         /// order is: menu constraint, style, read access, item list, label, user level. Keep new

@@ -38,11 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase 
 	{
-				/// <summary>
-				/// Passed to every UserLevelValidityAttribute in this class, paired with level 1,
-				/// so the visibility of all these offline menus follows this one value.
-				/// </summary>
-				private static readonly String _String_Parameters_LocalUserLevel;
 
 				/// <summary>
 				/// Super menu whose items are fixed by the list type. It is view-only and limited

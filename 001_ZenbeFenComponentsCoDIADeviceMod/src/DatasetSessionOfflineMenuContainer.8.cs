@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Every labelled offline menu in this file passes this field as the second argument of
-        /// UserLevelValidityAttribute, next to level 1. Changing or renaming it affects the
-        /// user-level check of all those menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         //// Class Attribute Definitions
         //--------Class Attribute: HeartbeatTechnology--------

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Holds the name of the parameter that stores the local user level. Every
-        /// UserLevelValidityAttribute in this class reads it when the attribute arrays are built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds a help page. It has no label and no user level gate, so the check on its event

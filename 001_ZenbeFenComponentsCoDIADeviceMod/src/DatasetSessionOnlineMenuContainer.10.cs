@@ -8,11 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.EDDDataTypes;
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase {
         /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this class, so all entries here are
-        /// checked against the same user-level parameter.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Attribute set for the event category entry 912. Each event category is a pair: this
         /// EDIT_DISPLAY entry carries the label and user-level restriction, and the matching
         /// Helparea method supplies the help page. Keep the code in the resource key, the default

@@ -1,13 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase {
 		/// <summary>
-		/// Every UserLevelValidityAttribute in this class passes this same field as its second
-		/// argument. Changing it therefore shifts the visibility check for all pages at once. The
-		/// numeric first argument is the level per page: 1 for most pages, 2 for the maintenance
-		/// code, and 3 for recalibration and density adjustment.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Every ConstantLabelAttribute takes this name as its resource file. Renaming it or the
 		/// resource file breaks the label lookup for every page below. The literal label text in
 		/// each attribute is then the only text that still matches.

@@ -59,12 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
         /// <summary>
-        /// This shared field is the second argument to every UserLevelValidityAttribute in this
-        /// class. Changing how it is set changes the user-level check for all menus below at once.
-        /// Only the first argument, the required level, differs between menus.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method builds a new attribute array on every call, so callers never share
         /// an instance. Entry order follows one pattern throughout: the constraint marker, then
         /// style, access and item list, and where present the label and the user-level rule.

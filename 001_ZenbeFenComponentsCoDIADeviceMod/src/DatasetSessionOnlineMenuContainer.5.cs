@@ -28,14 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 	{
-		/// <summary>
-		/// Static and readonly, with no initializer in this part of the class. Every
-		/// UserLevelValidityAttribute below receives it next to a numeric level, so all menus here
-		/// are checked against the same source. If it is assigned, that has to happen in a static
-		/// initializer or static constructor of this partial class, before the attribute factories
-		/// run.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 			/// <summary>
 			/// Builds the attribute set for the sensor menu. Like every factory here, it returns a

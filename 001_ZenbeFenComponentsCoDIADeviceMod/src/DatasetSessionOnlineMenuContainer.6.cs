@@ -2,13 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Every menu in this class passes this field as the second argument to
-        /// UserLevelValidityAttribute, together with a numeric level. Changing the field affects
-        /// the visibility check of every entry at once. It is static readonly, so it can only be
-        /// set by a static initializer or a static constructor.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the decorators for the Density adjustment dialog. The entry opens as a dialog,

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
 
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this one field as its second
-        /// argument, so all menus here read the user level from the same place. Only the first
-        /// argument, the required level, differs between menus.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Online
         //--------Menu: Online---------

@@ -2,11 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this class. It is read each time an
-        /// attribute array is built, so its value at that moment is what each menu gets.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds a fresh attribute array on every call, so callers never share or mutate one

@@ -15,13 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         
         /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this file, so all
-        /// event-category menus here share one user-level source. It is static readonly, so a value
-        /// can only be set by a static initializer or static constructor of this partial class;
-        /// renaming or removing it affects every menu entry below at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the attribute set for the visible menu entry of event 231. Each entry is a pair
         /// of factories: this one for the entry itself, and one with the same name plus "_Helparea"
         /// for its help page. The pair is tied only by naming and by each pointing at its own

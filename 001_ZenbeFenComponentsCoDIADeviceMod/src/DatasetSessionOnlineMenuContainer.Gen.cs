@@ -5,12 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 {
-	/// <summary>
-	/// This holds the name of the parameter that each UserLevelValidityAttribute below compares its
-	/// level number against. Every menu in this class passes the same field, so replacing it
-	/// changes the visibility rule for all of them at once.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 
 	/// <summary>
 	/// Each feature comes as a pair, a HelpArea menu and a main menu. The two share the label key,

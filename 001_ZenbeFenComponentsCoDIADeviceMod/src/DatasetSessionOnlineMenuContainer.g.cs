@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	: HARTOnlineSessionBase
 	
 	{
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		private static DataObjectDecoratorAttributeBase[] OnlineRootPageWithDeviceImage_Attrs()
 		{

@@ -24,13 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
         /// <summary>
-        /// Shared by every page factory below as the second argument to UserLevelValidityAttribute.
-        /// It is never assigned in this part of the class, so unless another part of the partial
-        /// class assigns it in a static initializer, every page receives the default null reference
-        /// here.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Pages come in pairs: a help area with style "HELPPAGE" and the page it documents with a
         /// typed style. Both members of a pair reuse the same resource key, label id, fallback text
         /// and user level, so a change to one must be copied to the other.

@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         /// <summary>
-        /// Key of the parameter that holds the current local user level. Every
-        /// UserLevelValidityAttribute in this part points to it, so renaming that parameter means
-        /// changing only this string.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
-        /// <summary>
         /// Each method builds a new attribute array on every call, so callers can change the array
         /// they get without affecting other callers. The attribute order here is the same in every
         /// method: constraint marker, style, access, item list type, label, user level. The item

@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         
-        /// <summary>
-        /// This static field is read by every UserLevelValidityAttribute in this class. Each page
-        /// pairs its own numeric level with this shared value, so a change here reaches all pages
-        /// at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the decorator set for the raw values page. Every *_Attrs method fills the same

@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
     {
 
-  		/// <summary>
-  		/// Every labelled entry below passes this field with level 1 to its
-  		/// UserLevelValidityAttribute, so changing it changes the user-level check for all of them
-  		/// together. The help pages, which carry no user-level attribute, are not affected.
-  		/// </summary>
-  		private static readonly string _String_Parameters_LocalUserLevel;
   
 
 		#region Custom DataObjectDecoratorAttributeBase[] for Offline_842_Record_HO_EventCategoryFlowMonitoring_Helparea_1

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Services.Provider;
-    using CoDIA.Extension.DataTypes.Primitive;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.Images;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Harvester;
-    using DataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Services.Provider;
+    using global::CoDIA.Extension.DataTypes.Primitive;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.Images;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Harvester;
+    using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     
     /// <summary>

@@ -20,21 +20,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The parameter names here have no "Parameters." prefix, but the help area binds to
         /// "Parameters.&lt;name&gt;"; renaming one side means renaming the other.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The last entry embeds the help area by its menu name, which must match the help area
             // class name without the MenuItemsList suffix.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_InputSelector_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_MeasuringMode_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_OperatingMode_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FixedValue_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input04mA_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input20mA_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_TauDamping_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeMode_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeValue_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_CurrentOutputX20_HelpArea_311675845_1686022266_1")
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_InputSelector_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_MeasuringMode_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_OperatingMode_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FixedValue_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input04mA_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_Input20mA_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_TauDamping_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeMode_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"CO_FailsafeValue_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_CurrentOutputX20_HelpArea_311675845_1686022266_1")
             };
         }
         #endregion

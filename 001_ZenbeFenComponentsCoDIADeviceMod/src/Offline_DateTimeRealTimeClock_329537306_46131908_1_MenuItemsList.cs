@@ -16,15 +16,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region IMenuItemsListProvider Members
 
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The method is given with its "Parameters." prefix, unlike the two parameter items;
             // the help area binds to the same full path.
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_DateTimeFormat_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_UTCTimeZone_1"),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem(@"Parameters.Local_SetSystemDateTimeUTC_1", 150, 20),
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_DateTimeRealTimeClock_HelpArea_329537306_46131908_1")
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_DateTimeFormat_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(@"Dev_UTCTimeZone_1"),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem(@"Parameters.Local_SetSystemDateTimeUTC_1", 150, 20),
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_DateTimeRealTimeClock_HelpArea_329537306_46131908_1")
             };
         }
         #endregion

@@ -20,10 +20,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// One-entry list; the referenced name must match an existing menu definition or the page
         /// shows nothing.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_ExternalCompensationPage_350806206_318046077_1")
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem(@"Offline_ExternalCompensationPage_350806206_318046077_1")
             };
         }
         #endregion

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Drawing;
-    using CoDIA.Extension;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Infrastructure.Localization;
-    using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using global::CoDIA.Extension;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 	/// <summary>

@@ -2,6 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
+    using ListItem = global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>

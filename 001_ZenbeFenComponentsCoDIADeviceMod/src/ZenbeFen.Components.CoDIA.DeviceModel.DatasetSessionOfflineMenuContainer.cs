@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region Methods Interface:
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class receives this field together with the
-        /// level 1. The menus therefore share one user-level source, so changing the field affects
-        /// the visibility of every event window at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attribute set for the event 144 window. The resource key and the fallback

@@ -4,12 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Parameter name passed to every UserLevelValidityAttribute below; it is never assigned
-        /// here, so each page's level check is paired with whatever value this field holds when the
-        /// attribute arrays are built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each Attrs method builds a new six-element array on every call. The fixed slot order is

@@ -2,12 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Shared by every category menu record in this part as the second argument of
-        /// UserLevelValidityAttribute. Nothing in this part assigns it, so whatever the rest of the
-        /// class stores here governs all of these menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each method in this part builds a fresh attribute array on every call, so callers never

@@ -125,16 +125,16 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum StringMenuListItemIndent { NoIndent }
         public enum StringBehaviour { NORMAL }
 
-        public StringMenuListItem(int textFlags, LocalizedString text, Font defaultUiTextFormat, bool hasStaticLabel = false, params string[] labelSourceKeysArray)
+        public StringMenuListItem(int textFlags, LocalizedString text, EDDDataTypes.Font defaultUiTextFormat, bool hasStaticLabel = false, params string[] labelSourceKeysArray)
             : this(text, defaultUiTextFormat, hasStaticLabel, labelSourceKeysArray) { }
-        public StringMenuListItem(Enum style, LocalizedString text, Font font, bool isParameterBased = false, params string[] dependencies)
+        public StringMenuListItem(Enum style, LocalizedString text, EDDDataTypes.Font font, bool isParameterBased = false, params string[] dependencies)
             : this(text, font, isParameterBased, dependencies) { }
-        public StringMenuListItem(LocalizedString text, Font font, bool isParameterBased = false, params string[] dependencies)
+        public StringMenuListItem(LocalizedString text, EDDDataTypes.Font font, bool isParameterBased = false, params string[] dependencies)
         {
             Text = text; Font = font; Dependencies = dependencies ?? new string[0];
         }
         public LocalizedString Text { get; private set; }
-        public Font Font { get; private set; }
+        public EDDDataTypes.Font Font { get; private set; }
         public string[] Dependencies { get; private set; }
     }
 
@@ -152,7 +152,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
     public partial class LocalizedStringMenuListItem : StringMenuListItem
     {
-        public LocalizedStringMenuListItem(ContentControlProperties properties, LocalizedString text, Font font, bool isParameterBased, ListItemDependenciesObject[] dependencies)
+        public LocalizedStringMenuListItem(ContentControlProperties properties, LocalizedString text, EDDDataTypes.Font font, bool isParameterBased, ListItemDependenciesObject[] dependencies)
             : base(text, font, isParameterBased, Array.ConvertAll(dependencies ?? new ListItemDependenciesObject[0], d => d.Path)) { }
     }
 }
