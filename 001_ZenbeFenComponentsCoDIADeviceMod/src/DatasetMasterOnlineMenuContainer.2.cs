@@ -8,12 +8,12 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+	using DataObjects = global::CoDIA.Extension.Frameworks.DataObjects;
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 		/// <summary>

@@ -20,6 +20,7 @@ using System.Runtime.CompilerServices;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 	/// <summary>
 	/// Defines the configuration of Menu Container Device Model 
 	/// </summary>

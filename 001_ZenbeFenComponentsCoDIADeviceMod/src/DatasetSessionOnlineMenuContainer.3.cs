@@ -39,7 +39,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MeasurementMode20_760186371_798353528_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementMode20_760186371_798353528_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSettings","1d1525dc-d9f8-face-97bb-d0829f9fafd1","Medium settings","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementMode20_760186371_798353528_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSettings","1d1525dc-d9f8-face-97bb-d0829f9fafd1","Medium settings","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -55,7 +55,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_DevicePage120_HelpArea_763414417_1817626566_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DevicePage120_HelpArea_763414417_1817626566_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Device","a5d9bac6-d5d5-f39b-343e-3b4329173054","Device","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DevicePage120_HelpArea_763414417_1817626566_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Device","a5d9bac6-d5d5-f39b-343e-3b4329173054","Device","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -69,7 +69,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_DevicePage120_763414417_1817626566_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DevicePage120_763414417_1817626566_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Device","a5d9bac6-d5d5-f39b-343e-3b4329173054","Device","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DevicePage120_763414417_1817626566_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Device","a5d9bac6-d5d5-f39b-343e-3b4329173054","Device","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -80,7 +80,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_Record_ENPDeviceOrderCodeAPS_275027839_763414417_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Chart),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_275027839_763414417_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ExtendedOrderCodeX","ee3c3447-14fb-eabd-8ff3-96bc988fcdd7","Extended order code @1","Record")
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Chart),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_275027839_763414417_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ExtendedOrderCodeX","ee3c3447-14fb-eabd-8ff3-96bc988fcdd7","Extended order code @1","Record")
 		
 				};
 
@@ -95,7 +95,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MediumTemperaturePage_HelpArea_769954395_564750392_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_HelpArea_769954395_564750392_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumTemperature","0f222930-4232-5322-402e-b9c0c7cdcfab","Medium temperature","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_HelpArea_769954395_564750392_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumTemperature","0f222930-4232-5322-402e-b9c0c7cdcfab","Medium temperature","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -108,7 +108,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MediumTemperaturePage_769954395_564750392_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_769954395_564750392_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumTemperature","0f222930-4232-5322-402e-b9c0c7cdcfab","Medium temperature","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_769954395_564750392_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumTemperature","0f222930-4232-5322-402e-b9c0c7cdcfab","Medium temperature","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -124,7 +124,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_LoginPasswordNewFirst_HelpArea_786037114_634535322_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_LoginPasswordNewFirst_HelpArea_786037114_634535322_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DefineMaintenanceCode","16242c47-3a42-130b-3605-20463834aab2","Define Maintenance code","no description available"),new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_LoginPasswordNewFirst_HelpArea_786037114_634535322_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DefineMaintenanceCode","16242c47-3a42-130b-3605-20463834aab2","Define Maintenance code","no description available"),new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -137,7 +137,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_LoginPasswordNewFirst_786037114_634535322_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_LoginPasswordNewFirst_786037114_634535322_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DefineMaintenanceCode","16242c47-3a42-130b-3605-20463834aab2","Define Maintenance code","no description available"),new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_LoginPasswordNewFirst_786037114_634535322_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DefineMaintenanceCode","16242c47-3a42-130b-3605-20463834aab2","Define Maintenance code","no description available"),new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -153,7 +153,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentsChapter_HelpArea_795577098_653708675_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsChapter_HelpArea_795577098_653708675_1_MenuItemsList))
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsChapter_HelpArea_795577098_653708675_1_MenuItemsList))
 		
 				};
 
@@ -165,7 +165,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentsChapter_795577098_653708675_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsChapter_795577098_653708675_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSetup","4327557d-3d88-6804-0a32-1efda79db2ab","Medium","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsChapter_795577098_653708675_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSetup","4327557d-3d88-6804-0a32-1efda79db2ab","Medium","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -181,7 +181,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_MeasurementMode20_798353528_1941290219_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementMode20_798353528_1941290219_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSettings","1e171949-b30b-e2cf-92af-d8968d8cadd9","Medium settings","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementMode20_798353528_1941290219_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","MediumSettings","1e171949-b30b-e2cf-92af-d8968d8cadd9","Medium settings","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -195,7 +195,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters20_HelpArea_821176707_2103309573_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParameters20_HelpArea_821176707_2103309573_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ProcessParameters","f21a1538-354d-3e3c-32fe-b299b588adc1","Process parameters","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParameters20_HelpArea_821176707_2103309573_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ProcessParameters","f21a1538-354d-3e3c-32fe-b299b588adc1","Process parameters","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -207,7 +207,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters20_821176707_2103309573_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParameters20_821176707_2103309573_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ProcessParameters","f21a1538-354d-3e3c-32fe-b299b588adc1","Process parameters","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParameters20_821176707_2103309573_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ProcessParameters","f21a1538-354d-3e3c-32fe-b299b588adc1","Process parameters","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -222,7 +222,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_Communication20_830651784_1146889424_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Communication20_830651784_1146889424_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Communication","14a6b9f8-df1a-d0a2-d0ab-a89b929fa5df","Communication","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Communication20_830651784_1146889424_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Communication","14a6b9f8-df1a-d0a2-d0ab-a89b929fa5df","Communication","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -236,7 +236,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_Display20_838377042_527517088_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Display20_838377042_527517088_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DisplayX","b0afd1de-b773-6636-333d-40425d2e60ba","Display","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_Display20_838377042_527517088_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DisplayX","b0afd1de-b773-6636-333d-40425d2e60ba","Display","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -252,7 +252,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_SystemUnitsChapter_HelpArea_844949392_653708675_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsChapter_HelpArea_844949392_653708675_1_MenuItemsList))
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsChapter_HelpArea_844949392_653708675_1_MenuItemsList))
 		
 				};
 
@@ -264,7 +264,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_SystemUnitsChapter_844949392_653708675_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsChapter_844949392_653708675_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","SystemUnits","20b4bbda-a504-e5ee-e3f5-efd68d869fce","System units","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Value),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsChapter_844949392_653708675_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","SystemUnits","20b4bbda-a504-e5ee-e3f5-efd68d869fce","System units","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -278,7 +278,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_DeviceManagement20_859125477_527517088_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceManagement20_859125477_527517088_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DeviceManagement","081e1035-397d-dad8-e6a8-97d17974a0b1","Device management","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceManagement20_859125477_527517088_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DeviceManagement","081e1035-397d-dad8-e6a8-97d17974a0b1","Device management","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -293,7 +293,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_OscFrequencyPage_HelpArea_862461183_1128520914_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_OscFrequencyPage_HelpArea_862461183_1128520914_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","OscillationFrequency","f9241639-7b41-7433-44e3-af8c7a919fdf","Oscillation frequency","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute("HELPPAGE"),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_OscFrequencyPage_HelpArea_862461183_1128520914_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","OscillationFrequency","f9241639-7b41-7433-44e3-af8c7a919fdf","Oscillation frequency","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -305,7 +305,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_OscFrequencyPage_862461183_1128520914_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_OscFrequencyPage_862461183_1128520914_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","OscillationFrequency","f9241639-7b41-7433-44e3-af8c7a919fdf","Oscillation frequency","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Resource),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_OscFrequencyPage_862461183_1128520914_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","OscillationFrequency","f9241639-7b41-7433-44e3-af8c7a919fdf","Oscillation frequency","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -319,7 +319,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_TotalizerSettings20_899383904_1146889424_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerSettings20_899383904_1146889424_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Totalizers","1c319cce-d5e2-ced2-b700-b49cba84aae1","Totalizers","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerSettings20_899383904_1146889424_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Totalizers","1c319cce-d5e2-ced2-b700-b49cba84aae1","Totalizers","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 
@@ -334,7 +334,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 			private static DataObjectDecoratorAttributeBase[] Online_TotalizerXConfig20_909004438_899383904_1_Attrs() {
 				return new DataObjectDecoratorAttributeBase[]	
 				{
-						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerXConfig20_909004438_899383904_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TotalizerX_1","0be9a2a3-d00a-ebdd-d7b0-aad3a188aad3","Totalizer 1","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+						new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ExternalTemplate),new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerXConfig20_909004438_899383904_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TotalizerX_1","0be9a2a3-d00a-ebdd-d7b0-aad3a188aad3","Totalizer 1","no description available"),new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		
 				};
 

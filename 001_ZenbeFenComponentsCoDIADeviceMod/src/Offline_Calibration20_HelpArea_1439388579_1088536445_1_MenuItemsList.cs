@@ -4,6 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Services.Provider;
     using global::CoDIA.Extension.DataTypes.Primitive;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.EDDDataTypes.Images;

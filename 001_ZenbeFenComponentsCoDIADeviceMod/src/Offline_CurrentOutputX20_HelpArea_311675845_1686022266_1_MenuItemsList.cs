@@ -3,6 +3,7 @@ using System.Resources;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.SettingsClasses;
@@ -30,10 +31,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] l = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[31];
             // The two images come first and carry no parameter binding, so they are shown whatever
             // parameter has focus.
-            l[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, new DataObjectReferenceValue(@"CurrentOutputX20_311675845_1686022266_1_MeasuringMode_Instance_1_Standard_Image"), false);
+            l[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, new DataObjectReferenceValue(@"CurrentOutputX20_311675845_1686022266_1_MeasuringMode_Instance_1_Standard_Image"), false);
             // Second image for the same measuring mode instance; it sits directly after the first
             // so both render together at the top of the help area.
-            l[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, new DataObjectReferenceValue(@"CurrentOutputX20_311675845_1686022266_1_MeasuringMode_Instance_1_Symmetry_Image"), false);
+            l[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Visible, new DataObjectReferenceValue(@"CurrentOutputX20_311675845_1686022266_1_MeasuringMode_Instance_1_Symmetry_Image"), false);
             // Page heading: regular font, no parameter binding, so it stays visible for the whole
             // page.
             l[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CurrentOutput_OH", "9ecdf9a9-b47b-c0a2-7fa0-764406385371", "Configuring the current output", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty));

@@ -4,6 +4,7 @@ using System.Resources;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.SettingsClasses;

@@ -3,6 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
     using ListItem = global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>

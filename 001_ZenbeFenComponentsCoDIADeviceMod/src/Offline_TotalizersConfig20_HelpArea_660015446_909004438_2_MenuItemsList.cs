@@ -4,6 +4,7 @@ using CoDIA.Infrastructure.Localization;
 
 using CoDIA.Extension.EDDDataTypes.EDDGeneric;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.Unit;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectAdditionalInformation;

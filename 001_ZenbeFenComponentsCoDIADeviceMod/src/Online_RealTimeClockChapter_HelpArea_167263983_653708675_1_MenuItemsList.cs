@@ -3,6 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System;
 	using System.Drawing;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.ValueLimits;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Visibilities;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;

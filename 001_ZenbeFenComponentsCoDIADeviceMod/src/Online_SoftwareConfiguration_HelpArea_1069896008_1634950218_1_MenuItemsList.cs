@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Drawing;
     using global::CoDIA.BasicDataTypes.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Interfaces;

@@ -2,6 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.EDDDataTypes.CollectionDescriptors;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.Enumerations;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -52,37 +53,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_374,
+													RecordResources.AssignLevelOfEventNoX_374,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassZPCorrection_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo374_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo374_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassZPCorrection_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassZPCorrection_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_374,
+																	RecordResources.EventCategoryX_374,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryZPCorrection_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory374_OH,
+																	RecordResources.EventCategory374_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryZPCorrection_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryZPCorrection_1",}),
@@ -133,37 +134,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_441,
+													RecordResources.AssignLevelOfEventNoX_441,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeCurrentOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo441_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo441_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeCurrentOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeCurrentOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_441,
+																	RecordResources.EventCategoryX_441,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeCurrentOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory441_OH,
+																	RecordResources.EventCategory441_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeCurrentOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeCurrentOut_1",}),
@@ -211,37 +212,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_442 ,
+													RecordResources.AssignLevelOfEventNoX_442 ,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeFrequencyOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo442_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo442_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeFrequencyOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangeFrequencyOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_442,
+																	RecordResources.EventCategoryX_442,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeFrequencyOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory442_OH,
+																	RecordResources.EventCategory442_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeFrequencyOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangeFrequencyOut_1",}),
@@ -288,37 +289,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_443 ,
+													RecordResources.AssignLevelOfEventNoX_443 ,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangePulseOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo443_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo443_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangePulseOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassRangePulseOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_443,
+																	RecordResources.EventCategoryX_443,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangePulseOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory443_OH,
+																	RecordResources.EventCategory443_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangePulseOut_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryRangePulseOut_1",}),
@@ -367,37 +368,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_832,
+													RecordResources.AssignLevelOfEventNoX_832,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempHigh_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo832_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo832_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempHigh_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempHigh_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_832,
+																	RecordResources.EventCategoryX_832,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempHigh_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory832_OH,
+																	RecordResources.EventCategory832_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempHigh_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempHigh_1",}),
@@ -445,37 +446,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new MenuListItem[] {
 
 						new StringMenuListItem( 	0, //Level
-													Resources.AssignLevelOfEventNoX_833,
+													RecordResources.AssignLevelOfEventNoX_833,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempLow_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.AssignBehaviorOfDiagnosticNo833_OH,
+																	RecordResources.AssignBehaviorOfDiagnosticNo833_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempLow_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.SPV_EventClassElecTempLow_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategoryX_833,
+																	RecordResources.EventCategoryX_833,
 													new Font(true,false,true,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempLow_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.EventCategory833_OH,
+																	RecordResources.EventCategory833_OH,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempLow_1",}),
 
 						new StringMenuListItem(0,
-																	Resources.WizardEmptyLine,
+																	RecordResources.WizardEmptyLine,
 													new Font(false,false,false,100.0,Color.Black,Color.Empty), //Font
 													true,
 													new string[] { "Parameters.HO_EventCategoryElecTempLow_1",}),

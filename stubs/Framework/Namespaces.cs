@@ -83,7 +83,6 @@ namespace CoDIA.Extension.EDDDataTypes.Data { internal class NamespacePlaceholde
 namespace CoDIA.Extension.EDDDataTypes.Data.Enumeration { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDConstants { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Allowed { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Constraint { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Filters { internal class NamespacePlaceholder { } }

@@ -27,6 +27,11 @@ namespace CoDIA.Extension.EDDDataTypes
         STANDARD, Subcontainers, VIEWONLY, View, Write, readOnly
     }
 
+    public static partial class Common
+    {
+        public enum NightDesignTextIndent { None }
+    }
+
     /// <summary>A menu style given by name, such as an embedded plug-in page.</summary>
     public partial class EDDMenuStyle
     {
@@ -40,6 +45,7 @@ namespace CoDIA.Extension.EDDDataTypes
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
 {
     public enum StringAlignment { Left }
+    public enum Allowed { DEBUGGING }
 
     /// <summary>How a text item is drawn.</summary>
     public partial class Font

@@ -1,0 +1,15 @@
+using CoDIA.Extension.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// The role, style and access names that DatasetMasterOnlineMenuContainer.6.cs passes to its
+    /// menu attributes, with the values the same pages carry in DatasetSessionOnlineMenuContainer.
+    /// </summary>
+    public partial class DatasetMasterOnlineMenuContainer
+    {
+        private const int OPERATER = 1, MAINTENANCE = 2, EXPERT = 3;
+        private const EnumMenuStyle GRID_TABLE = EnumMenuStyle.view;
+        private const EnumMenuMethodAccess READONLY = EnumMenuMethodAccess.readOnly, DISPLAY = EnumMenuMethodAccess.readOnly, READWRITE = EnumMenuMethodAccess.ReadWrite;
+    }
+}
