@@ -111,11 +111,10 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public partial class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(string name) { Name = name; }
-        public ImageMenuListItem(int style, MenuListItemAttribute attribute, object reference, bool inline)
+        public ImageMenuListItem(int style, MenuListItemAttribute attribute, global::CoDIA.BasicDataTypes.DataObjectReferenceValue reference, bool inline)
         {
-            Reference = reference;
+            Name = reference == null ? null : reference.Name;
         }
-        public object Reference { get; private set; }
     }
 
     public partial class ColumnbreakMenuListItem : MenuListItem
@@ -160,6 +159,16 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public LocalizedStringMenuListItem(ContentControlProperties properties, LocalizedString text, EDDDataTypes.Font font, bool isParameterBased, ListItemDependenciesObject[] dependencies)
             : base(text, font, isParameterBased, Array.ConvertAll(dependencies ?? new ListItemDependenciesObject[0], d => d.Path)) { }
+    }
+}
+
+namespace CoDIA.BasicDataTypes
+{
+    /// <summary>Names a data object of the model (an image of a menu container, for instance).</summary>
+    public partial class DataObjectReferenceValue
+    {
+        public DataObjectReferenceValue(string name) { Name = name; }
+        public string Name { get; private set; }
     }
 }
 
