@@ -36,9 +36,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>As the constant list, but its items can change (a dependency re-reads them).</summary>
     public partial class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
     {
-        public DynamicEDDMenuValueListAttribute(Type providerType, bool[] visibilities, bool[] validities = null) { ProviderType = providerType; }
+        public DynamicEDDMenuValueListAttribute(Type providerType, bool[] visibilities, bool[] validities = null) { ProviderType = providerType; Visibilities = visibilities; Validities = validities; }
         public DynamicEDDMenuValueListAttribute(string container, Type providerType) { Container = container; ProviderType = providerType; }
         public Type ProviderType { get; private set; }
+        public bool[] Visibilities { get; private set; }
+        public bool[] Validities { get; private set; }
         /// <summary>The sequence container the list belongs to, where one is named.</summary>
         public string Container { get; private set; }
     }
