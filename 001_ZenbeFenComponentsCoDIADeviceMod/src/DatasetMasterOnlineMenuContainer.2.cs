@@ -8,21 +8,14 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+	using DataObjects = global::CoDIA.Extension.Frameworks.DataObjects;
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every menu in this part passes this field as the second argument of
-		/// UserLevelValidityAttribute, next to the minimum level that entry needs. It is declared
-		/// here with no initializer, so its value comes from a static constructor or another part
-		/// of the partial class.
-		/// </summary>
-		static readonly String _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Help areas come in pairs with the submenu that follows them and share its label key,
 		/// resource id and user level. The style is passed as the string "HELPPAGE", not as an
