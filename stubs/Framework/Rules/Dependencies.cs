@@ -38,6 +38,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public partial class EDDU16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject { }
     public partial class EDDEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject { }
     public partial class EDDBitEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject { }
+
+    /// <summary>The range a unit rule sets, as floats (the object's MinValue/MaxValue).</summary>
+    public partial class EDDFloatDataObject
+    {
+        public float Min { get { return MinValue == null ? float.MinValue : Convert.ToSingle(MinValue); } set { MinValue = value; OnAttributeChanged(); } }
+        public float Max { get { return MaxValue == null ? float.MaxValue : Convert.ToSingle(MaxValue); } set { MaxValue = value; OnAttributeChanged(); } }
+    }
 }
 
 namespace CoDIA.Extension.Frameworks.Services
@@ -124,10 +131,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public Type DependentAspectType { get; private set; }
         public string[] InputParameterNames { get; private set; }
         public Enum Mode { get; private set; }
-        /// <summary>The decorated object, set when the object is made.</summary>
-        public DataObjectBase Target { get; private set; }
-
-        public override void Attach(DataObjectBase target) { Target = target; }
     }
 
     /// <summary>A dependency that runs when its button (method parameter) is pressed.</summary>
@@ -177,8 +180,5 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public Type RuleType { get; private set; }
         public object[] Arguments { get; private set; }
-        public DataObjectBase Target { get; private set; }
-
-        public override void Attach(DataObjectBase target) { Target = target; }
     }
 }

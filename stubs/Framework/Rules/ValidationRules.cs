@@ -53,22 +53,59 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
 {
+    using System.Globalization;
+    using System.Linq;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
+    /// <summary>Refuses a code that is not a valid entry of the object's enumeration.</summary>
     public class EDDEnumValidationRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
+        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        {
+            var enumerated = target as IEnumeratedDataObject;
+            if (enumerated == null) return null;
+            ulong code = Convert.ToUInt64(value, CultureInfo.InvariantCulture);
+            return enumerated.Items.OfType<EnumListItem>().Any(i => i.Value == code && i.IsValid) ? null : code + " is not an entry of " + target.Tag;
+        }
     }
 
+    /// <summary>Refuses a bit set that holds a bit no entry of the object's bit enumeration names.</summary>
     public class EDDBitEnumValidationRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
+        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        {
+            var enumerated = target as IEnumeratedDataObject;
+            if (enumerated == null) return null;
+            ulong bits = Convert.ToUInt64(value, CultureInfo.InvariantCulture), known = 0;
+            foreach (var item in enumerated.Items) known |= item.Value;
+            return (bits & ~known) == 0 ? null : "0x" + (bits & ~known).ToString("X") + " holds bits that " + target.Tag + " does not have";
+        }
     }
 
-    /// <summary>The user-level dependency: the parameter follows the user level, access code and dataset state.</summary>
+    /// <summary>
+    /// The user-level dependency: the local user level is the device role's level (entry position + 1,
+    /// arguments: role, frame user level, access code, dataset locked, offline dataset), at most the
+    /// frame user's level, the frame user's level alone in an offline dataset, and the lowest while the dataset is locked.
+    /// </summary>
     public class UserLevelRule : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { }
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Func<int, DataObjectBase> arg = i => i < _arguments.Length ? _arguments[i] : null;
+            var role = arg(0) as IEnumeratedDataObject;
+            var item = role == null ? null : role.Items.FirstOrDefault(i => i.Value == Convert.ToUInt32(arg(0).ObjectValue));
+            int level = item == null ? 1 : (int)item.Index + 1;
+            if (arg(1) != null && arg(1).ObjectValue != null)
+            {
+                int frameLevel = Convert.ToInt32(arg(1).ObjectValue);
+                level = arg(4) != null && Convert.ToBoolean(arg(4).ObjectValue) ? frameLevel : Math.Min(level, frameLevel);
+            }
+            if (arg(3) != null && Convert.ToBoolean(arg(3).ObjectValue)) level = 1;
+            DataObject.ObjectValue = level;
+            calcInfo.CheckAttribute(DataObject, "Value");
+        }
     }
 }
 
