@@ -23,32 +23,35 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules
 {
+    using System.Globalization;
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    public class FloatMinMaxRule : ValidationRule
+    /// <summary>Refuses a number outside the object's range (MinValue..MaxValue; an open end does not limit).</summary>
+    public abstract class MinMaxRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
+        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        {
+            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture), tolerance = Tolerance(arguments);
+            if (double.IsNaN(number)) return "not a number";
+            double min = target.MinValue == null ? double.MinValue : Convert.ToDouble(target.MinValue, CultureInfo.InvariantCulture);
+            double max = target.MaxValue == null ? double.MaxValue : Convert.ToDouble(target.MaxValue, CultureInfo.InvariantCulture);
+            return number < min - tolerance || number > max + tolerance
+                ? string.Format(CultureInfo.InvariantCulture, "{0} is outside {1}..{2}", value, target.MinValue, target.MaxValue) : null;
+        }
+
+        protected virtual double Tolerance(object[] arguments) { return 0; }
     }
 
-    public class U8MinMaxRule : ValidationRule
+    /// <summary>The float range check; its argument is the resolution a bound may be missed by.</summary>
+    public class FloatMinMaxRule : MinMaxRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
+        protected override double Tolerance(object[] arguments) { return arguments.Length > 0 ? Convert.ToDouble(arguments[0], CultureInfo.InvariantCulture) : 0; }
     }
 
-    public class U16MinMaxRule : ValidationRule
-    {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
-    }
-
-    public class U32MinMaxRule : ValidationRule
-    {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
-    }
-
-    public class U64MinMaxRule : ValidationRule
-    {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
-    }
+    public class U8MinMaxRule : MinMaxRule { }
+    public class U16MinMaxRule : MinMaxRule { }
+    public class U32MinMaxRule : MinMaxRule { }
+    public class U64MinMaxRule : MinMaxRule { }
 }
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
@@ -113,8 +116,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
 {
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
+    /// <summary>Refuses a text that does not match the object's validation pattern (ConstantStringValidationRegexAttribute).</summary>
     public class StringRegexValidationMatchRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments) { return null; }
+        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        {
+            var pattern = target.GetAttribute<CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute>();
+            string text = value as string ?? "";
+            return pattern == null || System.Text.RegularExpressions.Regex.IsMatch(text, pattern.Regex) ? null : "'" + text + "' does not match " + pattern.Regex;
+        }
     }
 }
