@@ -176,9 +176,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             RuleType = ruleType;
             Arguments = arguments ?? new object[0];
+            if (Arguments.Length > 0 && Arguments[0] is IConvertible) Minimum = Convert.ToSingle(Arguments[0]);
         }
 
         public Type RuleType { get; private set; }
         public object[] Arguments { get; private set; }
+        /// <summary>The float rule's resolution, given as the first argument or by name.</summary>
+        public float Minimum { get; set; }
     }
 }

@@ -76,7 +76,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 if (constraint.RuleType == null || !typeof(ValidationRule).IsAssignableFrom(constraint.RuleType)) continue;
                 var rule = (ValidationRule)Activator.CreateInstance(constraint.RuleType);
-                error = rule.Validate(target, value, constraint.Arguments);
+                error = rule.Validate(target, value, constraint);
                 if (error != null) return false;
             }
             return true;

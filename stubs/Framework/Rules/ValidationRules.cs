@@ -17,7 +17,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>Base of the validation rules: gives an error text for a refused value, null for an accepted one.</summary>
     public abstract class ValidationRule
     {
-        public abstract string Validate(DataObjectBase target, object value, object[] arguments);
+        public abstract string Validate(DataObjectBase target, object value, ConstraintAttribute constraint);
     }
 }
 
@@ -29,9 +29,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     /// <summary>Refuses a number outside the object's range (MinValue..MaxValue; an open end does not limit).</summary>
     public abstract class MinMaxRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        public override string Validate(DataObjectBase target, object value, ConstraintAttribute constraint)
         {
-            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture), tolerance = Tolerance(arguments);
+            double number = Convert.ToDouble(value, CultureInfo.InvariantCulture), tolerance = Tolerance(constraint);
             if (double.IsNaN(number)) return "not a number";
             double min = target.MinValue == null ? double.MinValue : Convert.ToDouble(target.MinValue, CultureInfo.InvariantCulture);
             double max = target.MaxValue == null ? double.MaxValue : Convert.ToDouble(target.MaxValue, CultureInfo.InvariantCulture);
@@ -39,13 +39,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
                 ? string.Format(CultureInfo.InvariantCulture, "{0} is outside {1}..{2}", value, target.MinValue, target.MaxValue) : null;
         }
 
-        protected virtual double Tolerance(object[] arguments) { return 0; }
+        protected virtual double Tolerance(ConstraintAttribute constraint) { return 0; }
     }
 
     /// <summary>The float range check; its argument is the resolution a bound may be missed by.</summary>
     public class FloatMinMaxRule : MinMaxRule
     {
-        protected override double Tolerance(object[] arguments) { return arguments.Length > 0 ? Convert.ToDouble(arguments[0], CultureInfo.InvariantCulture) : 0; }
+        protected override double Tolerance(ConstraintAttribute constraint) { return constraint.Minimum; }
     }
 
     public class U8MinMaxRule : MinMaxRule { }
@@ -65,7 +65,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     /// <summary>Refuses a code that is not a valid entry of the object's enumeration.</summary>
     public class EDDEnumValidationRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        public override string Validate(DataObjectBase target, object value, ConstraintAttribute constraint)
         {
             var enumerated = target as IEnumeratedDataObject;
             if (enumerated == null) return null;
@@ -77,7 +77,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     /// <summary>Refuses a bit set that holds a bit no entry of the object's bit enumeration names.</summary>
     public class EDDBitEnumValidationRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        public override string Validate(DataObjectBase target, object value, ConstraintAttribute constraint)
         {
             var enumerated = target as IEnumeratedDataObject;
             if (enumerated == null) return null;
@@ -119,7 +119,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
     /// <summary>Refuses a text that does not match the object's validation pattern (ConstantStringValidationRegexAttribute).</summary>
     public class StringRegexValidationMatchRule : ValidationRule
     {
-        public override string Validate(DataObjectBase target, object value, object[] arguments)
+        public override string Validate(DataObjectBase target, object value, ConstraintAttribute constraint)
         {
             var pattern = target.GetAttribute<CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute>();
             string text = value as string ?? "";
