@@ -179,6 +179,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (Arguments.Length > 0 && Arguments[0] is IConvertible) Minimum = Convert.ToSingle(Arguments[0]);
         }
 
+        public ConstraintAttribute(Type ruleType, float tolerance) : this(ruleType, new object[] { tolerance }) { }
+
         public Type RuleType { get; private set; }
         public object[] Arguments { get; private set; }
         /// <summary>The float rule's resolution, given as the first argument or by name.</summary>

@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using Xunit;
+using ZenbeFen.Components.CoDIA.DeviceModel;
+
+/// <summary>The rules as the model that DMComponent builds joins them (offline).</summary>
+public class RuleTests
+{
+    private readonly DataObjectContainerBase model = new DMComponent().EDDModel.Offline;
+
+    private T Parameter<T>(string name) where T : DataObjectBase { return (T)model.Find("Parameters." + name); }
+
+    [Fact]
+    public void LockBitsMakeAGuardedParameterReadOnlyAndClearingThemWritable()
+    {
+        var locking = Parameter<EDDBitEnumerated16DataObject>("STD_LockingState_1");
+        var tag = Parameter<EDDStringASCIIDataObject>("HO_ProcessUnitTag_1");
+        locking.Value = 0;
+        Assert.True(tag.IsDeviceWritable);
+        locking.Value = 0x200;
+        Assert.False(tag.IsDeviceWritable);
+        locking.Value = 0x400;
+        Assert.True(tag.IsDeviceWritable);
+    }
+
+    [Fact]
+    public void FrequencyRangeFollowsTheSelectedVariablesUnit()
+    {
+        Parameter<EDDEnumerated16DataObject>("PFS_FrequencyInputSelector_1").Value = 32961;
+        var minValue = Parameter<EDDFloatDataObject>("PFS_FrequencyMinValue_1");
+        Assert.Equal(Parameter<EDDEnumerated16DataObject>("SU_MassFlow_1").ValueText, minValue.Unit.ToString());
+        Assert.Equal(-1.4e21f, minValue.Min);
+        Assert.Equal(1.4e21f, minValue.Max);
+    }
+
+    [Fact]
+    public void UserRoleSetsTheLocalUserLevel()
+    {
+        Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1").Value = 33064;
+        Assert.Equal(3, Parameter<EDDI32DataObject>("LocalUserLevel").Value);
+        Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1").Value = 33014;
+        Assert.Equal(1, Parameter<EDDI32DataObject>("LocalUserLevel").Value);
+    }
+
+    [Fact]
+    public void SetDateTimeButtonWritesTheUtcClockInSeconds()
+    {
+        var utcTime = Parameter<EDDU64DataObject>("Dev_UTCTime_1");
+        Assert.Equal(1, DependencyEngine.RunOnDemand(model.Find("Parameters.Local_SetSystemDateTimeUTC_1")));
+        var now = (ulong)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+        Assert.InRange(utcTime.Value, now - 5, now);
+    }
+
+    [Fact]
+    public void ConstraintRulesRefuseValuesOutsideRangeListAndPattern()
+    {
+        string error;
+        var simulation = Parameter<EDDFloatDataObject>("PFS_FrequencySimulationValue_1");
+        Assert.True(DependencyEngine.TryValidate(simulation, 12500f, out error));
+        Assert.False(DependencyEngine.TryValidate(simulation, 12500.5f, out error));
+        Assert.False(DependencyEngine.TryValidate(Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1"), 12345, out error));
+        Assert.False(DependencyEngine.TryValidate(Parameter<EDDStringASCIIDataObject>("HO_Descriptor_1"), "lower case", out error));
+        Assert.True(DependencyEngine.TryValidate(Parameter<EDDStringASCIIDataObject>("HO_Descriptor_1"), "FT-101", out error));
+    }
+
+    [Fact]
+    public void EveryRuleWhoseArgumentsResolveRunsWithoutFault()
+    {
+        Log.Entries.Clear();
+        new DMComponent();
+        var missing = Log.Entries.Where(l => l.StartsWith("WARN") && l.Contains("not found")).Select(l => l.Split(' ')[2].TrimEnd(':')).ToList();
+        var faults = Log.Entries.Where(l => l.StartsWith("ERROR") && !missing.Contains(l.Split(' ')[2].TrimEnd(':'))).ToList();
+        Assert.Empty(faults);
+    }
+}
