@@ -38,6 +38,18 @@ public class RuleTests
     }
 
     [Fact]
+    public void ClearedSoftwareOptionBitHidesTheDensityReading()
+    {
+        var options = Parameter<EDDBitEnumerated32DataObject>("STD_SWOptionActiveOverview_1");
+        var density = Parameter<EDDFloatDataObject>("C4WHBTR_DensityActual_2");
+        options.Value = 0x100;
+        Assert.True(density.IsVisible);
+        options.Value = 0x0FF;
+        Assert.False(density.IsVisible);
+        Assert.False(density.IsPrintable);
+    }
+
+    [Fact]
     public void UserRoleSetsTheLocalUserLevel()
     {
         Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1").Value = 33064;
