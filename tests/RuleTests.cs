@@ -82,10 +82,12 @@ public class RuleTests
     [Fact]
     public void EveryRuleWhoseArgumentsResolveRunsWithoutFault()
     {
-        Log.Entries.Clear();
-        new DMComponent();
-        var missing = Log.Entries.Where(l => l.StartsWith("WARN") && l.Contains("not found")).Select(l => l.Split(' ')[2].TrimEnd(':')).ToList();
-        var faults = Log.Entries.Where(l => l.StartsWith("ERROR") && !missing.Contains(l.Split(' ')[2].TrimEnd(':'))).ToList();
-        Assert.Empty(faults);
+        var log = new System.IO.StringWriter();
+        Log.Echo = System.IO.TextWriter.Synchronized(log);
+        try { new DMComponent(); } finally { Log.Echo = null; }
+        var lines = log.ToString().Split('\n');
+        Func<string, string> rule = l => l.Split(' ')[1] + l.Split(' ')[2];
+        var missing = lines.Where(l => l.StartsWith("WARN") && l.Contains("not found")).Select(rule).ToList();
+        Assert.DoesNotContain(lines, l => l.StartsWith("ERROR") && !missing.Contains(rule(l)));
     }
 }
