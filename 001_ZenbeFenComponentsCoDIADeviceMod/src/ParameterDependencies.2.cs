@@ -319,11 +319,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDU32DataObject HBT_ApplicationOperationHours_1 = _arguments[0] as EDDU32DataObject;
+            EDDU32DataObject HBT_FactoryAirOperationHours_1 = _arguments[1] as EDDU32DataObject;
+            EDDU32DataObject HBT_FactoryWaterOperationHours_1 = _arguments[2] as EDDU32DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[3] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: HBT_SelectReferenceData_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: HBT_SelectReferenceData_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(HBT_ApplicationOperationHours_1);
+            calcInfo.CheckArgument(HBT_FactoryAirOperationHours_1);
+            calcInfo.CheckArgument(HBT_FactoryWaterOperationHours_1);
+            dataObject.SetItemValidity(0, HBT_ApplicationOperationHours_1.Value != 0);
+            dataObject.SetItemValidity(1, HBT_FactoryAirOperationHours_1.Value != 0);
+            dataObject.SetItemValidity(2, HBT_FactoryWaterOperationHours_1.Value != 0);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class HBT_SelectVerificationResultSet_1_GlobalDep : AttributeDependency

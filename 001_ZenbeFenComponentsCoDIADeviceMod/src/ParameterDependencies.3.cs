@@ -426,11 +426,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject Dev_SDatImageAvailable_1 = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject Dev_TDatImageAvailable_1 = _arguments[3] as EDDEnumerated16DataObject;
             Log.Debug(this, "Parameter: STD_ResetLevel_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(Dev_SDatImageAvailable_1);
+            calcInfo.CheckArgument(Dev_TDatImageAvailable_1);
+            dataObject.SetItemValidity(17, Dev_SDatImageAvailable_1.Value == 33138);
+            dataObject.SetItemValidity(18, Dev_SDatImageAvailable_1.Value == 33138);
+            dataObject.SetItemValidity(20, Dev_TDatImageAvailable_1.Value == 33138);
+            dataObject.SetItemValidity(21, Dev_TDatImageAvailable_1.Value == 33138);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class STD_ResetLoginPassword_1_GlobalDep : AttributeDependency
@@ -611,6 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
             calcInfo.CheckArgument(MDI_ModuleAvailable_3);
             dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
@@ -620,6 +631,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TDSP_InputSelector01_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
+            dataObject.SetItemValidity(4, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TDSP_InputSelector02_1_GlobalDep : AttributeDependency
@@ -629,6 +644,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
             calcInfo.CheckArgument(MDI_ModuleAvailable_3);
             dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
@@ -638,6 +654,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TDSP_InputSelector02_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
+            dataObject.SetItemValidity(5, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TDSP_InputSelector03_1_GlobalDep : AttributeDependency
@@ -647,6 +667,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
             calcInfo.CheckArgument(MDI_ModuleAvailable_3);
             dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
@@ -656,6 +677,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TDSP_InputSelector03_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
+            dataObject.SetItemValidity(5, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TDSP_InputSelector04_1_GlobalDep : AttributeDependency
@@ -665,6 +690,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
             calcInfo.CheckArgument(MDI_ModuleAvailable_3);
             dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
@@ -674,6 +700,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TDSP_InputSelector04_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
+            dataObject.SetItemValidity(5, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TDSP_InstallationAngle_1_GlobalDep : AttributeDependency
@@ -692,6 +722,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = _arguments[0] as EDDBitEnumerated32DataObject;
             EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[1] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
@@ -703,6 +734,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TDSP_Language_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_LanguagesSupported_1);
+            dataObject.SetItemValidity(0, (STD_LanguagesSupported_1.Value & 0x1) == 0x1);
+            dataObject.SetItemValidity(1, (STD_LanguagesSupported_1.Value & 0x2) == 0x2);
+            dataObject.SetItemValidity(2, (STD_LanguagesSupported_1.Value & 0x40) == 0x40);
+            dataObject.SetItemValidity(3, (STD_LanguagesSupported_1.Value & 0x4000) == 0x4000);
+            dataObject.SetItemValidity(4, (STD_LanguagesSupported_1.Value & 0x100) == 0x100);
+            dataObject.SetItemValidity(5, (STD_LanguagesSupported_1.Value & 0x20) == 0x20);
+            dataObject.SetItemValidity(6, (STD_LanguagesSupported_1.Value & 0x10000) == 0x10000);
+            dataObject.SetItemValidity(7, (STD_LanguagesSupported_1.Value & 0x800) == 0x800);
+            dataObject.SetItemValidity(8, (STD_LanguagesSupported_1.Value & 0x2000) == 0x2000);
+            dataObject.SetItemValidity(9, (STD_LanguagesSupported_1.Value & 0x100000) == 0x100000);
+            dataObject.SetItemValidity(10, (STD_LanguagesSupported_1.Value & 0x20000) == 0x20000);
+            dataObject.SetItemValidity(11, (STD_LanguagesSupported_1.Value & 0x8) == 0x8);
+            dataObject.SetItemValidity(12, (STD_LanguagesSupported_1.Value & 0x200) == 0x200);
+            dataObject.SetItemValidity(13, (STD_LanguagesSupported_1.Value & 0x400) == 0x400);
+            dataObject.SetItemValidity(14, (STD_LanguagesSupported_1.Value & 0x4) == 0x4);
+            dataObject.SetItemValidity(15, (STD_LanguagesSupported_1.Value & 0x80) == 0x80);
+            dataObject.SetItemValidity(16, (STD_LanguagesSupported_1.Value & 0x8000) == 0x8000);
+            dataObject.SetItemValidity(17, (STD_LanguagesSupported_1.Value & 0x80000) == 0x80000);
+            dataObject.SetItemValidity(18, (STD_LanguagesSupported_1.Value & 0x10) == 0x10);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TIC_Channel_1_GlobalDep : AttributeDependency

@@ -23,10 +23,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[1] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "Parameter: BLC_BroadcastSecondVariableSelector_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: BLC_BroadcastSecondVariableSelector_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
+            dataObject.SetItemValidity(2, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class BLC_CommunicationEstablished_1_GlobalDep : AttributeDependency
@@ -119,11 +124,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject C4W_DensityAdjustMode_1 = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: C4W_DensityAdjustControl_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: C4W_DensityAdjustControl_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(C4W_DensityAdjustMode_1);
+            dataObject.SetItemValidity(5, C4W_DensityAdjustMode_1.Value == 239);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class C4W_DensityAdjustFactor_1_GlobalDep : AttributeDependency
@@ -513,11 +523,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+            EDDU8DataObject C4W_Mode2OscillationControl_1 = _arguments[1] as EDDU8DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: C4W_ResetMinMaxRecords_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: C4W_ResetMinMaxRecords_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(C4W_Mode2OscillationControl_1);
+            dataObject.SetItemValidity(2, C4W_Mode2OscillationControl_1.Value == 1);
+            dataObject.SetItemValidity(4, C4W_Mode2OscillationControl_1.Value == 1);
+            dataObject.SetItemValidity(6, C4W_Mode2OscillationControl_1.Value == 1);
+            dataObject.SetItemValidity(8, C4W_Mode2OscillationControl_1.Value == 1);
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class C4W_TempCoeffSVel_1_GlobalDep : AttributeDependency
