@@ -1,8 +1,3 @@
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
-
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public class CO_Input20mA_1_GlobalDep : CO_Input04mA_1_GlobalDep
