@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace FrameHost
@@ -62,15 +63,24 @@ namespace FrameHost
                 if (item != null) code = item.Value;
                 else if (!uint.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out code))
                     return "'" + text + "' is not in the list of " + target.Tag;
-                target.ObjectValue = code;
-                return null;
+                return Assign(target, code);
             }
-            if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) { target.ObjectValue = text; return null; }
-            try { target.ObjectValue = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
+            if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) return Assign(target, text);
+            object value;
+            try { value = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
             catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException || e is NullReferenceException)
             {
                 return "'" + text + "' is not a value of " + target.Tag;
             }
+            return Assign(target, value);
+        }
+
+        /// <summary>The parameter's constraint rules check the value first; a refused value changes nothing.</summary>
+        private static string Assign(DataObjectBase target, object value)
+        {
+            string error;
+            if (!DependencyEngine.TryValidate(target, value, out error)) return error;
+            target.ObjectValue = value;
             return null;
         }
     }

@@ -60,6 +60,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             var datasetType = GetType().Assembly.GetTypes().First(t => t.IsDefined(typeof(DatasetAttribute), false));
             model.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
             EDDModel = model;
+            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyEngine.Attach(model.Offline, false);
             BuildOnlineModel();
             AfterTreeModified();
         }
