@@ -1,0 +1,45 @@
+// Stand-in for the frame application's online side: `online` connects the device model's online model
+// to the HART device stand-in (every parameter is read from it; `set` then writes to the device),
+// `offline` goes back to the dataset, `upload`/`download` copy the parameters of the device model's
+// upload/download menus between the device and the dataset.
+using System.IO;
+using System.Linq;
+
+namespace FrameHost
+{
+    public partial class Session
+    {
+        /// <summary>The HART device stand-in the frame connects to.</summary>
+        public readonly HartDevice Device = new HartDevice();
+    }
+
+    public static class OnlineCommands
+    {
+        public static void Register()
+        {
+            Program.Commands["online"] = (session, words, output) =>
+            {
+                var online = PoweredUp(session).OnlineModel;
+                online.Connect(session.Device);
+                session.Model = online.DeviceModel;
+                output.WriteLine("online: " + online.Parameters.Count() + " parameters read from the device");
+            };
+            Program.Commands["offline"] = (session, words, output) =>
+            {
+                session.Model = null;
+                output.WriteLine("offline");
+            };
+            Program.Commands["upload"] = (session, words, output) =>
+                output.WriteLine("upload: " + PoweredUp(session).Upload(session.Device).Count + " parameters from the device into the dataset");
+            Program.Commands["download"] = (session, words, output) =>
+                output.WriteLine("download: " + PoweredUp(session).Download(session.Device).Count + " parameters from the dataset to the device");
+        }
+
+        /// <summary>The component, with its device switched on: the device starts from the defaults of the parameters it carries.</summary>
+        private static CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModelComponent PoweredUp(Session session)
+        {
+            session.Device.PowerUp(session.Component.OnlineModel.Parameters);
+            return session.Component;
+        }
+    }
+}

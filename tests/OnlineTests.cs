@@ -1,0 +1,50 @@
+using System.IO;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using FrameHost;
+using Xunit;
+
+/// <summary>Online model on the HART device stand-in, and upload/download, through FrameHost's commands
+/// and the model that DMComponent builds.</summary>
+public class OnlineTests
+{
+    private static string Run(Session session, string line)
+    {
+        var output = new StringWriter();
+        Program.Execute(session, line, output);
+        return output.ToString();
+    }
+
+    [Fact]
+    public void OnlineWriteReachesTheDeviceUnlessTheDeviceIsLocked()
+    {
+        var session = new Session();
+        Run(session, "online");
+        Run(session, "set HO_ProcessUnitTag_1 Tank7");
+        short command; byte slot;
+        Assert.True(HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters.HO_ProcessUnitTag_1"), out command, out slot));
+        Assert.Equal("Tank7", session.Device.ReadValue(command, slot));
+
+        HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters.STD_LockingState_1"), out command, out slot);
+        session.Device.WriteValue(command, slot, (ushort)256);
+        Run(session, "online");
+        Assert.Contains("error", Run(session, "set HO_ProcessUnitTag_1 Tank8"));
+        Assert.Contains("Tank7", Run(session, "show HO_ProcessUnitTag_1"));
+    }
+
+    [Fact]
+    public void UploadCopiesDeviceValuesAndDownloadWritesTheDataset()
+    {
+        var session = new Session();
+        Run(session, "online");
+        Run(session, "set HO_ProcessUnitTag_1 FromDevice");
+        Run(session, "offline");
+        Assert.DoesNotContain("FromDevice", Run(session, "show HO_ProcessUnitTag_1"));
+        Run(session, "upload");
+        Assert.Contains("FromDevice", Run(session, "show HO_ProcessUnitTag_1"));
+
+        Run(session, "set HO_ProcessUnitTag_1 FromDataset");
+        Run(session, "download");
+        Run(session, "online");
+        Assert.Contains("FromDataset", Run(session, "show HO_ProcessUnitTag_1"));
+    }
+}
