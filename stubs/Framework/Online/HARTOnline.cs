@@ -114,37 +114,36 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
         /// <summary>Copies each parameter the upload menu names from the device into the dataset; gives the names.</summary>
         public static IList<string> Upload(DataObjectContainerBase dataset, IHARTDevice device)
         {
-            var done = new List<string>();
-            short command; byte slot;
-            foreach (var parameter in Parameters(dataset, ConfiguredMenu(dataset, "UploadMenu")))
-                if (HARTAddress.TryGet(parameter, out command, out slot))
-                {
-                    parameter.ObjectValue = device.ReadValue(command, slot);
-                    done.Add(parameter.Tag);
-                }
-            return done;
+            return Copy(dataset, "UploadMenu", "UploadReadOnlyParameters", p => p.IsDeviceReadable, (p, command, slot) => p.ObjectValue = device.ReadValue(command, slot));
         }
 
-        /// <summary>Writes each writable parameter the download menu names from the dataset to the device; gives the names.</summary>
+        /// <summary>Writes each parameter the download menu names from the dataset to the device; gives the names.</summary>
         public static IList<string> Download(DataObjectContainerBase dataset, IHARTDevice device)
         {
+            return Copy(dataset, "DownloadMenu", "DownloadReadOnlyParameters", p => p.IsDeviceWritable, (p, command, slot) => device.WriteValue(command, slot, p.ObjectValue));
+        }
+
+        /// <summary>Copies the menu's parameters that have a HART address: all of them where the configuration says so (readOnlyToo), else those allowed.</summary>
+        private static IList<string> Copy(DataObjectContainerBase dataset, string menu, string readOnlyToo, Func<DataObjectBase, bool> allowed, Action<DataObjectBase, short, byte> copy)
+        {
             var done = new List<string>();
+            bool all = (bool)Configured(dataset, readOnlyToo);
             short command; byte slot;
-            foreach (var parameter in Parameters(dataset, ConfiguredMenu(dataset, "DownloadMenu")))
-                if (parameter.IsDeviceWritable && HARTAddress.TryGet(parameter, out command, out slot))
+            foreach (var parameter in Parameters(dataset, (string)Configured(dataset, menu)))
+                if ((all || allowed(parameter)) && HARTAddress.TryGet(parameter, out command, out slot))
                 {
-                    device.WriteValue(command, slot, parameter.ObjectValue);
+                    copy(parameter, command, slot);
                     done.Add(parameter.Tag);
                 }
             return done;
         }
 
-        /// <summary>The device model names its upload/download menus in constants of its configuration (e.g. UploadMenu).</summary>
-        private static string ConfiguredMenu(DataObjectContainerBase dataset, string name)
+        /// <summary>A constant of the device model's configuration (e.g. UploadMenu, DownloadReadOnlyParameters).</summary>
+        private static object Configured(DataObjectContainerBase dataset, string name)
         {
             return dataset.GetType().Assembly.GetTypes()
                 .Select(t => t.GetField(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
-                .First(f => f != null && f.IsLiteral).GetRawConstantValue().ToString();
+                .First(f => f != null && f.IsLiteral).GetRawConstantValue();
         }
 
         /// <summary>The parameters a menu names, and those of its sub-menus that its dependencies leave visible.</summary>
