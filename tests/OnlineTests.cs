@@ -47,4 +47,13 @@ public class OnlineTests
         Run(session, "online");
         Assert.Contains("FromDataset", Run(session, "show HO_ProcessUnitTag_1"));
     }
+
+    [Fact]
+    public void RulesSeeWhetherTheyRunOnline()
+    {
+        var session = new Session();
+        Assert.False(session.Find("HO_FinalAssemblyNumber_1").IsDeviceWritable);
+        Run(session, "online");
+        Assert.True(session.Find("HO_FinalAssemblyNumber_1").IsDeviceWritable);
+    }
 }
