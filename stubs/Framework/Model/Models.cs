@@ -2,8 +2,8 @@
 // .DeviceApplicationModules.BaseModules, CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework,
 // CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes).
 // The component finds the device model's class marked [Dataset] by reflection, builds the offline
-// model from it, calls AfterTreeModified(), and the frame then creates the tree data model from
-// Tree.ProviderTypeName.
+// model from it, joins its dependencies, calls AfterTreeModified(), and the frame then creates the
+// tree data model from Tree.ProviderTypeName.
 using System;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
@@ -60,6 +60,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             var datasetType = GetType().Assembly.GetTypes().First(t => t.IsDefined(typeof(DatasetAttribute), false));
             model.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
             EDDModel = model;
+            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyEngine.Attach(model.Offline, false);
             BuildOnlineModel();
             AfterTreeModified();
         }
