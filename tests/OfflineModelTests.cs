@@ -33,6 +33,7 @@ public class OfflineModelTests
         var before = Run(session, "show STD_UserLevel_1");
         Assert.Equal("error: 'Chief' is not in the list of STD_UserLevel_1", Run(session, "set STD_UserLevel_1 Chief"));
         Assert.StartsWith("error:", Run(session, "set C4W_DensityAdjustOffset_1 abc"));
+        Assert.StartsWith("error:", Run(session, "set STD_UserLevel_1 12345"));
         Assert.Equal(before, Run(session, "show STD_UserLevel_1"));
         Assert.Equal("Density adjustment offset (C4W_DensityAdjustOffset_1) = 0", Run(session, "show C4W_DensityAdjustOffset_1"));
     }

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace FrameHost
@@ -51,9 +52,13 @@ namespace FrameHost
             return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueText(target) + unit;
         }
 
-        /// <summary>Sets the value from a number or an enumeration text; returns the error, or null. Nothing changes on error.</summary>
+        /// <summary>
+        /// Sets the value from a number or an enumeration text, once the parameter's constraint rules
+        /// accept it; returns the error, or null. Nothing changes on error.
+        /// </summary>
         public static string Set(DataObjectBase target, string text)
         {
+            object value;
             var enumerated = target as IEnumeratedDataObject;
             if (enumerated != null)
             {
@@ -62,15 +67,20 @@ namespace FrameHost
                 if (item != null) code = item.Value;
                 else if (!uint.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out code))
                     return "'" + text + "' is not in the list of " + target.Tag;
-                target.ObjectValue = code;
-                return null;
+                value = Convert.ChangeType(code, target.ObjectValue.GetType(), CultureInfo.InvariantCulture);
             }
-            if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) { target.ObjectValue = text; return null; }
-            try { target.ObjectValue = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
-            catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException || e is NullReferenceException)
+            else if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) value = text;
+            else
             {
-                return "'" + text + "' is not a value of " + target.Tag;
+                try { value = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
+                catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException || e is NullReferenceException)
+                {
+                    return "'" + text + "' is not a value of " + target.Tag;
+                }
             }
+            string error;
+            if (!DependencyEngine.TryValidate(target, value, out error)) return error;
+            target.ObjectValue = value;
             return null;
         }
     }
