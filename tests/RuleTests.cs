@@ -68,6 +68,17 @@ public class RuleTests
     }
 
     [Fact]
+    public void DownloadCountIsTheNumberOfParametersInTheSelectedDataset()
+    {
+        var dataset = Parameter<EDDEnumerated16DataObject>("UpDownloadDatasetParameter");
+        var count = Parameter<EDDU16DataObject>("CountDownloadParameter");
+        dataset.Value = 1;
+        Assert.Equal(0, count.Value);
+        dataset.Value = 0;
+        Assert.Equal(207, count.Value);
+    }
+
+    [Fact]
     public void ConstraintRulesRefuseValuesOutsideRangeListAndPattern()
     {
         string error;
