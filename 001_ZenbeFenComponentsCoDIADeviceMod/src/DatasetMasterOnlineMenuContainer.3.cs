@@ -20,19 +20,13 @@ using System.Runtime.CompilerServices;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 	/// <summary>
 	/// Defines the configuration of Menu Container Device Model 
 	/// </summary>
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
         
-        /// <summary>
-        /// Every page below passes this field to UserLevelValidityAttribute as the parameter
-        /// reference that each page's required level is checked against. It is static readonly and
-        /// gets no initializer in this file, so any value it has must be assigned elsewhere in the
-        /// partial class. Otherwise it stays null for every page.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
         /// <summary>

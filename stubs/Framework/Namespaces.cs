@@ -83,7 +83,6 @@ namespace CoDIA.Extension.EDDDataTypes.Data { internal class NamespacePlaceholde
 namespace CoDIA.Extension.EDDDataTypes.Data.Enumeration { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDConstants { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { internal class NamespacePlaceholder { } }
-namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Allowed { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Constraint { internal class NamespacePlaceholder { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Filters { internal class NamespacePlaceholder { } }
@@ -569,6 +568,7 @@ namespace CoDIA.Frameworks.CommunicationModel.Protocols { internal class Namespa
 namespace CoDIA.Frameworks.CommunicationModel.ProxyServers { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.CommunicationModel.Services { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DataTypes { internal class NamespacePlaceholder { } }
+namespace CoDIA.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { internal class NamespacePlaceholder { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DataDictionaries { internal class NamespacePlaceholder { } }

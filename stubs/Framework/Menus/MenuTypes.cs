@@ -27,6 +27,11 @@ namespace CoDIA.Extension.EDDDataTypes
         STANDARD, Subcontainers, VIEWONLY, View, Write, readOnly
     }
 
+    public static partial class Common
+    {
+        public enum NightDesignTextIndent { None }
+    }
+
     /// <summary>A menu style given by name, such as an embedded plug-in page.</summary>
     public partial class EDDMenuStyle
     {
@@ -40,6 +45,7 @@ namespace CoDIA.Extension.EDDDataTypes
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
 {
     public enum StringAlignment { Left }
+    public enum Allowed { DEBUGGING }
 
     /// <summary>How a text item is drawn.</summary>
     public partial class Font
@@ -105,11 +111,10 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public partial class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(string name) { Name = name; }
-        public ImageMenuListItem(int style, MenuListItemAttribute attribute, object reference, bool inline)
+        public ImageMenuListItem(int style, MenuListItemAttribute attribute, global::CoDIA.BasicDataTypes.DataObjectReferenceValue reference, bool inline)
         {
-            Reference = reference;
+            Name = reference == null ? null : reference.Name;
         }
-        public object Reference { get; private set; }
     }
 
     public partial class ColumnbreakMenuListItem : MenuListItem
@@ -125,16 +130,16 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum StringMenuListItemIndent { NoIndent }
         public enum StringBehaviour { NORMAL }
 
-        public StringMenuListItem(int textFlags, LocalizedString text, Font defaultUiTextFormat, bool hasStaticLabel = false, params string[] labelSourceKeysArray)
+        public StringMenuListItem(int textFlags, LocalizedString text, EDDDataTypes.Font defaultUiTextFormat, bool hasStaticLabel = false, params string[] labelSourceKeysArray)
             : this(text, defaultUiTextFormat, hasStaticLabel, labelSourceKeysArray) { }
-        public StringMenuListItem(Enum style, LocalizedString text, Font font, bool isParameterBased = false, params string[] dependencies)
+        public StringMenuListItem(Enum style, LocalizedString text, EDDDataTypes.Font font, bool isParameterBased = false, params string[] dependencies)
             : this(text, font, isParameterBased, dependencies) { }
-        public StringMenuListItem(LocalizedString text, Font font, bool isParameterBased = false, params string[] dependencies)
+        public StringMenuListItem(LocalizedString text, EDDDataTypes.Font font, bool isParameterBased = false, params string[] dependencies)
         {
             Text = text; Font = font; Dependencies = dependencies ?? new string[0];
         }
         public LocalizedString Text { get; private set; }
-        public Font Font { get; private set; }
+        public EDDDataTypes.Font Font { get; private set; }
         public string[] Dependencies { get; private set; }
     }
 
@@ -152,8 +157,18 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
     public partial class LocalizedStringMenuListItem : StringMenuListItem
     {
-        public LocalizedStringMenuListItem(ContentControlProperties properties, LocalizedString text, Font font, bool isParameterBased, ListItemDependenciesObject[] dependencies)
+        public LocalizedStringMenuListItem(ContentControlProperties properties, LocalizedString text, EDDDataTypes.Font font, bool isParameterBased, ListItemDependenciesObject[] dependencies)
             : base(text, font, isParameterBased, Array.ConvertAll(dependencies ?? new ListItemDependenciesObject[0], d => d.Path)) { }
+    }
+}
+
+namespace CoDIA.BasicDataTypes
+{
+    /// <summary>Names a data object of the model (an image of a menu container, for instance).</summary>
+    public partial class DataObjectReferenceValue
+    {
+        public DataObjectReferenceValue(string name) { Name = name; }
+        public string Name { get; private set; }
     }
 }
 
