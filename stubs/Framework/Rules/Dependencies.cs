@@ -2,7 +2,6 @@
 // the attributes that name a rule class and its argument paths, the rule base class whose DoCalculate
 // the device model overrides, and the CalcInfo a rule reports its reads and writes to.
 using System;
-using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataTypes.DataTypeAttributes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -29,7 +28,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
     /// <summary>A data object with a 16-bit unsigned value (plain, enumerated or bit-enumerated); rules read Value through it.</summary>
     public interface U16DataObject
     {
-        ushort Value { get; set; }
+        ushort Value { get; }
     }
 }
 
@@ -61,7 +60,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 namespace CoDIA.Extension.Frameworks.DataTypes.DataTypeAttributes
 {
     /// <summary>The attributes of a float data object that a rule reports as changed.</summary>
-    public enum FloatAttribute { Unit, Default, Validity, Range, Handling }
+    public enum FloatAttribute { Unit, Default, Validity }
 }
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
@@ -88,12 +87,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     public class CalcInfo
     {
         private readonly bool online;
-        private readonly List<string> checkedAttributes = new List<string>();
 
         public CalcInfo(bool online) { this.online = online; }
-
-        /// <summary>"Tag.Attribute" for each attribute the rule reported as set, in order.</summary>
-        public IList<string> CheckedAttributes { get { return checkedAttributes; } }
 
         /// <summary>A rule reads an argument only after this check: a missing (null) argument stops the calculation.</summary>
         public void CheckArgument(IDataObject argument)
@@ -101,12 +96,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (argument == null) throw new MissingArgumentException("A mandatory argument of the dependency is missing or of another type.");
         }
 
-        public void CheckAttribute(IDataObject dataObject, string attribute)
-        {
-            checkedAttributes.Add((dataObject == null ? "?" : dataObject.Tag) + "." + attribute);
-        }
+        /// <summary>
+        /// A rule reports an attribute it has just set (Unit, Range, Default, Validity, Handling...). The
+        /// stand-in's objects raise AttributeChanged from the setters themselves, so nothing is left to do here.
+        /// </summary>
+        public void CheckAttribute(IDataObject dataObject, string attribute) { }
 
-        public void CheckAttribute(IDataObject dataObject, FloatAttribute attribute) { CheckAttribute(dataObject, attribute.ToString()); }
+        public void CheckAttribute(IDataObject dataObject, FloatAttribute attribute) { }
 
         /// <summary>True when the rule runs in the online session (values come from the device).</summary>
         public bool IsParameterOnline(IDataObject dataObject) { return online; }
