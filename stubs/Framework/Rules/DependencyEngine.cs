@@ -12,7 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
     public static class DependencyEngine
     {
-        private static readonly Dictionary<DataObjectBase, bool> onlineByRoot = new Dictionary<DataObjectBase, bool>();
+        /// <summary>The roots joined so far, each with its online flag (kept only while the model lives).</summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataObjectBase, object> onlineByRoot = new System.Runtime.CompilerServices.ConditionalWeakTable<DataObjectBase, object>();
 
         /// <summary>
         /// Joins every dependency of the model below root (called once the model is built): each
@@ -23,8 +24,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             lock (onlineByRoot)
             {
-                if (onlineByRoot.ContainsKey(root)) return;
-                onlineByRoot[root] = online;
+                object joinedBefore;
+                if (onlineByRoot.TryGetValue(root, out joinedBefore)) return;
+                onlineByRoot.Add(root, online);
             }
             var joined = new List<Action>();
             foreach (var target in Objects(root))
@@ -53,8 +55,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// </summary>
         public static int RunOnDemand(DataObjectBase target)
         {
-            bool online;
-            lock (onlineByRoot) onlineByRoot.TryGetValue(target.Root, out online);
+            object flag;
+            lock (onlineByRoot) onlineByRoot.TryGetValue(target.Root, out flag);
+            bool online = flag is bool && (bool)flag;
             int count = 0;
             foreach (var attribute in target.GetAttributes<DependencyAttribute>())
             {
@@ -83,7 +86,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
         /// <summary>Finds an argument by its path relative to the object's container, else in the containers above it.</summary>
-        public static DataObjectBase Resolve(DataObjectBase target, string path)
+        private static DataObjectBase Resolve(DataObjectBase target, string path)
         {
             var container = target as DataObjectContainerBase ?? target.Parent;
             if (path.StartsWith("$") || path.StartsWith("^")) return container == null ? null : container.Find(path);
