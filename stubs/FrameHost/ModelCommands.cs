@@ -52,13 +52,9 @@ namespace FrameHost
             return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueText(target) + unit;
         }
 
-        /// <summary>
-        /// Sets the value from a number or an enumeration text, once the parameter's constraint rules
-        /// accept it; returns the error, or null. Nothing changes on error.
-        /// </summary>
+        /// <summary>Sets the value from a number or an enumeration text; returns the error, or null. Nothing changes on error.</summary>
         public static string Set(DataObjectBase target, string text)
         {
-            object value;
             var enumerated = target as IEnumeratedDataObject;
             if (enumerated != null)
             {
@@ -67,17 +63,21 @@ namespace FrameHost
                 if (item != null) code = item.Value;
                 else if (!uint.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out code))
                     return "'" + text + "' is not in the list of " + target.Tag;
-                value = Convert.ChangeType(code, target.ObjectValue.GetType(), CultureInfo.InvariantCulture);
+                return Assign(target, code);
             }
-            else if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) value = text;
-            else
+            if (target.ObjectValue is string || target.ObjectValue == null && target is EDDStringASCIIDataObject) return Assign(target, text);
+            object value;
+            try { value = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException || e is NullReferenceException)
             {
-                try { value = Convert.ChangeType(text, target.ObjectValue.GetType(), CultureInfo.InvariantCulture); }
-                catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException || e is NullReferenceException)
-                {
-                    return "'" + text + "' is not a value of " + target.Tag;
-                }
+                return "'" + text + "' is not a value of " + target.Tag;
             }
+            return Assign(target, value);
+        }
+
+        /// <summary>The parameter's constraint rules check the value first; a refused value changes nothing.</summary>
+        private static string Assign(DataObjectBase target, object value)
+        {
             string error;
             if (!DependencyEngine.TryValidate(target, value, out error)) return error;
             target.ObjectValue = value;
