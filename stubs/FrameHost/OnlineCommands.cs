@@ -2,8 +2,8 @@
 // to the HART device stand-in (every parameter is read from it; `set` then writes to the device),
 // `offline` goes back to the dataset, `upload`/`download` copy the parameters of the device model's
 // upload/download menus between the device and the dataset.
-using System.IO;
 using System.Linq;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace FrameHost
 {
@@ -36,7 +36,7 @@ namespace FrameHost
         }
 
         /// <summary>The component, with its device switched on: the device starts from the defaults of the parameters it carries.</summary>
-        private static CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModelComponent PoweredUp(Session session)
+        private static EDDModelComponent PoweredUp(Session session)
         {
             session.Device.PowerUp(session.Component.OnlineModel.Parameters);
             return session.Component;
