@@ -62,6 +62,18 @@ public class ParameterDependencyTests
     }
 
     [Fact]
+    public void EntriesFollowTheOptionAndImageTheyNeed()
+    {
+        var session = new Session();
+        Assert.StartsWith("error:", Run(session, "set FLOW_SimulationSelector_1 Density"));
+        Run(session, "set STD_SWOptionActiveOverview_1 256");
+        Assert.EndsWith("= Density", Run(session, "set FLOW_SimulationSelector_1 Density"));
+        Assert.StartsWith("error:", Run(session, "set STD_ResetLevel_1 2673"));
+        Run(session, "set Dev_SDatImageAvailable_1 Yes");
+        Assert.EndsWith("= Restore S-DAT backup", Run(session, "set STD_ResetLevel_1 2673"));
+    }
+
+    [Fact]
     public void OfflineUnitChangeConvertsTheValuesOfThatQuantityOnly()
     {
         var session = new Session();
