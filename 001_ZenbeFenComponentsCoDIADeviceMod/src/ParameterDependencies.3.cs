@@ -1227,6 +1227,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TIC_TotUnit_1 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(TIC_Channel_1);
+            for (int i = 0; i < 40; i++)
+            {
+                dataObject.SetItemValidity(i, TIC_Channel_1.Value == (i < 6 ? 32961 : i < 28 ? 33122 : i < 39 ? 33093 : 33004));
+            }
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TIC_TotUnit_2_GlobalDep : AttributeDependency
@@ -1245,6 +1252,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TIC_TotUnit_2 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(TIC_Channel_2);
+            for (int i = 0; i < 40; i++)
+            {
+                dataObject.SetItemValidity(i, TIC_Channel_2.Value == (i < 6 ? 32961 : i < 28 ? 33122 : i < 39 ? 33093 : 33004));
+            }
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TIC_TotUnit_3_GlobalDep : AttributeDependency
@@ -1263,6 +1277,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
             calcInfo.CheckAttribute(dataObject, "Handling");
+            Log.Debug(this, "Parameter: TIC_TotUnit_3 start IsDynamicEnum Dependency");
+            calcInfo.CheckArgument(TIC_Channel_3);
+            for (int i = 0; i < 40; i++)
+            {
+                dataObject.SetItemValidity(i, TIC_Channel_3.Value == (i < 6 ? 32961 : i < 28 ? 33122 : i < 39 ? 33093 : 33004));
+            }
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
     public class TIC_Value_1_GlobalDep : AttributeDependency
