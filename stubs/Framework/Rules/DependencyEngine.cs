@@ -18,7 +18,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>
         /// Joins every dependency of the model below root (called once the model is built): each
         /// DependencyAttribute that is not a method or sequence dependency makes its rule, which runs
-        /// now and after every value change of one of its arguments. online: the rules' IsParameterOnline().
+        /// now and after every value change of one of its arguments or of its own object. online: the rules' IsParameterOnline().
         /// </summary>
         public static void Attach(DataObjectContainerBase root, bool online)
         {
@@ -42,7 +42,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                         running = true;
                         try { Run(rule, online); } finally { running = false; }
                     };
-                    foreach (var argument in rule._arguments.Where(a => a != null).Distinct())
+                    foreach (var argument in rule._arguments.Where(a => a != null).Concat(new[] { target }).Distinct())
                         argument.ValueChanged += (s, e) => run();
                     joined.Add(run);
                 }
