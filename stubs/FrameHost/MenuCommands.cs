@@ -66,6 +66,7 @@ namespace FrameHost
             if (text != null) output.WriteLine(indent + "| " + text.Text.ToString().Replace("\n", "\n" + indent + "| "));
             else if (entry.Item is ColumnbreakMenuListItem) return;
             else if (entry.Target == null) output.WriteLine(indent + "? " + (entry.Item.Name ?? entry.Item.GetType().Name) + " (not in the model)");
+            else if (entry.Item is MethodMenuListItem) output.WriteLine(indent + "[" + Label(entry.Target) + "]" + Marks(entry));
             else if (sub != null && sub.Style == "HELPPAGE") { if (Shown(sub)) foreach (var help in sub.Items) PrintItem(help, output, indent + "  "); }
             else if (sub != null) { if (Shown(sub)) output.WriteLine(indent + "> " + (sub.Label == null ? sub.Tag : sub.Label.ToString()) + " [" + sub.Tag + "]"); }
             else if (entry.Item is ImageMenuListItem || entry.Target is EDDImageDataObject)
@@ -73,7 +74,6 @@ namespace FrameHost
                 var path = entry.Target.GetAttribute<ConstantEDDImagePathAttribute>();
                 output.WriteLine(indent + "image " + (path == null ? entry.Target.Tag : path.Path));
             }
-            else if (entry.Item is MethodMenuListItem) output.WriteLine(indent + "[" + Label(entry.Target) + "]" + Marks(entry));
             else output.WriteLine(indent + Label(entry.Target) + " = " + ModelCommands.ValueText(entry.Target) + (entry.Target.Unit == null ? "" : " " + entry.Target.Unit) + Marks(entry));
         }
 
