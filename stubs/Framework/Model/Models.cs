@@ -2,8 +2,8 @@
 // .DeviceApplicationModules.BaseModules, CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework,
 // CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes).
 // The component finds the device model's class marked [Dataset] by reflection, builds the offline
-// model from it, calls AfterTreeModified(), and the frame then creates the tree data model from
-// Tree.ProviderTypeName.
+// model from it, joins its dependencies, calls AfterTreeModified(), and the frame then creates the
+// tree data model from Tree.ProviderTypeName.
 using System;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
@@ -37,13 +37,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
     /// <summary>The tree the frame shows; ProviderTypeName names the tree data model type to create.</summary>
-    public class Tree
+    public partial class Tree
     {
         public string ProviderTypeName { get; set; }
     }
 
     /// <summary>The model a component holds: its dataset, the offline root and the tree.</summary>
-    public class EDDModel
+    public partial class EDDModel
     {
         public Tree Tree { get; internal set; }
         public DataObjectContainerDatasetBase Dataset { get; internal set; }
@@ -60,6 +60,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             var datasetType = GetType().Assembly.GetTypes().First(t => t.IsDefined(typeof(DatasetAttribute), false));
             model.Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
             EDDModel = model;
+            global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyEngine.Attach(model.Offline, false);
             BuildOnlineModel();
             AfterTreeModified();
         }
@@ -83,11 +84,14 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 
     /// <summary>The tree data model the frame's modules work on: the component's model.</summary>
-    public abstract class EDDTreeDataModel
+    public abstract partial class EDDTreeDataModel
     {
         public EDDModel Model { get; internal set; }
     }
 }
+
+/// <summary>Kind of device in the frame's catalog (the device model's Configuration names it).</summary>
+public enum ClassificationId { flow }
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
