@@ -43,6 +43,18 @@ public class MenuTests
     }
 
     [Fact]
+    public void MenuDependencyShowsOutputPagesOfActiveInstancesOnly()
+    {
+        var session = new Session();
+        Assert.Contains("> Current output 1 [", Run(session, "menu Offline_Application20_1146889424_0_1"));
+        Run(session, "set CurrentOutput_ActInstance 0");
+        var page = Run(session, "menu Offline_Application20_1146889424_0_1");
+        Assert.DoesNotContain("Current output 1", page);
+        Assert.Contains("> Pulse/frequency/switch output 1 [", page);
+        Assert.Equal("error: Offline_CurrentOutput20_1686022266_1146889424_1 is not shown", Run(session, "menu Offline_CurrentOutput20_1686022266_1146889424_1"));
+    }
+
+    [Fact]
     public void ButtonPressReachesItsTarget()
     {
         var session = new Session();

@@ -54,6 +54,7 @@ namespace FrameHost
         {
             var missing = UserLevelCheck.MissingLevel(menu);
             if (missing != null) return "error: " + menu.Tag + " is shown from user level " + missing;
+            if (!menu.IsVisible) return "error: " + menu.Tag + " is not shown";
             output.WriteLine((menu.Label == null ? menu.Tag : menu.Label.ToString()) + " [" + menu.Tag + "]");
             foreach (var entry in menu.Items) PrintItem(entry, output, "  ");
             return null;
