@@ -37,6 +37,7 @@ public class MenuTests
         Assert.Equal("error: Offline_SoftwareConfiguration_1634950218_527517088_1 is shown from user level 2",
             Run(session, "menu Offline_SoftwareConfiguration_1634950218_527517088_1"));
         Assert.Equal("error: Online_ChangeLoginCode_Button needs a higher user level", Run(session, "press Online_ChangeLoginCode_Button"));
+        Assert.Equal("error: Dev_CalTimeHour_1 needs a higher user level", Run(session, "set Dev_CalTimeHour_1 13"));
         Run(session, "set STD_UserLevel_1 Maintenance");
         Assert.Contains("> Software configuration [Offline_SoftwareConfiguration_1634950218_527517088_1]", Run(session, "menu Offline_System20_527517088_0_1"));
         Assert.StartsWith("Software configuration [", Run(session, "menu Offline_SoftwareConfiguration_1634950218_527517088_1"));

@@ -36,6 +36,7 @@ public class ParameterDependencyTests
     public void SelectedProcessVariableGivesItsUnitSelectorsText()
     {
         var session = new Session();
+        Run(session, "set STD_UserLevel_1 Service");
         Run(session, "set PFS_FrequencyInputSelector_1 32961");
         Assert.EndsWith("kg/h", Run(session, "show PFS_FrequencyMaxValue_1"));
         Run(session, "set SU_MassFlow_1 kg/s");

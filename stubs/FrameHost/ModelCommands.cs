@@ -7,6 +7,7 @@ using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace FrameHost
 {
@@ -55,6 +56,7 @@ namespace FrameHost
         /// <summary>Sets the value from a number or an enumeration text; returns the error, or null. Nothing changes on error.</summary>
         public static string Set(DataObjectBase target, string text)
         {
+            if (!UserLevelCheck.IsWritable(target)) return target.Tag + " needs a higher user level";
             var enumerated = target as IEnumeratedDataObject;
             if (enumerated != null)
             {
