@@ -37,9 +37,22 @@ public class MenuTests
         Assert.Equal("error: Offline_SoftwareConfiguration_1634950218_527517088_1 is shown from user level 2",
             Run(session, "menu Offline_SoftwareConfiguration_1634950218_527517088_1"));
         Assert.Equal("error: Online_ChangeLoginCode_Button needs a higher user level", Run(session, "press Online_ChangeLoginCode_Button"));
+        Assert.Equal("error: Dev_CalTimeHour_1 needs a higher user level", Run(session, "set Dev_CalTimeHour_1 13"));
         Run(session, "set STD_UserLevel_1 Maintenance");
         Assert.Contains("> Software configuration [Offline_SoftwareConfiguration_1634950218_527517088_1]", Run(session, "menu Offline_System20_527517088_0_1"));
         Assert.StartsWith("Software configuration [", Run(session, "menu Offline_SoftwareConfiguration_1634950218_527517088_1"));
+    }
+
+    [Fact]
+    public void MenuDependencyShowsOutputPagesOfActiveInstancesOnly()
+    {
+        var session = new Session();
+        Assert.Contains("> Current output 1 [", Run(session, "menu Offline_Application20_1146889424_0_1"));
+        Run(session, "set CurrentOutput_ActInstance 0");
+        var page = Run(session, "menu Offline_Application20_1146889424_0_1");
+        Assert.DoesNotContain("Current output 1", page);
+        Assert.Contains("> Pulse/frequency/switch output 1 [", page);
+        Assert.Equal("error: Offline_CurrentOutput20_1686022266_1146889424_1 is not shown", Run(session, "menu Offline_CurrentOutput20_1686022266_1146889424_1"));
     }
 
     [Fact]
