@@ -14,20 +14,27 @@ public class OnlineTests
         return output.ToString();
     }
 
+    /// <summary>The device's value of a parameter (at its HART command and slot), after writing value there where one is given.</summary>
+    private static object OnDevice(Session session, string name, object value = null)
+    {
+        short command; byte slot;
+        Assert.True(HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters." + name), out command, out slot));
+        if (value != null) session.Device.WriteValue(command, slot, value);
+        return session.Device.ReadValue(command, slot);
+    }
+
     [Fact]
     public void OnlineWriteReachesTheDeviceUnlessTheDeviceIsLocked()
     {
         var session = new Session();
         Run(session, "online");
         Run(session, "set HO_ProcessUnitTag_1 Tank7");
-        short command; byte slot;
-        Assert.True(HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters.HO_ProcessUnitTag_1"), out command, out slot));
-        Assert.Equal("Tank7", session.Device.ReadValue(command, slot));
+        Assert.Equal("Tank7", OnDevice(session, "HO_ProcessUnitTag_1"));
 
-        HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters.STD_LockingState_1"), out command, out slot);
-        session.Device.WriteValue(command, slot, (ushort)256);
+        OnDevice(session, "STD_LockingState_1", (ushort)256);
         Run(session, "online");
-        Assert.Contains("error", Run(session, "set HO_ProcessUnitTag_1 Tank8"));
+        Assert.Contains("read-only", Run(session, "set HO_ProcessUnitTag_1 Tank8"));
+        Assert.Equal("Tank7", OnDevice(session, "HO_ProcessUnitTag_1"));
         Assert.Contains("Tank7", Run(session, "show HO_ProcessUnitTag_1"));
     }
 
