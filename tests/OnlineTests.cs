@@ -14,12 +14,11 @@ public class OnlineTests
         return output.ToString();
     }
 
-    /// <summary>The device's value of a parameter (at its HART command and slot), after writing value there where one is given.</summary>
-    private static object OnDevice(Session session, string name, object value = null)
+    /// <summary>The device's value of a parameter (at its HART command and slot).</summary>
+    private static object OnDevice(Session session, string name)
     {
         short command; byte slot;
         Assert.True(HARTAddress.TryGet(session.Component.OnlineModel.DeviceModel.Find("Parameters." + name), out command, out slot));
-        if (value != null) session.Device.WriteValue(command, slot, value);
         return session.Device.ReadValue(command, slot);
     }
 
@@ -31,7 +30,7 @@ public class OnlineTests
         Run(session, "set HO_ProcessUnitTag_1 Tank7");
         Assert.Equal("Tank7", OnDevice(session, "HO_ProcessUnitTag_1"));
 
-        OnDevice(session, "STD_LockingState_1", (ushort)256);
+        Run(session, "device STD_LockingState_1 256");
         Run(session, "online");
         Assert.Contains("read-only", Run(session, "set HO_ProcessUnitTag_1 Tank8"));
         Assert.Equal("Tank7", OnDevice(session, "HO_ProcessUnitTag_1"));

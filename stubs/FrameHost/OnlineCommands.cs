@@ -1,9 +1,11 @@
 // Stand-in for the frame application's online side: `online` connects the device model's online model
 // to the HART device stand-in (every parameter is read from it; `set` then writes to the device),
-// `offline` goes back to the dataset, `upload`/`download` copy the parameters of the device model's
+// `offline` goes back to the dataset, `device <parameter> <number>` puts a value on the device as the
+// meter itself would (e.g. its write-protection switch), `upload`/`download` copy the parameters of the device model's
 // upload/download menus between the device and the dataset.
 using System.Linq;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
 namespace FrameHost
 {
@@ -28,6 +30,15 @@ namespace FrameHost
             {
                 session.Model = null;
                 output.WriteLine("offline");
+            };
+            Program.Commands["device"] = (session, words, output) =>
+            {
+                // The meter's own side (its display or write-protection switch): puts a value on the device stand-in.
+                var parameter = words.Length < 3 ? null : PoweredUp(session).OnlineModel.DeviceModel.Find("Parameters." + words[1]);
+                short command; byte slot;
+                if (parameter == null || !HARTAddress.TryGet(parameter, out command, out slot)) { output.WriteLine("error: usage: device <parameter> <number>"); return; }
+                session.Device.WriteValue(command, slot, System.Convert.ChangeType(words[2], parameter.ObjectValue.GetType(), System.Globalization.CultureInfo.InvariantCulture));
+                output.WriteLine("device: " + words[1] + " = " + words[2] + " (the online model reads it at online)");
             };
             Program.Commands["upload"] = (session, words, output) =>
                 output.WriteLine("upload: " + PoweredUp(session).Upload(session.Device).Count + " parameters from the device into the dataset");
