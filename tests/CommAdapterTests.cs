@@ -36,7 +36,7 @@ public class CommAdapterTests
     [Theory]
     [InlineData("refcurve", "28")]
     [InlineData("smcurve", "20")]
-    public void CurveSendsTenBytesUnderItsTransactionAndEndsOk(string kind, string transaction)
+    public void CurveSendsTenDataBytesAfterItsTransactionByteAndEndsOk(string kind, string transaction)
     {
         string text = Transfer(kind);
         Assert.Contains("sent command 180: " + transaction + " 05 0D 01 00 00 00 00 00 00 00 (11 bytes)", text);

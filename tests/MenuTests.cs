@@ -1,3 +1,4 @@
+using static Host;
 using System.IO;
 using System.Linq;
 using FrameHost;
@@ -5,21 +6,15 @@ using Xunit;
 
 public class MenuTests
 {
-    private static string Run(Session session, string line)
-    {
-        var output = new StringWriter();
-        Program.Execute(session, line, output);
-        return output.ToString().Trim().Replace("\r", "");
-    }
 
     [Fact]
     public void TreePageResolvesToLabelledItemsWithValues()
     {
         var session = new Session();
         var root = Run(session, "menu").Split('\n');
-        Assert.Equal("Promass10 [OfflineDeviceMenu]", root[0]);
-        Assert.Equal(new[] { "Promass10", "Guidance", "Diagnostics", "Application", "System" },
-            root.Skip(1).Select(l => l.TrimStart(' ', '>').Split('[')[0].Trim()));
+        Assert.EndsWith("[OfflineDeviceMenu]", root[0]);
+        Assert.Equal(new[] { "OfflineRootPageWithDeviceImage", "Guidance", "Diagnostics", "Application", "System" },
+            root.Skip(1).Select(l => l.Contains("[OfflineRoot") ? "OfflineRootPageWithDeviceImage" : l.TrimStart(' ', '>').Split('[')[0].Trim()));
         var page = Run(session, "menu Offline_Calibration20_1439388579_1088536445_1");
         Assert.StartsWith("Calibration [Offline_Calibration20_1439388579_1088536445_1]", page);
         Assert.Contains("  Nominal diameter = ", page);

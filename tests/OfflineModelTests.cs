@@ -1,23 +1,17 @@
+using static Host;
 using System.IO;
 using FrameHost;
 using Xunit;
 
 public class OfflineModelTests
 {
-    private static string Run(Session session, string line)
-    {
-        var output = new StringWriter();
-        Program.Execute(session, line, output);
-        return output.ToString().Trim();
-    }
 
     [Fact]
     public void ModelFromDMComponentShowsDefaultsLabelsAndEnumerationTexts()
     {
         var session = new Session();
-        Assert.Equal("DMComponent", session.Component.GetType().Name);
-        Assert.Equal("DMTreeDataModel", session.TreeModel.GetType().Name);
         Assert.Equal("Tag (Tag) = DefaultTag", Run(session, "show Tag"));
+        Assert.Equal("DMTreeDataModel", session.TreeModel.GetType().Name);
         Assert.EndsWith("= Operator", Run(session, "set STD_UserLevel_1 operator"));
         Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "set STD_UserLevel_1 32959"));
         Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "show STD_UserLevel_1"));

@@ -1,3 +1,4 @@
+using static Host;
 using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using FrameHost;
@@ -7,12 +8,6 @@ using Xunit;
 /// and the model that DMComponent builds.</summary>
 public class OnlineTests
 {
-    private static string Run(Session session, string line)
-    {
-        var output = new StringWriter();
-        Program.Execute(session, line, output);
-        return output.ToString();
-    }
 
     /// <summary>The device's value of a parameter (at its HART command and slot).</summary>
     private static object OnDevice(Session session, string name)

@@ -1,3 +1,4 @@
+using static Host;
 using System.IO;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using FrameHost;
@@ -5,12 +6,6 @@ using Xunit;
 
 public class ParameterDependencyTests
 {
-    private static string Run(Session session, string line)
-    {
-        var output = new StringWriter();
-        Program.Execute(session, line, output);
-        return output.ToString().Trim();
-    }
 
     private static float Value(Session session, string name)
     {
@@ -25,9 +20,11 @@ public class ParameterDependencyTests
         Assert.True(plantSection.IsDeviceWritable);
         Run(session, "set STD_LockingState_1 256");
         Assert.False(plantSection.IsDeviceWritable);
+        Assert.False(session.Find("HO_ProcessUnitTag_1").IsDeviceWritable);
         Assert.False(session.Find("SU_Density_1").IsDeviceWritable);
         Run(session, "set STD_LockingState_1 0");
         Assert.True(plantSection.IsDeviceWritable);
+        Assert.True(session.Find("HO_ProcessUnitTag_1").IsDeviceWritable);
         Run(session, "set STD_LockingState_1 512");
         Assert.False(plantSection.IsDeviceWritable);
     }
@@ -39,6 +36,10 @@ public class ParameterDependencyTests
         Run(session, "set STD_UserLevel_1 Service");
         Run(session, "set PFS_FrequencyInputSelector_1 32961");
         Assert.EndsWith("kg/h", Run(session, "show PFS_FrequencyMaxValue_1"));
+        var minValue = (EDDFloatDataObject)session.Find("PFS_FrequencyMinValue_1");
+        Assert.Equal("kg/h", minValue.Unit.ToString());
+        Assert.Equal(-1.4e21f, minValue.Min);
+        Assert.Equal(1.4e21f, minValue.Max);
         Run(session, "set SU_MassFlow_1 kg/s");
         Assert.EndsWith("kg/s", Run(session, "show PFS_FrequencyMaxValue_1"));
         Run(session, "set FLOW_SimulationSelector_1 33101");

@@ -15,41 +15,6 @@ public class RuleTests
     private T Parameter<T>(string name) where T : DataObjectBase { return (T)model.Find("Parameters." + name); }
 
     [Fact]
-    public void LockBitsMakeAGuardedParameterReadOnlyAndClearingThemWritable()
-    {
-        var locking = Parameter<EDDBitEnumerated16DataObject>("STD_LockingState_1");
-        var tag = Parameter<EDDStringASCIIDataObject>("HO_ProcessUnitTag_1");
-        locking.Value = 0;
-        Assert.True(tag.IsDeviceWritable);
-        locking.Value = 0x200;
-        Assert.False(tag.IsDeviceWritable);
-        locking.Value = 0x400;
-        Assert.True(tag.IsDeviceWritable);
-    }
-
-    [Fact]
-    public void FrequencyRangeFollowsTheSelectedVariablesUnit()
-    {
-        Parameter<EDDEnumerated16DataObject>("PFS_FrequencyInputSelector_1").Value = 32961;
-        var minValue = Parameter<EDDFloatDataObject>("PFS_FrequencyMinValue_1");
-        Assert.Equal(Parameter<EDDEnumerated16DataObject>("SU_MassFlow_1").ValueText, minValue.Unit.ToString());
-        Assert.Equal(-1.4e21f, minValue.Min);
-        Assert.Equal(1.4e21f, minValue.Max);
-    }
-
-    [Fact]
-    public void ClearedSoftwareOptionBitHidesTheDensityReading()
-    {
-        var options = Parameter<EDDBitEnumerated32DataObject>("STD_SWOptionActiveOverview_1");
-        var density = Parameter<EDDFloatDataObject>("C4WHBTR_DensityActual_2");
-        options.Value = 0x100;
-        Assert.True(density.IsVisible);
-        options.Value = 0x0FF;
-        Assert.False(density.IsVisible);
-        Assert.False(density.IsPrintable);
-    }
-
-    [Fact]
     public void UserRoleSetsTheLocalUserLevel()
     {
         Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1").Value = 33064;

@@ -17,8 +17,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.EDDDataTypes.Framework;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using global::Components.GuiGraphics.Geometry2DDataContainers;
+using Components.GuiGraphics.Geometry2DDataContainers;
 
+using DeviceTypeMgr = ZenbeFen.Components.CoDIA.DeviceModel.DeviceTypeManager;
 
 using static ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources;
 

@@ -17,6 +17,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Validation;
 using CoDIA.Extension.DataTypes.EDD.Attributes;
 
 
+using ZenbeFen.Components.CoDIA.DeviceModel.ENUMs;
+using ZenbeFen.Components.CoDIA.DeviceModel.HelperClasses;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

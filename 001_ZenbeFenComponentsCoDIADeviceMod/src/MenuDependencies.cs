@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo) { Show(calcInfo, "Online_PFSOutput20_1527442696_13592492_1", Argument(calcInfo, 0) >= 1); }
     }
 
-    /// <summary>The two-phase flow page belongs to a Promass Q sensor, as the two-phase parameters' own rule (IsPromassQ) says.</summary>
+    /// <summary>The two-phase flow page is shown for the sensor kind that C4W_PromassQ_1 flags, as the two-phase parameters' own rule says.</summary>
     public class Offline_Sensor20_1941290219_1146889424_1_MenuItemsList_GlobalDep : MenuItemsListDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) { Argument(calcInfo, 0); Show(calcInfo, "Offline_TwoPhaseFlow_1236790057_1941290219_1", Argument(calcInfo, 1) != 0); }

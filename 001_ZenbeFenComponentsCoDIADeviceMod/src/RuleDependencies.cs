@@ -2,6 +2,9 @@
 // Resources.DeviceModelResources names the resource table (typeof(...).Name) for the unit texts of the HART variable rules.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Resources { internal static class DeviceModelResources { } }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CommunicationCommunities { internal class NamespacePlaceholder { } }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ENUMs { internal class NamespacePlaceholder { } }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HelperClasses { internal class NamespacePlaceholder { } }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DeviceTypeManager { internal class NamespacePlaceholder { } }
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -67,7 +67,8 @@ namespace FrameHost
 
             string portId = option("port", 1) ?? "PORT_COMMADAPTER";
             Type portType = Assembly.Load("LANLAVAN.CoDIA.CommAdapter.HART").GetTypes()
-                .First(t => t.GetCustomAttributes<PortDefinitionAttribute>().Any(p => p.PortId == portId));
+                .FirstOrDefault(t => t.GetCustomAttributes<PortDefinitionAttribute>().Any(p => p.PortId == portId));
+            if (portType == null) throw new ArgumentException("unknown port " + portId);
             using (var port = (IDisposable)Activator.CreateInstance(portType))
             {
                 output.WriteLine("transfer " + kind.Item1 + " on " + portId + " (" + portType.Name + "), block " + block);

@@ -56,26 +56,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Raised when the value changes.</summary>
         public event EventHandler ValueChanged;
 
-        /// <summary>Raised when a presentation property (visibility, writability, unit, range...) changes.</summary>
-        public event EventHandler AttributeChanged;
-
         protected void OnValueChanged() { var h = ValueChanged; if (h != null) h(this, global::System.EventArgs.Empty); }
-
-        protected void OnAttributeChanged() { var h = AttributeChanged; if (h != null) h(this, global::System.EventArgs.Empty); }
 
         /// <summary>The value without its type, for the frame's generic display and input.</summary>
         public virtual object ObjectValue { get { return null; } set { } }
 
-        private bool isVisible = true, isPrintable = true, isDeviceWritable = true;
-        public bool IsVisible { get { return isVisible; } set { if (isVisible != value) { isVisible = value; OnAttributeChanged(); } } }
-        public bool IsPrintable { get { return isPrintable; } set { if (isPrintable != value) { isPrintable = value; OnAttributeChanged(); } } }
-        public bool IsDeviceWritable { get { return isDeviceWritable; } set { if (isDeviceWritable != value) { isDeviceWritable = value; OnAttributeChanged(); } } }
+        public bool IsVisible { get; set; } = true;
+        public bool IsPrintable { get; set; } = true;
+        public bool IsDeviceWritable { get; set; } = true;
         public bool IsDeviceReadable { get; set; } = true;
 
         public global::CoDIA.Infrastructure.Localization.LocalizedString Label { get; set; }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Help { get; set; }
-        private global::CoDIA.Infrastructure.Localization.LocalizedString unit;
-        public global::CoDIA.Infrastructure.Localization.LocalizedString Unit { get { return unit; } set { unit = value; OnAttributeChanged(); } }
+        public global::CoDIA.Infrastructure.Localization.LocalizedString Unit { get; set; }
 
         public override string ToString() { return Tag; }
     }

@@ -1,7 +1,6 @@
 // Stand-in for the framework's enumeration lists (CoDIA.Extension.EDDDataTypes.List/ListItem) and the
 // provider interfaces that the device model's *_ENUM* classes implement.
 using System.Collections.Generic;
-using System.Linq;
 using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.EDDDataTypes.ListItem
@@ -65,9 +64,6 @@ namespace CoDIA.Extension.EDDDataTypes.List
         public EnumItemsList() { }
         public EnumItemsList(IEnumerable<IEnumListItem> items) : base(items) { }
         public EnumItemsList(params IEnumListItem[] items) : base(items) { }
-
-        /// <summary>The entry with this code, or null.</summary>
-        public IEnumListItem FindByValue(uint value) { return this.FirstOrDefault(i => i.Value == value); }
     }
 
     public partial class BitEnumItemsList : List<IBitEnumListItem>
@@ -75,9 +71,6 @@ namespace CoDIA.Extension.EDDDataTypes.List
         public BitEnumItemsList() { }
         public BitEnumItemsList(IEnumerable<IBitEnumListItem> items) : base(items) { }
         public BitEnumItemsList(params IBitEnumListItem[] items) : base(items) { }
-
-        /// <summary>The texts of the bits set in the value.</summary>
-        public IEnumerable<IBitEnumListItem> SetBits(uint value) { return this.Where(i => i.Value != 0 && (value & i.Value) == i.Value); }
     }
 }
 

@@ -49,7 +49,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration { get { return false; } }
         public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
         public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
-        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); OnAttributeChanged(); }
+        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
     }
 
     public partial class EDDEnumerated16DataObject : IEnumeratedDataObject
@@ -60,7 +60,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration { get { return false; } }
         public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
         public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
-        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); OnAttributeChanged(); }
+        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
     }
 
     public partial class EDDEnumerated32DataObject : IEnumeratedDataObject
@@ -71,7 +71,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration { get { return false; } }
         public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
         public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
-        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); OnAttributeChanged(); }
+        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
     }
 
     public partial class EDDBitEnumerated16DataObject : IEnumeratedDataObject

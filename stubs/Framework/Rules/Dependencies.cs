@@ -41,8 +41,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>The range a unit rule sets, as floats (the object's MinValue/MaxValue).</summary>
     public partial class EDDFloatDataObject
     {
-        public float Min { get { return MinValue == null ? float.MinValue : Convert.ToSingle(MinValue); } set { MinValue = value; OnAttributeChanged(); } }
-        public float Max { get { return MaxValue == null ? float.MaxValue : Convert.ToSingle(MaxValue); } set { MaxValue = value; OnAttributeChanged(); } }
+        public float Min { get { return MinValue == null ? float.MinValue : Convert.ToSingle(MinValue); } set { MinValue = value; } }
+        public float Max { get { return MaxValue == null ? float.MaxValue : Convert.ToSingle(MaxValue); } set { MaxValue = value; } }
     }
 }
 
@@ -98,7 +98,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         /// <summary>
         /// A rule reports an attribute it has just set (Unit, Range, Default, Validity, Handling...). The
-        /// stand-in's objects raise AttributeChanged from the setters themselves, so nothing is left to do here.
+        /// frame stand-in reads the attributes when it shows an object, so nothing is left to do here.
         /// </summary>
         public void CheckAttribute(IDataObject dataObject, string attribute) { }
 
