@@ -5,77 +5,23 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class HBM_BurstCommand_1_GlobalDep : AttributeDependency
+    public class HBM_BurstCommand_1_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstCommand_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstCommand_2_GlobalDep : AttributeDependency
+    public class HBM_BurstCommand_2_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstCommand_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstCommand_3_GlobalDep : AttributeDependency
+    public class HBM_BurstCommand_3_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstCommand_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstControl_1_GlobalDep : AttributeDependency
+    public class HBM_BurstControl_1_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstControl_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstControl_2_GlobalDep : AttributeDependency
+    public class HBM_BurstControl_2_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstControl_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstControl_3_GlobalDep : AttributeDependency
+    public class HBM_BurstControl_3_GlobalDep : Dev_LocationMethode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBM_BurstControl_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HBM_BurstDeviceVariableCode1_2_GlobalDep : HBM_BurstDeviceVariableCode1_1_GlobalDep
     {
@@ -185,16 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class HBM_BurstTriggerMode_3_GlobalDep : HBM_BurstTriggerMode_2_GlobalDep
     {
     }
-    public class HBT_ApplicationOperationHours_1_GlobalDep : AttributeDependency
+    public class HBT_ApplicationOperationHours_1_GlobalDep : HO_DeviceID_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class HBT_ExternalDeviceInfo_1_GlobalDep : AttributeDependency
     {
@@ -214,27 +152,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HBT_FactoryAirOperationHours_1_GlobalDep : AttributeDependency
+    public class HBT_FactoryAirOperationHours_1_GlobalDep : HO_DeviceID_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class HBT_FactoryWaterOperationHours_1_GlobalDep : AttributeDependency
+    public class HBT_FactoryWaterOperationHours_1_GlobalDep : HO_DeviceID_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class HBT_MeasuredValueOut_1_GlobalDep : AttributeDependency
     {
@@ -254,17 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HBT_MonitoringHBSITimer_1_GlobalDep : AttributeDependency
+    public class HBT_MonitoringHBSITimer_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBT_MonitoringHBSITimer_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HBT_MonitoringMode_1_GlobalDep : AttributeDependency
     {
@@ -302,17 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HBT_RecordApplicationReferenceData_1_GlobalDep : AttributeDependency
+    public class HBT_RecordApplicationReferenceData_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HBT_RecordApplicationReferenceData_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HBT_SelectReferenceData_1_GlobalDep : AttributeDependency
     {
@@ -394,183 +298,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class HBT_VerificationInputOutputResult_1_GlobalDep : AttributeDependency
+    public class HBT_VerificationInputOutputResult_1_GlobalDep : HBT_VerificationHBSIResult_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
-            calcInfo.CheckArgument(HBT_VerificationOverallResult_1);
-            dataObject.IsVisible = HBT_VerificationOverallResult_1.Value != 33161;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class HBT_VerificationMode_1_GlobalDep : AttributeDependency
+    public class HBT_VerificationMode_1_GlobalDep : HBT_SelectVerificationResultSet_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[1] as EDDBitEnumerated32DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsSwOptionHeartbeatVerification");
-            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
-            dataObject.IsVisible = (STD_SWOptionActiveOverview_1.Value & 0x8000) == 0x8000;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: HBT_VerificationMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBT_VerificationSensElectronicResult_1_GlobalDep : AttributeDependency
+    public class HBT_VerificationSensElectronicResult_1_GlobalDep : HBT_VerificationHBSIResult_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
-            calcInfo.CheckArgument(HBT_VerificationOverallResult_1);
-            dataObject.IsVisible = HBT_VerificationOverallResult_1.Value != 33161;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class HBT_VerificationSensorResult_1_GlobalDep : AttributeDependency
+    public class HBT_VerificationSensorResult_1_GlobalDep : HBT_VerificationHBSIResult_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
-            calcInfo.CheckArgument(HBT_VerificationOverallResult_1);
-            dataObject.IsVisible = HBT_VerificationOverallResult_1.Value != 33161;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class HBT_VerificationSystemCondResult_1_GlobalDep : AttributeDependency
+    public class HBT_VerificationSystemCondResult_1_GlobalDep : HBT_VerificationHBSIResult_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
-            calcInfo.CheckArgument(HBT_VerificationOverallResult_1);
-            dataObject.IsVisible = HBT_VerificationOverallResult_1.Value != 33161;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class HO_EventCategoryDensityMonitoring_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryDensityMonitoring_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryDensityMonitoring_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryElDynSensor_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryElDynSensor_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryElDynSensor_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryElecTempHigh_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryElecTempHigh_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryElecTempHigh_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryElecTempLow_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryElecTempLow_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryElecTempLow_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryFluidInhomogen_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryFluidInhomogen_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryFluidInhomogen_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryFluidTempHigh_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryFluidTempHigh_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryFluidTempHigh_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryFluidTempLow_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryFluidTempLow_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryFluidTempLow_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryFrequencyLimit_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryFrequencyLimit_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryFrequencyLimit_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryOscAmpLimit_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryOscAmpLimit_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryOscAmpLimit_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HO_EventCategoryRangeFrequencyOut_1_GlobalDep : AttributeDependency
     {
@@ -590,35 +358,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HO_EventCategoryRangePulseOut_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryRangePulseOut_1_GlobalDep : HO_EventCategoryRangeFrequencyOut_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPulseFrequencyStateAvailable");
-            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
-            dataObject.IsVisible = PulseFrequencyState_ActInstance.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: HO_EventCategoryRangePulseOut_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HO_EventCategoryZPCorrection_1_GlobalDep : AttributeDependency
+    public class HO_EventCategoryZPCorrection_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_EventCategoryZPCorrection_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HO_ExpandedDeviceType_1_GlobalDep : AttributeDependency
     {
@@ -632,17 +376,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HO_ExpandedVendorID_1_GlobalDep : AttributeDependency
+    public class HO_ExpandedVendorID_1_GlobalDep : HO_ExpandedDeviceType_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: HO_ExpandedVendorID_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class MDI_ModuleBootloaderRevision_1_GlobalDep : AttributeDependency
     {
@@ -722,44 +457,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class MDI_ModuleFirmwareRevision_1_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareRevision_1_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_1);
-            dataObject.IsVisible = MDI_ModuleAvailable_1.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class MDI_ModuleFirmwareRevision_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareRevision_2_GlobalDep : MDI_ModuleBootloaderRevision_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class MDI_ModuleFirmwareRevision_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareRevision_3_GlobalDep : MDI_ModuleBootloaderRevision_3_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
     public class MDI_ModuleHardwareRevision_1_GlobalDep : AttributeDependency
     {
@@ -815,113 +520,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class MDI_ModuleName_1_GlobalDep : AttributeDependency
+    public class MDI_ModuleName_1_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_1);
-            dataObject.IsVisible = MDI_ModuleAvailable_1.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleName_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleName_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleName_2_GlobalDep : MDI_ModuleHardwareRevision_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleName_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleName_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleName_3_GlobalDep : MDI_ModuleHardwareRevision_3_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleName_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleSerialNumber_1_GlobalDep : AttributeDependency
+    public class MDI_ModuleSerialNumber_1_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_1 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_1);
-            dataObject.IsVisible = MDI_ModuleAvailable_1.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleSerialNumber_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleSerialNumber_2_GlobalDep : MDI_ModuleHardwareRevision_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleSerialNumber_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleSerialNumber_3_GlobalDep : MDI_ModuleHardwareRevision_3_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleSerialNumber_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_DirectionCheckSelector_1_GlobalDep : AttributeDependency
     {
@@ -1036,65 +651,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class PFS_FrequencyMaxFrequency_1_GlobalDep : AttributeDependency
+    public class PFS_FrequencyMaxFrequency_1_GlobalDep : PFS_FrequencyDamping_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-            calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_FrequencyInputSelector_1.Value != 33004 && PFS_OperatingMode_1.Value == 33307;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_FrequencyMaxFrequency_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class PFS_FrequencyMeasuringMode_1_GlobalDep : AttributeDependency
+    public class PFS_FrequencyMeasuringMode_1_GlobalDep : PFS_FrequencyFailsafeMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-            calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_FrequencyInputSelector_1.Value != 33004 && PFS_OperatingMode_1.Value == 33307;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_FrequencyMeasuringMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class PFS_FrequencyMinFrequency_1_GlobalDep : AttributeDependency
+    public class PFS_FrequencyMinFrequency_1_GlobalDep : PFS_FrequencyDamping_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-            calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_FrequencyInputSelector_1.Value != 33004 && PFS_OperatingMode_1.Value == 33307;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_FrequencyMinFrequency_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_LimitCheckSelector_1_GlobalDep : AttributeDependency
     {
@@ -1159,41 +723,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class PFS_PulseInputSelector_1_GlobalDep : AttributeDependency
+    public class PFS_PulseInputSelector_1_GlobalDep : PFS_PulseFailsafeMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSPulse");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 32935;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_PulseInputSelector_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class PFS_PulseMeasuringMode_1_GlobalDep : AttributeDependency
+    public class PFS_PulseMeasuringMode_1_GlobalDep : PFS_PulseFailsafeMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSPulse");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 32935;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_PulseMeasuringMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_PulseOutValue_1_GlobalDep : AttributeDependency
     {
@@ -1208,23 +742,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class PFS_PulseSimulationMode_1_GlobalDep : AttributeDependency
+    public class PFS_PulseSimulationMode_1_GlobalDep : PFS_PulseFailsafeMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSPulse");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 32935;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_PulseSimulationMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_PulseSimulationValue_1_GlobalDep : AttributeDependency
     {
@@ -1357,23 +876,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class PFS_StateSimulationMode_1_GlobalDep : AttributeDependency
+    public class PFS_StateSimulationMode_1_GlobalDep : PFS_StateMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSSwitch");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 33091;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_StateSimulationMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_StateSimulationValue_1_GlobalDep : AttributeDependency
     {
@@ -1468,78 +972,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class PFS_StateSwitchOnDelay_1_GlobalDep : AttributeDependency
+    public class PFS_StateSwitchOnDelay_1_GlobalDep : PFS_StateSwitchOffDelay_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_StateMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPFSSwitch");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_StateMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 33091 && PFS_StateMode_1.Value == 181;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_StateSwitchOnDelay_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class PFS_StateSwitchOnValue_1_GlobalDep : AttributeDependency
+    public class PFS_StateSwitchOnValue_1_GlobalDep : PFS_StateSwitchOffValue_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SU_Density_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_LimitCheckSelector_1 = _arguments[2] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SU_MassFlow_1 = _arguments[3] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[4] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_StateMode_1 = _arguments[5] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[6] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[7] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_1 = _arguments[8] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_2 = _arguments[9] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_3 = _arguments[10] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SU_VolumeFlow_1 = _arguments[11] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(PFS_LimitCheckSelector_1);
-            EDDEnumerated16DataObject unitSelector = null;
-            switch (PFS_LimitCheckSelector_1.Value)
-            {
-                case 0x80C1: unitSelector = SU_MassFlow_1; break;
-                case 0x8162: unitSelector = SU_VolumeFlow_1; break;
-                case 0x8052: unitSelector = SU_Density_1; break;
-                case 0x8145: unitSelector = SU_CorrVolumeFlow_1; break;
-                case 0x814D: unitSelector = SU_Temperature_1; break;
-                case 0x829C: unitSelector = TIC_TotUnit_1; break;
-                case 0x829B: unitSelector = TIC_TotUnit_2; break;
-                case 0x829A: unitSelector = TIC_TotUnit_3; break;
-            }
-            if (unitSelector != null)
-            {
-                calcInfo.CheckArgument(unitSelector);
-                EnumListItem unitItem = unitSelector.GetCurrentItem();
-                if (unitItem != null)
-                {
-                    dataObject.Unit = unitItem.Description;
-                }
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsPFSSwitch");
-            calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_StateMode_1);
-            dataObject.IsVisible = PFS_OperatingMode_1.Value == 33091 && PFS_StateMode_1.Value == 181;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: PFS_StateSwitchOnValue_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class PFS_StateValueSelector_1_GlobalDep : AttributeDependency
     {

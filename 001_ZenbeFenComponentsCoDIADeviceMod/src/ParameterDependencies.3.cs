@@ -5,29 +5,11 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class SPV_AlarmDelay_1_GlobalDep : AttributeDependency
+    public class SPV_AlarmDelay_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_AlarmDelay_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_ClearEventList_1_GlobalDep : AttributeDependency
+    public class SPV_ClearEventList_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_ClearEventList_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class SPV_EventClassDateTimeIncorrect_1_GlobalDep : HO_EventCategoryDateTimeIncorrect_1_GlobalDep
     {
@@ -35,248 +17,65 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class SPV_EventClassDateTimeNotAvailable_1_GlobalDep : HO_EventCategoryDatTimeNotAvailable_1_GlobalDep
     {
     }
-    public class SPV_EventClassDensityMonitoring_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassDensityMonitoring_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassDensityMonitoring_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassElDynSensor_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassElDynSensor_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassElDynSensor_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassElecTempHigh_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassElecTempHigh_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassElecTempHigh_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassElecTempLow_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassElecTempLow_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassElecTempLow_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassFlowMonitoring_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassFlowMonitoring_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassFlowMonitoring_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassFluidInhomogeneous_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassFluidInhomogeneous_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassFluidInhomogeneous_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassFluidTempHigh_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassFluidTempHigh_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassFluidTempHigh_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassFluidTempLow_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassFluidTempLow_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassFluidTempLow_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassFrequencyLimit_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassFrequencyLimit_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassFrequencyLimit_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassHBTMonitoringFailed_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassHBTMonitoringFailed_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassHBTMonitoringFailed_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassHBTUncertaintyLimHBSI_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassHBTUncertaintyLimHBSI_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassHBTUncertaintyLimHBSI_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassMeasTubeDampTooHigh_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassMeasTubeDampTooHigh_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassMeasTubeDampTooHigh_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassOscAmpLimit_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassOscAmpLimit_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassOscAmpLimit_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassRangeCurrentOut_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassRangeCurrentOut_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassRangeCurrentOut_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassRangeFrequencyOut_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassRangeFrequencyOut_1_GlobalDep : HO_EventCategoryRangeFrequencyOut_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPulseFrequencyStateAvailable");
-            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
-            dataObject.IsVisible = PulseFrequencyState_ActInstance.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: SPV_EventClassRangeFrequencyOut_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_EventClassRangePulseOut_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassRangePulseOut_1_GlobalDep : HO_EventCategoryRangeFrequencyOut_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsPulseFrequencyStateAvailable");
-            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
-            dataObject.IsVisible = PulseFrequencyState_ActInstance.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: SPV_EventClassRangePulseOut_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class SPV_EventClassVerificationActive_1_GlobalDep : HO_EventCategoryVerificationActive_1_GlobalDep
     {
     }
-    public class SPV_EventClassZPCorrection_1_GlobalDep : AttributeDependency
+    public class SPV_EventClassZPCorrection_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_EventClassZPCorrection_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_SimulateDiagCode_1_GlobalDep : AttributeDependency
+    public class SPV_SimulateDiagCode_1_GlobalDep : Dev_FlowSensorType_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated32DataObject dataObject = this.DataObject as EDDEnumerated32DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_SimulateDiagCode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SPV_SimulationFailsafeMode_1_GlobalDep : AttributeDependency
+    public class SPV_SimulationFailsafeMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SPV_SimulationFailsafeMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class SPV_Version_1_GlobalDep : AttributeDependency
     {
@@ -289,137 +88,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
     }
-    public class STD_ENPDeviceName_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceName_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceName_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ENPDeviceOrderCodeAPS1_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceOrderCodeAPS1_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceOrderCodeAPS1_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ENPDeviceOrderCodeAPS2_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceOrderCodeAPS2_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceOrderCodeAPS2_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ENPDeviceOrderCodeAPS3_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceOrderCodeAPS3_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceOrderCodeAPS3_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ENPDeviceOrderIdent_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceOrderIdent_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceOrderIdent_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ENPDeviceSerialNumber_1_GlobalDep : AttributeDependency
+    public class STD_ENPDeviceSerialNumber_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ENPDeviceSerialNumber_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_LicenseCode_1_GlobalDep : AttributeDependency
+    public class STD_LicenseCode_1_GlobalDep : Dev_CalHistoryCounter_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_LicenseCode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ManufacturerID_1_GlobalDep : AttributeDependency
+    public class STD_ManufacturerID_1_GlobalDep : HO_ExpandedDeviceType_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ManufacturerID_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_ManufacturerName_1_GlobalDep : AttributeDependency
+    public class STD_ManufacturerName_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ManufacturerName_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_NewPrivateCodeConfirm_1_GlobalDep : AttributeDependency
+    public class STD_NewPrivateCodeConfirm_1_GlobalDep : HO_ExpandedDeviceType_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_NewPrivateCodeConfirm_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class STD_NewPrivateCodeFirst_1_GlobalDep : AttributeDependency
+    public class STD_NewPrivateCodeFirst_1_GlobalDep : HO_ExpandedDeviceType_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_NewPrivateCodeFirst_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class STD_ResetLevel_1_GlobalDep : AttributeDependency
     {
@@ -443,17 +143,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class STD_ResetLoginPassword_1_GlobalDep : AttributeDependency
+    public class STD_ResetLoginPassword_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: STD_ResetLoginPassword_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class STD_SWOptionActiveOverview_1_GlobalDep : AttributeDependency
     {
@@ -466,135 +157,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
     }
-    public class STD_SWOptionEnabledOverview_1_GlobalDep : AttributeDependency
+    public class STD_SWOptionEnabledOverview_1_GlobalDep : STD_SWOptionActiveOverview_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDBitEnumerated32DataObject dataObject = this.DataObject as EDDBitEnumerated32DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class STD_UDLOperationCode_1_GlobalDep : AttributeDependency
+    public class STD_UDLOperationCode_1_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class SU_CorrVolumeFlow_1_GlobalDep : AttributeDependency
+    public class SU_CorrVolumeFlow_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_CorrVolumeFlow_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_CorrVolume_1_GlobalDep : AttributeDependency
+    public class SU_CorrVolume_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_CorrVolume_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_Density_1_GlobalDep : AttributeDependency
+    public class SU_Density_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_Density_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_Mass_1_GlobalDep : AttributeDependency
+    public class SU_Mass_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_Mass_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_Pressure_1_GlobalDep : AttributeDependency
+    public class SU_Pressure_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_Pressure_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_RefDensity_1_GlobalDep : AttributeDependency
+    public class SU_RefDensity_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_RefDensity_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_Temperature_1_GlobalDep : AttributeDependency
+    public class SU_Temperature_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_Temperature_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class SU_Volume_1_GlobalDep : AttributeDependency
+    public class SU_Volume_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: SU_Volume_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TDSP_Brightness_1_GlobalDep : AttributeDependency
+    public class TDSP_Brightness_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: TDSP_Brightness_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TDSP_DampingTime_1_GlobalDep : AttributeDependency
     {
@@ -660,62 +254,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class TDSP_InputSelector03_1_GlobalDep : AttributeDependency
+    public class TDSP_InputSelector03_1_GlobalDep : TDSP_InputSelector02_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TDSP_InputSelector03_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-            Log.Debug(this, "Parameter: TDSP_InputSelector03_1 start IsDynamicEnum Dependency");
-            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
-            dataObject.SetItemValidity(5, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
-            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
-        }
     }
-    public class TDSP_InputSelector04_1_GlobalDep : AttributeDependency
+    public class TDSP_InputSelector04_1_GlobalDep : TDSP_InputSelector02_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[2] as EDDBitEnumerated32DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TDSP_InputSelector04_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-            Log.Debug(this, "Parameter: TDSP_InputSelector04_1 start IsDynamicEnum Dependency");
-            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
-            dataObject.SetItemValidity(5, (STD_SWOptionActiveOverview_1.Value & 0x100) == 0x100);
-            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
-        }
     }
-    public class TDSP_InstallationAngle_1_GlobalDep : AttributeDependency
+    public class TDSP_InstallationAngle_1_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class TDSP_Language_1_GlobalDep : AttributeDependency
     {
@@ -758,41 +304,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class TIC_Channel_1_GlobalDep : AttributeDependency
+    public class TIC_Channel_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: TIC_Channel_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_Channel_2_GlobalDep : AttributeDependency
+    public class TIC_Channel_2_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: TIC_Channel_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_Channel_3_GlobalDep : AttributeDependency
+    public class TIC_Channel_3_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: TIC_Channel_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_Control_1_GlobalDep : AttributeDependency
     {
@@ -848,92 +367,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class TIC_FailsafeMode_1_GlobalDep : AttributeDependency
+    public class TIC_FailsafeMode_1_GlobalDep : TIC_Control_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_1);
-            dataObject.IsVisible = TIC_Channel_1.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_FailsafeMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_FailsafeMode_2_GlobalDep : AttributeDependency
+    public class TIC_FailsafeMode_2_GlobalDep : TIC_Control_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_FailsafeMode_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_FailsafeMode_3_GlobalDep : AttributeDependency
+    public class TIC_FailsafeMode_3_GlobalDep : TIC_Control_3_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_FailsafeMode_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_InternalControl_1_GlobalDep : AttributeDependency
+    public class TIC_InternalControl_1_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class TIC_InternalControl_2_GlobalDep : AttributeDependency
+    public class TIC_InternalControl_2_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class TIC_InternalControl_3_GlobalDep : AttributeDependency
+    public class TIC_InternalControl_3_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class TIC_LimitHysteresis_1_GlobalDep : AttributeDependency
     {
@@ -1286,108 +736,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class TIC_Value_1_GlobalDep : AttributeDependency
+    public class TIC_Value_1_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_1 = _arguments[2] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_1);
-            EnumListItem unitItem = TIC_TotUnit_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_1);
-            dataObject.IsVisible = TIC_Channel_1.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_Value_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_Value_2_GlobalDep : AttributeDependency
+    public class TIC_Value_2_GlobalDep : TIC_PresetQuantity_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_2 = _arguments[2] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_2);
-            EnumListItem unitItem = TIC_TotUnit_2.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_2.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_Value_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_Value_3_GlobalDep : AttributeDependency
+    public class TIC_Value_3_GlobalDep : TIC_PresetQuantity_3_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_3 = _arguments[2] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_3);
-            EnumListItem unitItem = TIC_TotUnit_3.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_3.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_Value_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class UpDownloadDatasetParameter_GlobalDep : AttributeDependency
+    public class UpDownloadDatasetParameter_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
 }

@@ -5,17 +5,8 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    public class BLC_BroadcastPrimaryVariableSelector_1_GlobalDep : AttributeDependency
+    public class BLC_BroadcastPrimaryVariableSelector_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: BLC_BroadcastPrimaryVariableSelector_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class BLC_BroadcastSecondVariableSelector_1_GlobalDep : AttributeDependency
     {
@@ -77,29 +68,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_C_1_GlobalDep : AttributeDependency
+    public class C4W_C_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_C_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class C4W_CalibrationFactor_1_GlobalDep : AttributeDependency
+    public class C4W_CalibrationFactor_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_CalibrationFactor_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class C4W_DampingMax_1_GlobalDep : AttributeDependency
     {
@@ -147,28 +120,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
     }
-    public class C4W_DensityAdjustMode_1_GlobalDep : AttributeDependency
+    public class C4W_DensityAdjustMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_DensityAdjustMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class C4W_DensityAdjustOffset_1_GlobalDep : AttributeDependency
+    public class C4W_DensityAdjustOffset_1_GlobalDep : C4W_DensityAdjustFactor_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class C4W_DensityAdjustSetValue1_1_GlobalDep : AttributeDependency
     {
@@ -226,16 +182,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_DensityAdjustState_1_GlobalDep : AttributeDependency
+    public class C4W_DensityAdjustState_1_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
     public class C4W_ElecTempMax_1_GlobalDep : AttributeDependency
     {
@@ -257,45 +205,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Unit");
         }
     }
-    public class C4W_ElecTempMin_1_GlobalDep : AttributeDependency
+    public class C4W_ElecTempMin_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Temperature_1);
-            EnumListItem unitItem = SU_Temperature_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
-    public class C4W_ElectronicsTemperature_1_GlobalDep : AttributeDependency
+    public class C4W_ElectronicsTemperature_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Temperature_1);
-            EnumListItem unitItem = SU_Temperature_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class C4W_FixPressure_1_GlobalDep : AttributeDependency
     {
@@ -378,81 +292,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Unit");
         }
     }
-    public class C4W_MaxAsymmetry_1_GlobalDep : AttributeDependency
+    public class C4W_MaxAsymmetry_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_MaxAsymmetry_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class C4W_MaxZPComp_1_GlobalDep : AttributeDependency
+    public class C4W_MaxZPComp_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_MaxZPComp_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class C4W_MeasCarrTubeTemp_1_GlobalDep : AttributeDependency
+    public class C4W_MeasCarrTubeTemp_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_MeasCarrTubeTemp_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class C4W_MeasTempMax_1_GlobalDep : AttributeDependency
+    public class C4W_MeasTempMax_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Temperature_1);
-            EnumListItem unitItem = SU_Temperature_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
-    public class C4W_MeasTempMin_1_GlobalDep : AttributeDependency
+    public class C4W_MeasTempMin_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Temperature_1);
-            EnumListItem unitItem = SU_Temperature_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class C4W_Mode2OscillationControl_1_GlobalDep : AttributeDependency
     {
@@ -466,17 +319,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_PressureMode_1_GlobalDep : AttributeDependency
+    public class C4W_PressureMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_PressureMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class C4W_RawMassFlow_1_GlobalDep : AttributeDependency
     {
@@ -538,25 +382,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class C4W_TempCoeffSVel_1_GlobalDep : AttributeDependency
+    public class C4W_TempCoeffSVel_1_GlobalDep : C4W_RefSoundVelocity_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject C4W_FluidSelection_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject C4W_GasType_1 = _arguments[2] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsFluidGasOthers");
-            calcInfo.CheckArgument(C4W_FluidSelection_1);
-            calcInfo.CheckArgument(C4W_GasType_1);
-            dataObject.IsVisible = C4W_FluidSelection_1.Value == 184 && C4W_GasType_1.Value == 33016;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: C4W_TempCoeffSVel_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class C4W_TemperatureCompensationMode_1_GlobalDep : AttributeDependency
     {
@@ -576,17 +403,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_TemperatureMode_1_GlobalDep : AttributeDependency
+    public class C4W_TemperatureMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_TemperatureMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class C4W_X1_1_GlobalDep : AttributeDependency
     {
@@ -606,23 +424,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_X2_1_GlobalDep : AttributeDependency
+    public class C4W_X2_1_GlobalDep : C4W_X1_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = _arguments[1] as EDDBitEnumerated32DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsSwOptionViscosity");
-            calcInfo.CheckArgument(STD_SWOptionActiveOverview_1);
-            dataObject.IsVisible = (STD_SWOptionActiveOverview_1.Value & 0x40) == 0x40 || (STD_SWOptionActiveOverview_1.Value & 0x200) == 0x200;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: C4W_X2_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class C4W_ZeroPointAdjustControl_1_GlobalDep : AttributeDependency
     {
@@ -636,41 +439,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_ZeroPoint_1_GlobalDep : AttributeDependency
+    public class C4W_ZeroPoint_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: C4W_ZeroPoint_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class CO_CorrGain_1_GlobalDep : AttributeDependency
+    public class CO_CorrGain_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: CO_CorrGain_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class CO_CorrOffset_1_GlobalDep : AttributeDependency
+    public class CO_CorrOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: CO_CorrOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class CO_FailsafeValue_1_GlobalDep : AttributeDependency
     {
@@ -753,17 +529,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class CO_SimulationMode_1_GlobalDep : AttributeDependency
+    public class CO_SimulationMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: CO_SimulationMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class CO_SimulationValue_1_GlobalDep : AttributeDependency
     {
@@ -783,41 +550,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class CO_TrimValueHi_1_GlobalDep : AttributeDependency
+    public class CO_TrimValueHi_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: CO_TrimValueHi_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class CO_TrimValueLo_1_GlobalDep : AttributeDependency
+    public class CO_TrimValueLo_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: CO_TrimValueLo_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_Altitude_1_GlobalDep : AttributeDependency
+    public class Dev_Altitude_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_Altitude_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class Dev_CalHistoryCounter_1_GlobalDep : AttributeDependency
     {
@@ -873,89 +613,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class Dev_CalTimeMinute_1_GlobalDep : AttributeDependency
+    public class Dev_CalTimeMinute_1_GlobalDep : C4W_Mode2OscillationControl_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_CalTimeMinute_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_CalTimeMonth_1_GlobalDep : AttributeDependency
+    public class Dev_CalTimeMonth_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_CalTimeMonth_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_CalTimeString_1_GlobalDep : AttributeDependency
+    public class Dev_CalTimeString_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_CalTimeString_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_CalTimeYear_1_GlobalDep : AttributeDependency
+    public class Dev_CalTimeYear_1_GlobalDep : C4W_Mode2OscillationControl_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_CalTimeYear_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_ConfirmCalibration_1_GlobalDep : AttributeDependency
+    public class Dev_ConfirmCalibration_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_ConfirmCalibration_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_CustomerName_1_GlobalDep : AttributeDependency
+    public class Dev_CustomerName_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_CustomerName_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_DateTimeFormat_1_GlobalDep : AttributeDependency
+    public class Dev_DateTimeFormat_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_DateTimeFormat_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class Dev_FlowSensorType_1_GlobalDep : AttributeDependency
     {
@@ -969,29 +646,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class Dev_Latitude_1_GlobalDep : AttributeDependency
+    public class Dev_Latitude_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_Latitude_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_LocationDescription_1_GlobalDep : AttributeDependency
+    public class Dev_LocationDescription_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_LocationDescription_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class Dev_LocationMethode_1_GlobalDep : AttributeDependency
     {
@@ -1005,99 +664,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class Dev_Longitude_1_GlobalDep : AttributeDependency
+    public class Dev_Longitude_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_Longitude_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_MapCalFactor_1_GlobalDep : AttributeDependency
+    public class Dev_MapCalFactor_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_MapCalFactor_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_MaxAuthorizedTemperature_1_GlobalDep : AttributeDependency
+    public class Dev_MaxAuthorizedTemperature_1_GlobalDep : C4W_DensityAdjustFactor_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class Dev_MinAuthorizedTemperature_1_GlobalDep : AttributeDependency
+    public class Dev_MinAuthorizedTemperature_1_GlobalDep : C4W_DensityAdjustFactor_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class Dev_NominalDiameter_1_GlobalDep : AttributeDependency
+    public class Dev_NominalDiameter_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_NominalDiameter_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_PlantSection_1_GlobalDep : AttributeDependency
+    public class Dev_PlantSection_1_GlobalDep : HO_ProcessUnitTag_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_PlantSection_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_ResetAllTotalizers_1_GlobalDep : AttributeDependency
+    public class Dev_ResetAllTotalizers_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_ResetAllTotalizers_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class Dev_UTCTimeZone_1_GlobalDep : AttributeDependency
+    public class Dev_UTCTimeZone_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: Dev_UTCTimeZone_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class Dev_UTCTime_1_GlobalDep : AttributeDependency
     {
@@ -1111,29 +700,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_CorrVolumeFlowOffset_1_GlobalDep : AttributeDependency
+    public class FLOW_CorrVolumeFlowOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_CorrVolumeFlowOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_CorrVolumeFlowScale_1_GlobalDep : AttributeDependency
+    public class FLOW_CorrVolumeFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_CorrVolumeFlowScale_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_CorrVolumeFlow_1_GlobalDep : AttributeDependency
     {
@@ -1173,67 +744,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_DensityForcing_1_GlobalDep : AttributeDependency
+    public class FLOW_DensityForcing_1_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            if (!calcInfo.IsParameterOnline(dataObject))
-            {
-                dataObject.IsDeviceWritable = false;
-            }
-        }
     }
-    public class FLOW_DensityOffset_1_GlobalDep : AttributeDependency
+    public class FLOW_DensityOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_DensityOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_DensityScale_1_GlobalDep : AttributeDependency
+    public class FLOW_DensityScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_DensityScale_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_Density_1_GlobalDep : C4WHBTR_DensityActual_1_GlobalDep
     {
     }
-    public class FLOW_FlowDampingTime_1_GlobalDep : AttributeDependency
+    public class FLOW_FlowDampingTime_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_FlowDampingTime_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_FlowMonitoringSelector_1_GlobalDep : AttributeDependency
+    public class FLOW_FlowMonitoringSelector_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_FlowMonitoringSelector_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_ForcedRefDensity_1_GlobalDep : AttributeDependency
     {
@@ -1266,29 +793,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_InstallationDirection_1_GlobalDep : AttributeDependency
+    public class FLOW_InstallationDirection_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_InstallationDirection_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_LinearExpansionCoeff_1_GlobalDep : AttributeDependency
+    public class FLOW_LinearExpansionCoeff_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_LinearExpansionCoeff_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_LowFlowHysteresis_1_GlobalDep : AttributeDependency
     {
@@ -1348,49 +857,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_MassFlowOffset_1_GlobalDep : AttributeDependency
+    public class FLOW_MassFlowOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_MassFlowOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_MassFlowScale_1_GlobalDep : AttributeDependency
+    public class FLOW_MassFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_MassFlowScale_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_MassFlow_1_GlobalDep : AttributeDependency
+    public class FLOW_MassFlow_1_GlobalDep : C4W_RawMassFlow_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_MassFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_MassFlow_1);
-            EnumListItem unitItem = SU_MassFlow_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_MassFlow_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class FLOW_MaxMeasVarValue_1_GlobalDep : AttributeDependency
     {
@@ -1430,97 +904,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_MeasVarMonitoringSelector_1_GlobalDep : AttributeDependency
+    public class FLOW_MeasVarMonitoringSelector_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_MeasVarMonitoringSelector_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_MinMeasVarValue_1_GlobalDep : AttributeDependency
+    public class FLOW_MinMeasVarValue_1_GlobalDep : FLOW_MaxMeasVarValue_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Density_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SU_RefDensity_1 = _arguments[2] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[3] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(FLOW_MeasVarMonitoringSelector_1);
-            EDDEnumerated16DataObject unitSelector = null;
-            switch (FLOW_MeasVarMonitoringSelector_1.Value)
-            {
-                case 32850: unitSelector = SU_Density_1; break;
-                case 33092: unitSelector = SU_RefDensity_1; break;
-            }
-            if (unitSelector != null)
-            {
-                calcInfo.CheckArgument(unitSelector);
-                EnumListItem unitItem = unitSelector.GetCurrentItem();
-                if (unitItem != null)
-                {
-                    dataObject.Unit = unitItem.Description;
-                }
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsSelectorNotOff");
-            calcInfo.CheckArgument(FLOW_MeasVarMonitoringSelector_1);
-            dataObject.IsVisible = FLOW_MeasVarMonitoringSelector_1.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: FLOW_MinMeasVarValue_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_PositivZeroReturn_1_GlobalDep : AttributeDependency
+    public class FLOW_PositivZeroReturn_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_PositivZeroReturn_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_PressureShockSuppression_1_GlobalDep : AttributeDependency
+    public class FLOW_PressureShockSuppression_1_GlobalDep : FLOW_LowFlowHysteresis_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsSelectorNotOff");
-            calcInfo.CheckArgument(FLOW_FlowMonitoringSelector_1);
-            dataObject.IsVisible = FLOW_FlowMonitoringSelector_1.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: FLOW_PressureShockSuppression_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_RefDensityForcing_1_GlobalDep : AttributeDependency
+    public class FLOW_RefDensityForcing_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_RefDensityForcing_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_RefDensity_1_GlobalDep : AttributeDependency
     {
@@ -1628,97 +1025,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class FLOW_SquareExpansionCoeff_1_GlobalDep : AttributeDependency
+    public class FLOW_SquareExpansionCoeff_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_SquareExpansionCoeff_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_TemperatureDampingTime_1_GlobalDep : AttributeDependency
+    public class FLOW_TemperatureDampingTime_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_TemperatureDampingTime_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_TemperatureOffset_1_GlobalDep : AttributeDependency
+    public class FLOW_TemperatureOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_TemperatureOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_TemperatureScale_1_GlobalDep : AttributeDependency
+    public class FLOW_TemperatureScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_TemperatureScale_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_Temperature_1_GlobalDep : AttributeDependency
+    public class FLOW_Temperature_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Temperature_1);
-            EnumListItem unitItem = SU_Temperature_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
-    public class FLOW_VolumeFlowOffset_1_GlobalDep : AttributeDependency
+    public class FLOW_VolumeFlowOffset_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_VolumeFlowOffset_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class FLOW_VolumeFlowScale_1_GlobalDep : AttributeDependency
+    public class FLOW_VolumeFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "Parameter: FLOW_VolumeFlowScale_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_VolumeFlow_1_GlobalDep : AttributeDependency
     {
