@@ -89,41 +89,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class HBM_BurstTriggerLevel_2_GlobalDep : AttributeDependency
+    public class HBM_BurstTriggerLevel_2_GlobalDep : HBM_BurstTriggerLevel_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated8DataObject HBM_BurstTriggerMode_2 = _arguments[1] as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsBurstTriggerModeNotContinuous");
-            calcInfo.CheckArgument(HBM_BurstTriggerMode_2);
-            dataObject.IsVisible = HBM_BurstTriggerMode_2.Value == 3 || HBM_BurstTriggerMode_2.Value == 2 || HBM_BurstTriggerMode_2.Value == 1 || HBM_BurstTriggerMode_2.Value == 4;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: HBM_BurstTriggerLevel_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class HBM_BurstTriggerLevel_3_GlobalDep : AttributeDependency
+    public class HBM_BurstTriggerLevel_3_GlobalDep : HBM_BurstTriggerLevel_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated8DataObject HBM_BurstTriggerMode_3 = _arguments[1] as EDDEnumerated8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsBurstTriggerModeNotContinuous");
-            calcInfo.CheckArgument(HBM_BurstTriggerMode_3);
-            dataObject.IsVisible = HBM_BurstTriggerMode_3.Value == 3 || HBM_BurstTriggerMode_3.Value == 2 || HBM_BurstTriggerMode_3.Value == 1 || HBM_BurstTriggerMode_3.Value == 4;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: HBM_BurstTriggerLevel_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class HBM_BurstTriggerMode_1_GlobalDep : HBM_BurstTriggerMode_2_GlobalDep
     {
@@ -392,31 +362,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class MDI_ModuleBootloaderRevision_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleBootloaderRevision_2_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class MDI_ModuleBootloaderRevision_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleBootloaderRevision_3_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
     public class MDI_ModuleFirmwareBuildNumber_1_GlobalDep : AttributeDependency
     {
@@ -431,39 +381,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Validity");
         }
     }
-    public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : MDI_ModuleFirmwareBuildNumber_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
-    public class MDI_ModuleFirmwareBuildNumber_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleFirmwareBuildNumber_3_GlobalDep : MDI_ModuleFirmwareBuildNumber_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-        }
     }
     public class MDI_ModuleFirmwareRevision_1_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleFirmwareRevision_2_GlobalDep : MDI_ModuleBootloaderRevision_2_GlobalDep
+    public class MDI_ModuleFirmwareRevision_2_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleFirmwareRevision_3_GlobalDep : MDI_ModuleBootloaderRevision_3_GlobalDep
+    public class MDI_ModuleFirmwareRevision_3_GlobalDep : MDI_ModuleBootloaderRevision_1_GlobalDep
     {
     }
     public class MDI_ModuleHardwareRevision_1_GlobalDep : AttributeDependency
@@ -484,58 +414,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class MDI_ModuleHardwareRevision_2_GlobalDep : AttributeDependency
+    public class MDI_ModuleHardwareRevision_2_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_2 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_2);
-            dataObject.IsVisible = MDI_ModuleAvailable_2.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleHardwareRevision_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class MDI_ModuleHardwareRevision_3_GlobalDep : AttributeDependency
+    public class MDI_ModuleHardwareRevision_3_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject MDI_ModuleAvailable_3 = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsModuleAvailable");
-            calcInfo.CheckArgument(MDI_ModuleAvailable_3);
-            dataObject.IsVisible = MDI_ModuleAvailable_3.Value != 0;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: MDI_ModuleHardwareRevision_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class MDI_ModuleName_1_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleName_2_GlobalDep : MDI_ModuleHardwareRevision_2_GlobalDep
+    public class MDI_ModuleName_2_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleName_3_GlobalDep : MDI_ModuleHardwareRevision_3_GlobalDep
+    public class MDI_ModuleName_3_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
     public class MDI_ModuleSerialNumber_1_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleSerialNumber_2_GlobalDep : MDI_ModuleHardwareRevision_2_GlobalDep
+    public class MDI_ModuleSerialNumber_2_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
-    public class MDI_ModuleSerialNumber_3_GlobalDep : MDI_ModuleHardwareRevision_3_GlobalDep
+    public class MDI_ModuleSerialNumber_3_GlobalDep : MDI_ModuleHardwareRevision_1_GlobalDep
     {
     }
     public class PFS_DirectionCheckSelector_1_GlobalDep : AttributeDependency

@@ -331,49 +331,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class TIC_Control_2_GlobalDep : AttributeDependency
+    public class TIC_Control_2_GlobalDep : TIC_Control_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_Control_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_Control_3_GlobalDep : AttributeDependency
+    public class TIC_Control_3_GlobalDep : TIC_Control_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_Control_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_FailsafeMode_1_GlobalDep : TIC_Control_1_GlobalDep
     {
     }
-    public class TIC_FailsafeMode_2_GlobalDep : TIC_Control_2_GlobalDep
+    public class TIC_FailsafeMode_2_GlobalDep : TIC_Control_1_GlobalDep
     {
     }
-    public class TIC_FailsafeMode_3_GlobalDep : TIC_Control_3_GlobalDep
+    public class TIC_FailsafeMode_3_GlobalDep : TIC_Control_1_GlobalDep
     {
     }
     public class TIC_InternalControl_1_GlobalDep : C4W_PromassQ_1_GlobalDep
@@ -385,80 +355,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class TIC_InternalControl_3_GlobalDep : C4W_PromassQ_1_GlobalDep
     {
     }
-    public class TIC_LimitHysteresis_1_GlobalDep : AttributeDependency
+    public class TIC_LimitHysteresis_1_GlobalDep : FLOW_ReferenceTemperature_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_1 = _arguments[1] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_1);
-            EnumListItem unitItem = TIC_TotUnit_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "Parameter: TIC_LimitHysteresis_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_LimitHysteresis_2_GlobalDep : AttributeDependency
+    public class TIC_LimitHysteresis_2_GlobalDep : FLOW_ReferenceTemperature_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_2 = _arguments[1] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_2);
-            EnumListItem unitItem = TIC_TotUnit_2.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_2.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "Parameter: TIC_LimitHysteresis_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_LimitHysteresis_3_GlobalDep : AttributeDependency
+    public class TIC_LimitHysteresis_3_GlobalDep : FLOW_ReferenceTemperature_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_3 = _arguments[1] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_3);
-            EnumListItem unitItem = TIC_TotUnit_3.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_3.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "Parameter: TIC_LimitHysteresis_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_OverflowValue_1_GlobalDep : AttributeDependency
     {
@@ -478,41 +382,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class TIC_OverflowValue_2_GlobalDep : AttributeDependency
+    public class TIC_OverflowValue_2_GlobalDep : TIC_OverflowValue_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_OverflowValue_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_OverflowValue_3_GlobalDep : AttributeDependency
+    public class TIC_OverflowValue_3_GlobalDep : TIC_OverflowValue_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_OverflowValue_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_PresetQuantity_1_GlobalDep : AttributeDependency
     {
@@ -545,67 +419,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class TIC_PresetQuantity_2_GlobalDep : AttributeDependency
+    public class TIC_PresetQuantity_2_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_2 = _arguments[2] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_2);
-            EnumListItem unitItem = TIC_TotUnit_2.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_2.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_PresetQuantity_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_PresetQuantity_3_GlobalDep : AttributeDependency
+    public class TIC_PresetQuantity_3_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_TotUnit_3 = _arguments[2] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(TIC_TotUnit_3);
-            EnumListItem unitItem = TIC_TotUnit_3.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + TIC_TotUnit_3.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_PresetQuantity_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_SumMode_1_GlobalDep : AttributeDependency
     {
@@ -625,41 +443,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class TIC_SumMode_2_GlobalDep : AttributeDependency
+    public class TIC_SumMode_2_GlobalDep : TIC_SumMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_SumMode_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
-    public class TIC_SumMode_3_GlobalDep : AttributeDependency
+    public class TIC_SumMode_3_GlobalDep : TIC_SumMode_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_SumMode_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class TIC_TotUnit_1_GlobalDep : AttributeDependency
     {
@@ -686,63 +474,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
     }
-    public class TIC_TotUnit_2_GlobalDep : AttributeDependency
+    public class TIC_TotUnit_2_GlobalDep : TIC_TotUnit_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            dataObject.IsVisible = TIC_Channel_2.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_TotUnit_2 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-            Log.Debug(this, "Parameter: TIC_TotUnit_2 start IsDynamicEnum Dependency");
-            calcInfo.CheckArgument(TIC_Channel_2);
-            for (int i = 0; i < 40; i++)
-            {
-                dataObject.SetItemValidity(i, TIC_Channel_2.Value == (i < 6 ? 32961 : i < 28 ? 33122 : i < 39 ? 33093 : 33004));
-            }
-            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
-        }
     }
-    public class TIC_TotUnit_3_GlobalDep : AttributeDependency
+    public class TIC_TotUnit_3_GlobalDep : TIC_TotUnit_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject TIC_Channel_3 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsTotalizerChannelNotOff");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            dataObject.IsVisible = TIC_Channel_3.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: TIC_TotUnit_3 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-            Log.Debug(this, "Parameter: TIC_TotUnit_3 start IsDynamicEnum Dependency");
-            calcInfo.CheckArgument(TIC_Channel_3);
-            for (int i = 0; i < 40; i++)
-            {
-                dataObject.SetItemValidity(i, TIC_Channel_3.Value == (i < 6 ? 32961 : i < 28 ? 33122 : i < 39 ? 33093 : 33004));
-            }
-            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
-        }
     }
     public class TIC_Value_1_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
     }
-    public class TIC_Value_2_GlobalDep : TIC_PresetQuantity_2_GlobalDep
+    public class TIC_Value_2_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
     }
-    public class TIC_Value_3_GlobalDep : TIC_PresetQuantity_3_GlobalDep
+    public class TIC_Value_3_GlobalDep : TIC_PresetQuantity_1_GlobalDep
     {
     }
     public class UpDownloadDatasetParameter_GlobalDep : C4W_PromassQ_1_GlobalDep

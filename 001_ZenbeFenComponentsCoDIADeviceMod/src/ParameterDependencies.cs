@@ -272,25 +272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
-    public class C4W_InputPressure_1_GlobalDep : AttributeDependency
+    public class C4W_InputPressure_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_Pressure_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_Pressure_1);
-            EnumListItem unitItem = SU_Pressure_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_Pressure_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class C4W_MaxAsymmetry_1_GlobalDep : C4W_A_1_GlobalDep
     {
@@ -322,25 +305,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class C4W_PressureMode_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
     }
-    public class C4W_RawMassFlow_1_GlobalDep : AttributeDependency
+    public class C4W_RawMassFlow_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_MassFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_MassFlow_1);
-            EnumListItem unitItem = SU_MassFlow_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_MassFlow_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class C4W_RefSoundVelocity_1_GlobalDep : AttributeDependency
     {
@@ -706,25 +672,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class FLOW_CorrVolumeFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
     }
-    public class FLOW_CorrVolumeFlow_1_GlobalDep : AttributeDependency
+    public class FLOW_CorrVolumeFlow_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_CorrVolumeFlow_1);
-            EnumListItem unitItem = SU_CorrVolumeFlow_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_CorrVolumeFlow_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class FLOW_DensityDampingTime_1_GlobalDep : AttributeDependency
     {
@@ -799,23 +748,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class FLOW_LinearExpansionCoeff_1_GlobalDep : C4W_A_1_GlobalDep
     {
     }
-    public class FLOW_LowFlowHysteresis_1_GlobalDep : AttributeDependency
+    public class FLOW_LowFlowHysteresis_1_GlobalDep : C4W_DampingMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            Log.Debug(this, "IsVisible Dependency: IsSelectorNotOff");
-            calcInfo.CheckArgument(FLOW_FlowMonitoringSelector_1);
-            dataObject.IsVisible = FLOW_FlowMonitoringSelector_1.Value != 33004;
-            dataObject.IsPrintable = dataObject.IsVisible;
-            calcInfo.CheckAttribute(dataObject, "Validity");
-            Log.Debug(this, "Parameter: FLOW_LowFlowHysteresis_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(STD_LockingState_1);
-            dataObject.IsDeviceWritable = (STD_LockingState_1.Value & 0x100) != 0x100 && (STD_LockingState_1.Value & 0x200) != 0x200;
-            calcInfo.CheckAttribute(dataObject, "Handling");
-        }
     }
     public class FLOW_LowFlowLimit_1_GlobalDep : AttributeDependency
     {
@@ -863,7 +797,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class FLOW_MassFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
     }
-    public class FLOW_MassFlow_1_GlobalDep : C4W_RawMassFlow_1_GlobalDep
+    public class FLOW_MassFlow_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
     }
     public class FLOW_MaxMeasVarValue_1_GlobalDep : AttributeDependency
@@ -913,31 +847,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class FLOW_PositivZeroReturn_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
     }
-    public class FLOW_PressureShockSuppression_1_GlobalDep : FLOW_LowFlowHysteresis_1_GlobalDep
+    public class FLOW_PressureShockSuppression_1_GlobalDep : C4W_DampingMax_1_GlobalDep
     {
     }
     public class FLOW_RefDensityForcing_1_GlobalDep : HO_FieldbusWriteLock_1_GlobalDep
     {
     }
-    public class FLOW_RefDensity_1_GlobalDep : AttributeDependency
+    public class FLOW_RefDensity_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_RefDensity_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_RefDensity_1);
-            EnumListItem unitItem = SU_RefDensity_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_RefDensity_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
     public class FLOW_ReferenceTemperature_1_GlobalDep : AttributeDependency
     {
@@ -1046,24 +963,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class FLOW_VolumeFlowScale_1_GlobalDep : C4W_A_1_GlobalDep
     {
     }
-    public class FLOW_VolumeFlow_1_GlobalDep : AttributeDependency
+    public class FLOW_VolumeFlow_1_GlobalDep : C4W_ElecTempMax_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject SU_VolumeFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
-            Log.Debug(this, "Unit Dependency changes Unit");
-            calcInfo.CheckArgument(SU_VolumeFlow_1);
-            EnumListItem unitItem = SU_VolumeFlow_1.GetCurrentItem();
-            if (unitItem != null)
-            {
-                dataObject.Unit = unitItem.Description;
-            }
-            else
-            {
-                Log.Error(this, "Current item is null! DataObject: " + SU_VolumeFlow_1.Tag);
-            }
-            calcInfo.CheckAttribute(dataObject, "Unit");
-        }
     }
 }
