@@ -30,6 +30,7 @@ public class OnlineTests
         Assert.Contains("read-only", Run(session, "set HO_ProcessUnitTag_1 Tank8"));
         Assert.Equal("Tank7", OnDevice(session, "HO_ProcessUnitTag_1"));
         Assert.Contains("Tank7", Run(session, "show HO_ProcessUnitTag_1"));
+        Assert.Contains("  Process Unit Tag = Tank7 (read-only)", Run(session, "menu HARTOutput_Menu_Instance_1"));
     }
 
     [Fact]
@@ -47,6 +48,18 @@ public class OnlineTests
         Run(session, "download");
         Run(session, "online");
         Assert.Contains("FromDataset", Run(session, "show HO_ProcessUnitTag_1"));
+    }
+
+    [Fact]
+    public void UploadCopiesTheUnitSelectorBeforeTheValueInItsUnit()
+    {
+        var session = new Session();
+        Run(session, "online");
+        Run(session, "set SU_MassFlow_1 g/s");
+        Run(session, "set CO_Input20mA_1 5");
+        Run(session, "offline");
+        Run(session, "upload");
+        Assert.EndsWith("(CO_Input20mA_1) = 5 g/s", Run(session, "show CO_Input20mA_1"));
     }
 
     [Fact]

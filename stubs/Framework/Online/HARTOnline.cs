@@ -123,13 +123,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
             return Copy(dataset, "DownloadMenu", "DownloadReadOnlyParameters", p => p.IsDeviceWritable, (p, command, slot) => device.WriteValue(command, slot, p.ObjectValue));
         }
 
-        /// <summary>Copies the menu's parameters that have a HART address: all of them where the configuration says so (readOnlyToo), else those allowed.</summary>
+        /// <summary>Copies the menu's parameters that have a HART address: all of them where the configuration says so (readOnlyToo), else those allowed.
+        /// The enumerated ones (the unit selectors) go first, so that a value arrives after the unit it is in.</summary>
         private static IList<string> Copy(DataObjectContainerBase dataset, string menu, string readOnlyToo, Func<DataObjectBase, bool> allowed, Action<DataObjectBase, short, byte> copy)
         {
             var done = new List<string>();
             bool all = (bool)Configured(dataset, readOnlyToo);
             short command; byte slot;
-            foreach (var parameter in Parameters(dataset, (string)Configured(dataset, menu)))
+            foreach (var parameter in Parameters(dataset, (string)Configured(dataset, menu)).OrderBy(p => !(p is IEnumeratedDataObject)))
                 if ((all || allowed(parameter)) && HARTAddress.TryGet(parameter, out command, out slot))
                 {
                     copy(parameter, command, slot);
