@@ -38,6 +38,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Smallest and largest value allowed (from the range attributes); null when open.</summary>
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
+
+        /// <summary>The index of the array element this object is in (its container's tag ends with [i]), which a placeholder stands for; null outside an array.</summary>
+        public string ElementIndex { get { var tag = Parent == null ? "" : Parent.Tag ?? ""; return tag.EndsWith("]") ? tag.Substring(tag.LastIndexOf('[') + 1).TrimEnd(']') : null; } }
     }
 }
 
@@ -133,7 +136,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicLabelAttribute(string resourceFile, string textId, string uuid, string text, string description, Placeholder placeholder) : base(new LocalizedString(resourceFile, textId, uuid, text, description)) { Placeholder = placeholder; }
         public DynamicLabelAttribute(string resourceFile, string textId, string uuid, string text, string description, object[] arguments) : base(new LocalizedString(resourceFile, textId, uuid, text, description, arguments)) { }
         public Placeholder Placeholder { get; private set; }
-        public override void Attach(DataObjectBase target) { target.Label = Text; }
+        public override void Attach(DataObjectBase target) { target.Label = new ElementLabel(Text, target); }
+
+        /// <summary>The label with its placeholder {0} filled by the index of the array element the object is in (known once it hangs in its container).</summary>
+        private class ElementLabel : LocalizedString
+        {
+            private readonly DataObjectBase target;
+            public ElementLabel(LocalizedString text, DataObjectBase target) : base(text.Resource, text.Key, text.Id, text.Text, text.Description, text.Arguments) { this.target = target; }
+            public override string ToString() { return target.ElementIndex == null ? base.ToString() : string.Format(base.ToString(), target.ElementIndex); }
+        }
     }
 
     public class ConstantHelpAttribute : TextAttributeBase

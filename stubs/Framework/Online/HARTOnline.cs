@@ -30,8 +30,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
             var hart = dataObject.GetAttribute<CommunicationConfigHARTAttribute>();
             command = hart == null ? (short)0 : hart.HartCommand;
             slot = hart == null ? (byte)0 : hart.Slot;
-            var tag = dataObject.Parent == null ? "" : dataObject.Parent.Tag ?? "";
-            if (tag.EndsWith("]")) slot = byte.Parse(tag.Substring(tag.LastIndexOf('[') + 1).TrimEnd(']'));
+            if (dataObject.ElementIndex != null) slot = byte.Parse(dataObject.ElementIndex);
             return hart != null;
         }
     }
