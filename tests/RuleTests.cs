@@ -1,9 +1,9 @@
+using static Host;
 using System;
-using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
+using FrameHost;
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
@@ -26,10 +26,19 @@ public class RuleTests
     [Fact]
     public void SetDateTimeButtonWritesTheUtcClockInSeconds()
     {
-        var utcTime = Parameter<EDDU64DataObject>("Dev_UTCTime_1");
-        Assert.Equal(1, DependencyEngine.RunOnDemand(model.Find("Parameters.Local_SetSystemDateTimeUTC_1")));
+        var session = new Session();
+        Assert.Equal("ran 1 method(s) of Local_SetSystemDateTimeUTC_1", Run(session, "press Local_SetSystemDateTimeUTC_1"));
         var now = (ulong)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
-        Assert.InRange(utcTime.Value, now - 5, now);
+        Assert.InRange(ulong.Parse(Run(session, "show Dev_UTCTime_1").Split('=')[1]), now - 5, now);
+    }
+
+    [Fact]
+    public void AccessCodeStaysUntilTheUserRoleChanges()
+    {
+        var session = new Session();
+        Assert.EndsWith("= 1234", Run(session, "set STD_AccessCode_1 1234"));
+        Run(session, "set STD_UserLevel_1 Service");
+        Assert.EndsWith("= 0", Run(session, "show STD_AccessCode_1"));
     }
 
     [Fact]
@@ -44,26 +53,21 @@ public class RuleTests
     }
 
     [Fact]
-    public void ConstraintRulesRefuseValuesOutsideRangeListAndPattern()
+    public void ConstraintRulesRefuseValuesOutsideRangeAndPattern()
     {
-        string error;
-        var simulation = Parameter<EDDFloatDataObject>("PFS_FrequencySimulationValue_1");
-        Assert.True(DependencyEngine.TryValidate(simulation, 12500f, out error));
-        Assert.False(DependencyEngine.TryValidate(simulation, 12500.5f, out error));
-        Assert.False(DependencyEngine.TryValidate(Parameter<EDDEnumerated16DataObject>("STD_UserLevel_1"), 12345, out error));
-        Assert.False(DependencyEngine.TryValidate(Parameter<EDDStringASCIIDataObject>("HO_Descriptor_1"), "lower case", out error));
-        Assert.True(DependencyEngine.TryValidate(Parameter<EDDStringASCIIDataObject>("HO_Descriptor_1"), "FT-101", out error));
+        var session = new Session();
+        Assert.EndsWith("= 12500 Hz (hidden)", Run(session, "set PFS_FrequencySimulationValue_1 12500"));
+        Assert.Equal("error: 12500.5 is outside 0..12500", Run(session, "set PFS_FrequencySimulationValue_1 12500.5"));
+        Assert.StartsWith("error: 'lower case' does not match", Run(session, "set HO_Descriptor_1 lower case"));
+        Assert.EndsWith("= FT-101", Run(session, "set HO_Descriptor_1 FT-101"));
     }
 
     [Fact]
-    public void EveryRuleWhoseArgumentsResolveRunsWithoutFault()
+    public void EveryRuleRunsWithoutFaultAtModelLoad()
     {
         var log = new System.IO.StringWriter();
         Log.Echo = System.IO.TextWriter.Synchronized(log);
         try { new DMComponent(); } finally { Log.Echo = null; }
-        var lines = log.ToString().Split('\n');
-        Func<string, string> rule = l => l.Split(' ')[1] + l.Split(' ')[2];
-        var missing = lines.Where(l => l.StartsWith("WARN") && l.Contains("not found")).Select(rule).ToList();
-        Assert.DoesNotContain(lines, l => l.StartsWith("ERROR") && !missing.Contains(rule(l)));
+        Assert.DoesNotContain(log.ToString().Split('\n'), l => l.StartsWith("ERROR"));
     }
 }

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
   /// <summary>
   /// Button "Set date/time": writes the computer's UTC clock into Dev_UTCTime_1 (argument 0), counted
-  /// from 01.01.1970 in the unit the parameter shows (milliseconds when it shows "ms", else seconds).
+  /// in seconds from 01.01.1970.
   /// </summary>
   public class Button_SetSystemDateTimeUTC_Method : AttributeDependency
   {
@@ -28,8 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDU64DataObject utcTime = _arguments[0] as EDDU64DataObject;
       calcInfo.CheckArgument(utcTime);
       TimeSpan sinceEpoch = DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-      string unit = utcTime.Unit == null ? "" : utcTime.Unit.ToString().Trim();
-      utcTime.Value = unit == "ms" ? (ulong)sinceEpoch.TotalMilliseconds : (ulong)sinceEpoch.TotalSeconds;
+      utcTime.Value = (ulong)sinceEpoch.TotalSeconds;
       Log.Debug(this, "Dev_UTCTime_1 set from the system clock: " + utcTime.Value);
       calcInfo.CheckAttribute(utcTime, "Value");
     }
@@ -92,16 +91,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
   /// <summary>
   /// Once the device's active options (argument 0) or user role (argument 1) change, the access code
-  /// has done its work: the entry is cleared so the code is not kept or shown again.
+  /// has done its work: the entry is cleared so the code is not kept or shown again. The rule also runs
+  /// when the code itself is entered: then the arguments are as at the last run and the code stays.
   /// </summary>
   public class STD_AccessCode_1_Refresh : AttributeDependency
   {
+    private object[] lastArguments;
+
     public override void DoCalculate(CalcInfo calcInfo)
     {
       EDDU16DataObject accessCode = this.DataObject as EDDU16DataObject;
       calcInfo.CheckArgument(_arguments[0]);
       calcInfo.CheckArgument(_arguments[1]);
       calcInfo.CheckArgument(accessCode);
+      object[] arguments = { _arguments[0].ObjectValue, _arguments[1].ObjectValue };
+      bool changed = lastArguments != null && !arguments.SequenceEqual(lastArguments);
+      lastArguments = arguments;
+      if (!changed) return;
       accessCode.Value = 0;
       calcInfo.CheckAttribute(accessCode, "Value");
     }
