@@ -12,11 +12,12 @@ public class OfflineModelTests
         var session = new Session();
         Assert.Equal("Tag (Tag) = DefaultTag", Run(session, "show Tag"));
         Assert.Equal("DMTreeDataModel", session.TreeModel.GetType().Name);
-        Assert.EndsWith("= Operator", Run(session, "set STD_UserLevel_1 operator"));
-        Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "set STD_UserLevel_1 32959"));
-        Assert.Equal("User role (STD_UserLevel_1) = Maintenance", Run(session, "show STD_UserLevel_1"));
-        Assert.EndsWith("= Hardware locked", Run(session, "set STD_LockingState_1 256"));
-        Assert.EndsWith("= 910 TubesNotOscillating", Run(session, "set SPV_DiagListItem4Union_1 2164260944"));
+        Assert.StartsWith("C3 (C4W_C_1) = ", Run(session, "show C4W_C_1[3].C4W_C_1"));
+        Assert.EndsWith("= Operator (read-only)", Run(session, "set STD_UserLevel_1 operator"));
+        Assert.Equal("User role (STD_UserLevel_1) = Maintenance (read-only)", Run(session, "set STD_UserLevel_1 32959"));
+        Assert.Equal("User role (STD_UserLevel_1) = Maintenance (read-only)", Run(session, "show STD_UserLevel_1"));
+        Assert.EndsWith("= Hardware locked (read-only)", Run(session, "set STD_LockingState_1 256"));
+        Assert.EndsWith("= 910 TubesNotOscillating (read-only)", Run(session, "set SPV_DiagListItem4Union_1 2164260944"));
     }
 
     [Fact]
@@ -29,6 +30,6 @@ public class OfflineModelTests
         Assert.StartsWith("error:", Run(session, "set C4W_DensityAdjustOffset_1 abc"));
         Assert.StartsWith("error:", Run(session, "set STD_UserLevel_1 12345"));
         Assert.Equal(before, Run(session, "show STD_UserLevel_1"));
-        Assert.Equal("Density adjustment offset (C4W_DensityAdjustOffset_1) = 0", Run(session, "show C4W_DensityAdjustOffset_1"));
+        Assert.Equal("Density adjustment offset (C4W_DensityAdjustOffset_1) = 0 (read-only)", Run(session, "show C4W_DensityAdjustOffset_1"));
     }
 }

@@ -46,11 +46,12 @@ namespace FrameHost
             return value is IFormattable ? ((IFormattable)value).ToString(null, CultureInfo.InvariantCulture) : Convert.ToString(value);
         }
 
-        /// <summary>One line: label (name) = value-text unit.</summary>
+        /// <summary>One line: label (name) = value-text unit, marked where the rules hide it or make it read-only.</summary>
         public static string Show(DataObjectBase target)
         {
             var unit = target.Unit == null ? "" : " " + target.Unit;
-            return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueText(target) + unit;
+            return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueText(target) + unit
+                + (target.IsVisible ? "" : " (hidden)") + (target.IsDeviceWritable ? "" : " (read-only)");
         }
 
         /// <summary>Sets the value from a number or an enumeration text; returns the error, or null. Nothing changes on error.</summary>
