@@ -16,12 +16,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     internal static readonly LocalizedString Device = new LocalizedString(Name, "Device", "a5d9bac6-d5d5-f39b-343e-3b4329173054", "Device", "no description available");
     internal static readonly LocalizedString DeviceIdentification = new LocalizedString(Name, "DeviceIdentification", "b1d2bc7a-5b22-3401-0326-0f1906bc2431", "Device identification", "no description available");
     internal static readonly LocalizedString DeviceManagement = new LocalizedString(Name, "DeviceManagement", "091c1434-387d-dad8-e6a8-97d17c77a2ad", "Device management", "no description available");
+    internal static readonly LocalizedString DiagnosticSimulation = new LocalizedString(Name, "DiagnosticSimulation", "232015f8-3744-3e18-2c48-4f3e3cb797e6", "Diagnostic simulation", "Tooling Page #103.1");
     internal static readonly LocalizedString DisplayX = new LocalizedString(Name, "DisplayX", "9f87ca05-050e-f1b6-8745-3b41351a2b79", "Display", "no description available");
     internal static readonly LocalizedString ExtendedOrderCodeX = new LocalizedString(Name, "ExtendedOrderCodeX", "ee3c3447-14fb-eabd-8ff3-96bc988fcdd7", "Extended order code @1", "Record");
     internal static readonly LocalizedString HARTConfiguration = new LocalizedString(Name, "HARTConfiguration", "2bbdcab6-a00b-d89f-9eab-8c8c7469a60b", "HART configuration", "Tooling Page #79");
     internal static readonly LocalizedString MediumSettings = new LocalizedString(Name, "MediumSettings", "212d3013-3be5-dbbd-cefa-9492c57b8fe6", "Medium settings", "no description available");
     internal static readonly LocalizedString MediumSetup = new LocalizedString(Name, "MediumSetup", "4327557d-3d88-6804-0a32-1efda79db2ab", "Medium", "no description available");
     internal static readonly LocalizedString ProcessParameters = new LocalizedString(Name, "ProcessParameters", "f21a1538-354d-3e3c-32fe-b299b588adc1", "Process parameters", "no description available");
+    internal static readonly LocalizedString ResetAllTotalizers = new LocalizedString(Name, "ResetAllTotalizers", "2af4dd0b-e200-e0b5-03f9-c3dbdea6dbc4", "Reset all totalizers", "no description available");
     internal static readonly LocalizedString SystemUnits = new LocalizedString(Name, "SystemUnits", "cff5f818-f1da-b6a3-95c8-c13b351c3a82", "System units", "no description available");
     internal static readonly LocalizedString TotalizerX_1 = new LocalizedString(Name, "TotalizerX_1", "1c2c16e8-ceaf-d6ce-bf0a-d4879fcc92c6", "Totalizer 1", "Page for Totalizer setup menu");
     internal static readonly LocalizedString TotalizerX_2 = new LocalizedString(Name, "TotalizerX_2", "1c2c16e9-ceaf-d6ce-bf0a-d4879fcc92c6", "Totalizer 2", "Page for Totalizer setup menu");

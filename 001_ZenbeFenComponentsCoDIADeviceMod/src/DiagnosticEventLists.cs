@@ -12,7 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Builds the entries of the diagnostic event lists from their enum members. A member is named
     /// [Sim_]Category_Event_Instance[_go|_come]; its text is the one DiagCodeSimulation_ENUM32 gives
-    /// for the same event, and where that list has no such event, the resource key (the member name).
+    /// for the same event, else the resource table's text for the event's key; code 0 (no event
+    /// category) is what EventCategory_ENUM8 shows for no event; where no file gives a text, the
+    /// resource key (the member name).
     /// </summary>
     internal static class DiagnosticEventList
     {
@@ -37,12 +39,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 var name = Enum.GetName(typeof(DiagCodeSimulation_ENUM32.DiagCodeSimulation_ENUM32_List), item.Value);
                 if (name != null) texts[EventName(name)] = item.Description;
             }
+            var noEvent = new EventCategory_ENUM8().GetList().First(i => i.Value == 0).Description;
             var items = new EnumItemsList();
             foreach (var field in list.GetFields(BindingFlags.Public | BindingFlags.Static))
             {
+                uint code = Convert.ToUInt32(field.GetValue(null));
+                var resource = typeof(DeviceModelResources).GetField(EventName(field.Name), BindingFlags.NonPublic | BindingFlags.Static);
                 LocalizedString text;
-                if (!texts.TryGetValue(EventName(field.Name), out text)) text = new LocalizedString("DeviceModelResources", field.Name, null);
-                items.Add(new EnumListItem(items.Count, Convert.ToUInt32(field.GetValue(null)), text));
+                if (code == 0) text = noEvent;
+                else if (!texts.TryGetValue(EventName(field.Name), out text))
+                    text = resource == null ? new LocalizedString("DeviceModelResources", field.Name, null) : (LocalizedString)resource.GetValue(null);
+                items.Add(new EnumListItem(items.Count, code, text));
             }
             return items;
         }
