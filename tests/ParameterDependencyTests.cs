@@ -35,13 +35,13 @@ public class ParameterDependencyTests
         var session = new Session();
         Run(session, "set STD_UserLevel_1 Service");
         Run(session, "set PFS_FrequencyInputSelector_1 32961");
-        Assert.EndsWith("kg/h", Run(session, "show PFS_FrequencyMaxValue_1"));
+        Assert.EndsWith("kg/h (hidden)", Run(session, "show PFS_FrequencyMaxValue_1"));
         var minValue = (EDDFloatDataObject)session.Find("PFS_FrequencyMinValue_1");
         Assert.Equal("kg/h", minValue.Unit.ToString());
         Assert.Equal(-1.4e21f, minValue.Min);
         Assert.Equal(1.4e21f, minValue.Max);
         Run(session, "set SU_MassFlow_1 kg/s");
-        Assert.EndsWith("kg/s", Run(session, "show PFS_FrequencyMaxValue_1"));
+        Assert.EndsWith("kg/s (hidden)", Run(session, "show PFS_FrequencyMaxValue_1"));
         Run(session, "set FLOW_SimulationSelector_1 33101");
         Assert.EndsWith(((IEnumeratedDataObject)session.Find("SU_Temperature_1")).ValueText, Run(session, "show FLOW_SimulationValue_1"));
     }
