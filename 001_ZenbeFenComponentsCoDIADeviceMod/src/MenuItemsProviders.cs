@@ -1,14 +1,18 @@
 using System;
+using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Item lists that the menu containers name and no file declared. The block instance menus list
-    /// the parameters of their block instance in name order, as the existing instance menus
-    /// (Standard, PulseFrequencyState, ...) do; the offline event records and the online HART info
-    /// page take the items of their twin and link their own help area.
+    /// Item lists that the menu containers name and no file declared. The block instance menus list,
+    /// in name order, the parameters of their block instance that are persistent (no NotPersistent)
+    /// and read and written over HART, array elements as X[i].X: the existing instance menus list no
+    /// NotPersistent parameter (but ModuleInfo's module-available flag) and no offline-only copy
+    /// (SU_*_Local); PulseFrequencyState and SystemUnit list all such, Standard and
+    /// HeartbeatTechnology fewer. The offline event records and the online HART info page take the
+    /// items of their twin and link their own help area.
     /// </summary>
     internal static class MenuItems
     {
@@ -29,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return MenuItems.Parameters(
                 "BLC_BroadcastPrimaryVariableSelector_1", "BLC_BroadcastSecondVariableSelector_1",
-                "BLC_CommunicationEstablished_1", "BLC_EnableBluetooth_1");
+                "BLC_EnableBluetooth_1");
         }
     }
 
@@ -38,33 +42,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuListItem[] GetList()
         {
             return MenuItems.Parameters(
-                "C4W_A_1", "C4W_AmplitudeMax_1", "C4W_AmplitudeMin_1", "C4W_Amplitude_1",
+                "C4W_Amplitude_1[0].C4W_Amplitude_1", "C4W_Amplitude_1[1].C4W_Amplitude_1",
                 "C4W_ApplicationSpecificInput0Mode_1", "C4W_ApplicationSpecificInput1Mode_1",
                 "C4W_ApplicationSpecificParameter0_1", "C4W_ApplicationSpecificParameter1_1",
                 "C4W_ApplicationSpecificParameter2_1", "C4W_ApplicationSpecificParameter3_1",
                 "C4W_ApplicationSpecificParameter4_1", "C4W_ApplicationSpecificParameter5_1",
                 "C4W_ApplicationSpecificParameter6_1", "C4W_ApplicationSpecificParameter7_1",
                 "C4W_ApplicationSpecificParameter8_1", "C4W_ApplicationSpecificParameter9_1", "C4W_Asymmetry2_1",
-                "C4W_AsymmetryMax_1", "C4W_AsymmetryMin_1", "C4W_Asymmetry_1", "C4W_C_1", "C4W_CalibrationFactor_1",
-                "C4W_DampingMax_1", "C4W_Damping_1", "C4W_DensityAdjustControl_1", "C4W_DensityAdjustFactor_1",
+                "C4W_Asymmetry_1", "C4W_CalibrationFactor_1", "C4W_DampingMax_1", "C4W_Damping_1[0].C4W_Damping_1",
+                "C4W_Damping_1[1].C4W_Damping_1", "C4W_DensityAdjustControl_1", "C4W_DensityAdjustFactor_1",
                 "C4W_DensityAdjustMode_1", "C4W_DensityAdjustOffset_1", "C4W_DensityAdjustSetValue1_1",
                 "C4W_DensityAdjustSetValue2_1", "C4W_DensityAdjustState_1", "C4W_DualModeActive_1",
-                "C4W_ElecTempMax_1", "C4W_ElecTempMin_1", "C4W_ElectronicsTemperature_1", "C4W_ExciterCurrent_1",
-                "C4W_FixPressure_1", "C4W_FluidSelection_1", "C4W_FrequencyMax_1", "C4W_FrequencyMin_1",
-                "C4W_Frequency_1", "C4W_GasType_1", "C4W_HBSIFluctuation_1", "C4W_HBSIStatus_1",
-                "C4W_InputPressure_1", "C4W_InstallationAnglePitch_1", "C4W_InstallationAngleRoll_1", "C4W_Max5VA_1",
-                "C4W_MaxAsymmetry_1", "C4W_MaxNeg25VA_1", "C4W_MaxNegVDDexc_1", "C4W_MaxPosVDDexc_1", "C4W_MaxV33_1",
-                "C4W_MaxVin_1", "C4W_MaxZPComp_1", "C4W_MeasCarrTubeTemp_1", "C4W_MeasTempMax_1",
-                "C4W_MeasTempMin_1", "C4W_MeasTubeDampingUpperLimit_1", "C4W_MeasurementTemperatureMode_1",
-                "C4W_MediumInhomogenCutOffGas_1", "C4W_MediumInhomogenCutOffLiquid_1", "C4W_MediumInhomogenIndex_1",
-                "C4W_MediumInhomogenSuspBubCutOff_1", "C4W_Min5VA_1", "C4W_MinNeg25VA_1", "C4W_MinNegVDDexc_1",
-                "C4W_MinPosVDDexc_1", "C4W_MinV33_1", "C4W_MinVin_1", "C4W_Mode2OscillationControl_1",
-                "C4W_OscDampingMax_1", "C4W_OscDampingMin_1", "C4W_PressureMode_1", "C4W_PromassQ_1",
-                "C4W_RawMassFlow_1", "C4W_RefSoundVelocity_1", "C4W_ResetMinMaxRecords_1", "C4W_SmartFilter_1",
-                "C4W_SpvDampingStdDev_1", "C4W_SpvFrequencyStdDev_1", "C4W_TempCoeffSVel_1",
+                "C4W_ElectronicsTemperature_1", "C4W_ExciterCurrent_1[0].C4W_ExciterCurrent_1",
+                "C4W_ExciterCurrent_1[1].C4W_ExciterCurrent_1", "C4W_FixPressure_1", "C4W_FluidSelection_1",
+                "C4W_Frequency_1[0].C4W_Frequency_1", "C4W_Frequency_1[1].C4W_Frequency_1", "C4W_GasType_1",
+                "C4W_InstallationAnglePitch_1", "C4W_InstallationAngleRoll_1", "C4W_MeasCarrTubeTemp_1",
+                "C4W_MeasurementTemperatureMode_1", "C4W_MediumInhomogenCutOffGas_1",
+                "C4W_MediumInhomogenCutOffLiquid_1", "C4W_MediumInhomogenSuspBubCutOff_1",
+                "C4W_Mode2OscillationControl_1", "C4W_PressureMode_1", "C4W_PromassQ_1", "C4W_RefSoundVelocity_1",
+                "C4W_SmartFilter_1", "C4W_SpvDampingStdDev_1[0].C4W_SpvDampingStdDev_1",
+                "C4W_SpvDampingStdDev_1[1].C4W_SpvDampingStdDev_1",
+                "C4W_SpvFrequencyStdDev_1[0].C4W_SpvFrequencyStdDev_1",
+                "C4W_SpvFrequencyStdDev_1[1].C4W_SpvFrequencyStdDev_1", "C4W_TempCoeffSVel_1",
                 "C4W_TemperatureCompensationMode_1", "C4W_TemperatureMode_1", "C4W_ViscosityReferenceTemperature_1",
-                "C4W_X1_1", "C4W_X2_1", "C4W_ZeroPointAdjustControl_1", "C4W_ZeroPointAdjustState_1", "C4W_fMax01_1",
-                "C4W_fMin01_1");
+                "C4W_X1_1", "C4W_X2_1", "C4W_ZeroPointAdjustControl_1", "C4W_ZeroPointAdjustState_1",
+                "C4W_ZeroPoint_1");
         }
     }
 
@@ -75,8 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return MenuItems.Parameters(
                 "CO_CorrGain_1", "CO_CorrOffset_1", "CO_FailsafeMode_1", "CO_FailsafeValue_1", "CO_FixedValue_1",
                 "CO_Input04mA_1", "CO_Input20mA_1", "CO_InputSelOffVisible_1", "CO_InputSelector_1",
-                "CO_MeasuringMode_1", "CO_OperatingMode_1", "CO_OutValue_1", "CO_SimulationMode_1",
-                "CO_SimulationValue_1", "CO_TauDamping_1", "CO_TrimValueHi_1", "CO_TrimValueLo_1");
+                "CO_MeasuringMode_1", "CO_OperatingMode_1", "CO_SimulationMode_1", "CO_TauDamping_1");
         }
     }
 
@@ -85,16 +86,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuListItem[] GetList()
         {
             return MenuItems.Parameters(
-                "Dev_Altitude_1", "Dev_CalFactorSelectedEntry_1", "Dev_CalHiLimitDays_1", "Dev_CalHiLimitHours_1",
-                "Dev_CalHistoryCounter_1", "Dev_CalHistoryEntryNum_1", "Dev_CalLoLimitHours_1", "Dev_CalTimeAmPm_1",
-                "Dev_CalTimeDay_1", "Dev_CalTimeHour_1", "Dev_CalTimeMinute_1", "Dev_CalTimeMonth_1",
-                "Dev_CalTimeSelectedEntry_1", "Dev_CalTimeString_1", "Dev_CalTimeYear_1", "Dev_ConfirmCalibration_1",
-                "Dev_CustomerName_1", "Dev_DateTimeFormat_1", "Dev_FlowSensorType_1", "Dev_HasRealTimeClock_1",
-                "Dev_Latitude_1", "Dev_LocalTimeString_1", "Dev_LocationDescription_1", "Dev_LocationMethode_1",
-                "Dev_Longitude_1", "Dev_MapCalFactor_1", "Dev_MaxAuthorizedTemperature_1",
-                "Dev_MinAuthorizedTemperature_1", "Dev_NominalDiameter_1", "Dev_PlantSection_1", "Dev_Progress_1",
-                "Dev_ResetAllTotalizers_1", "Dev_SDatImageAvailable_1", "Dev_TDatImageAvailable_1",
-                "Dev_UTCTimeZone_1", "Dev_UTCTime_1");
+                "Dev_Altitude_1", "Dev_DateTimeFormat_1", "Dev_FlowSensorType_1", "Dev_Latitude_1",
+                "Dev_LocationDescription_1", "Dev_LocationMethode_1", "Dev_Longitude_1", "Dev_MapCalFactor_1",
+                "Dev_MaxAuthorizedTemperature_1", "Dev_MinAuthorizedTemperature_1", "Dev_NominalDiameter_1",
+                "Dev_PlantSection_1", "Dev_UTCTimeZone_1");
         }
     }
 
@@ -103,18 +98,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuListItem[] GetList()
         {
             return MenuItems.Parameters(
-                "FLOW_CorrVolumeFlowOffset_1", "FLOW_CorrVolumeFlowScale_1", "FLOW_CorrVolumeFlow_1",
-                "FLOW_DensityDampingTime_1", "FLOW_DensityForcing_1", "FLOW_DensityOffset_1", "FLOW_DensityScale_1",
-                "FLOW_DensityStatus_1", "FLOW_Density_1", "FLOW_FlowDampingTime_1", "FLOW_FlowMonitoringSelector_1",
-                "FLOW_ForcedRefDensity_1", "FLOW_InstallationDirection_1", "FLOW_LinearExpansionCoeff_1",
-                "FLOW_LowFlowHysteresis_1", "FLOW_LowFlowLimit_1", "FLOW_MassFlowOffset_1", "FLOW_MassFlowScale_1",
-                "FLOW_MassFlowStatus_1", "FLOW_MassFlow_1", "FLOW_MaxMeasVarValue_1",
+                "FLOW_CorrVolumeFlowOffset_1", "FLOW_CorrVolumeFlowScale_1", "FLOW_DensityDampingTime_1",
+                "FLOW_DensityForcing_1", "FLOW_DensityOffset_1", "FLOW_DensityScale_1", "FLOW_FlowDampingTime_1",
+                "FLOW_FlowMonitoringSelector_1", "FLOW_ForcedRefDensity_1", "FLOW_InstallationDirection_1",
+                "FLOW_LinearExpansionCoeff_1", "FLOW_LowFlowHysteresis_1", "FLOW_LowFlowLimit_1",
+                "FLOW_MassFlowOffset_1", "FLOW_MassFlowScale_1", "FLOW_MassFlowStatus_1", "FLOW_MaxMeasVarValue_1",
                 "FLOW_MeasVarMonitoringSelector_1", "FLOW_MinMeasVarValue_1", "FLOW_PositivZeroReturn_1",
-                "FLOW_PressureShockSuppression_1", "FLOW_RefDensityForcing_1", "FLOW_RefDensity_1",
-                "FLOW_ReferenceTemperature_1", "FLOW_SimulationSelector_1", "FLOW_SimulationValue_1",
-                "FLOW_SquareExpansionCoeff_1", "FLOW_TemperatureDampingTime_1", "FLOW_TemperatureOffset_1",
-                "FLOW_TemperatureScale_1", "FLOW_Temperature_1", "FLOW_VolumeFlowOffset_1", "FLOW_VolumeFlowScale_1",
-                "FLOW_VolumeFlowStatus_1", "FLOW_VolumeFlow_1");
+                "FLOW_PressureShockSuppression_1", "FLOW_RefDensityForcing_1", "FLOW_ReferenceTemperature_1",
+                "FLOW_SimulationSelector_1", "FLOW_SimulationValue_1", "FLOW_SquareExpansionCoeff_1",
+                "FLOW_TemperatureDampingTime_1", "FLOW_TemperatureOffset_1", "FLOW_TemperatureScale_1",
+                "FLOW_VolumeFlowOffset_1", "FLOW_VolumeFlowScale_1");
         }
     }
 
@@ -123,10 +116,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuListItem[] GetList()
         {
             return MenuItems.Parameters(
-                "HO_ConfigChangedCounter_1", "HO_DateCode_1", "HO_Descriptor_1", "HO_DeviceID_1",
-                "HO_EventCategoryDatTimeNotAvailable_1", "HO_EventCategoryDateTimeIncorrect_1",
-                "HO_EventCategoryDensityMonitoring_1", "HO_EventCategoryElDynSensor_1",
-                "HO_EventCategoryElecTempHigh_1", "HO_EventCategoryElecTempLow_1",
+                "HO_DateCode_1", "HO_Descriptor_1", "HO_DeviceID_1", "HO_EventCategoryDatTimeNotAvailable_1",
+                "HO_EventCategoryDateTimeIncorrect_1", "HO_EventCategoryDensityMonitoring_1",
+                "HO_EventCategoryElDynSensor_1", "HO_EventCategoryElecTempHigh_1", "HO_EventCategoryElecTempLow_1",
                 "HO_EventCategoryFlowMonitoring_1", "HO_EventCategoryFluidInhomogen_1",
                 "HO_EventCategoryFluidTempHigh_1", "HO_EventCategoryFluidTempLow_1",
                 "HO_EventCategoryFrequencyLimit_1", "HO_EventCategoryHBTMonitoringFailed_1",
@@ -134,11 +126,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 "HO_EventCategoryOscAmpLimit_1", "HO_EventCategoryRangeCurrentOut_1",
                 "HO_EventCategoryRangeFrequencyOut_1", "HO_EventCategoryRangePulseOut_1",
                 "HO_EventCategoryVerificationActive_1", "HO_EventCategoryZPCorrection_1", "HO_ExpandedDeviceType_1",
-                "HO_ExpandedVendorID_1", "HO_FieldbusWriteLock_1", "HO_FinalAssemblyNumber_1", "HO_LockCode_1",
-                "HO_LongTag_1", "HO_Message_1", "HO_MinNrPreambleResp_1", "HO_PVSelector_1", "HO_PollingAddress_1",
-                "HO_ProcessUnitTag_1", "HO_PvValue_1", "HO_QVSelector_1", "HO_QvValue_1", "HO_RevDevice_1",
-                "HO_RevHART_1", "HO_RevSW_1", "HO_RevisionHW_1", "HO_SVSelector_1", "HO_SvValue_1",
-                "HO_TVSelector_1", "HO_Tag_1", "HO_TvValue_1");
+                "HO_ExpandedVendorID_1", "HO_FinalAssemblyNumber_1", "HO_LockCode_1", "HO_Message_1",
+                "HO_MinNrPreambleResp_1", "HO_PVSelector_1", "HO_PollingAddress_1", "HO_ProcessUnitTag_1",
+                "HO_QVSelector_1", "HO_RevDevice_1", "HO_RevHART_1", "HO_RevSW_1", "HO_RevisionHW_1",
+                "HO_SVSelector_1", "HO_TVSelector_1", "HO_Tag_1");
         }
     }
 
@@ -147,24 +138,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public MenuListItem[] GetList()
         {
             return MenuItems.Parameters(
-                "SPV_AlarmDelay_1", "SPV_ClearEventList_1", "SPV_CurrentDiagnosticDateTimeString_1",
-                "SPV_CurrentEventCategorySeparated_1", "SPV_CurrentEventId_1", "SPV_CurrentSysConditionUnion_1",
-                "SPV_DiagItem1EventCategory_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagItem4EventCategory_1",
-                "SPV_DiagListItem1Union_1", "SPV_DiagListItem2Union_1", "SPV_DiagListItem4Union_1",
-                "SPV_DiagListItem5Union_1", "SPV_DiagnoseListeItemsNeedUpdate_1",
-                "SPV_DiagnosticItem1DateTimeString_1", "SPV_DiagnosticItem4DateTimeString_1",
+                "SPV_AlarmDelay_1", "SPV_CurrentDiagnosticDateTimeString_1", "SPV_CurrentEventCategorySeparated_1",
+                "SPV_CurrentEventId_1", "SPV_CurrentSysConditionUnion_1", "SPV_DiagItem1EventCategory_1",
+                "SPV_DiagItem2EventCategory_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagItem4EventCategory_1",
+                "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem1Union_1", "SPV_DiagListItem2Union_1",
+                "SPV_DiagListItem3Union_1", "SPV_DiagListItem4Union_1", "SPV_DiagListItem5Union_1",
+                "SPV_DiagnoseListeItemsNeedUpdate_1", "SPV_DiagnosticItem1DateTimeString_1",
+                "SPV_DiagnosticItem2DateTimeString_1", "SPV_DiagnosticItem3DateTimeString_1",
+                "SPV_DiagnosticItem4DateTimeString_1", "SPV_DiagnosticItem5DateTimeString_1",
                 "SPV_EventClassDateTimeIncorrect_1", "SPV_EventClassDateTimeNotAvailable_1",
                 "SPV_EventClassDensityMonitoring_1", "SPV_EventClassElDynSensor_1", "SPV_EventClassElecTempHigh_1",
-                "SPV_EventClassElecTempLow_1", "SPV_EventClassFlowMonitoring_1",
-                "SPV_EventClassFluidInhomogeneous_1", "SPV_EventClassFluidTempHigh_1",
-                "SPV_EventClassFluidTempLow_1", "SPV_EventClassFrequencyLimit_1",
+                "SPV_EventClassElecTempLow_1", "SPV_EventClassFlowMonitoring_1", "SPV_EventClassFluidInhomogeneous_1",
+                "SPV_EventClassFluidTempHigh_1", "SPV_EventClassFluidTempLow_1", "SPV_EventClassFrequencyLimit_1",
                 "SPV_EventClassHBTMonitoringFailed_1", "SPV_EventClassHBTUncertaintyLimHBSI_1",
                 "SPV_EventClassMeasTubeDampTooHigh_1", "SPV_EventClassOscAmpLimit_1",
                 "SPV_EventClassRangeCurrentOut_1", "SPV_EventClassRangeFrequencyOut_1",
-                "SPV_EventClassRangePulseOut_1", "SPV_EventClassVerificationActive_1",
-                "SPV_EventClassZPCorrection_1", "SPV_EventListStatus_1", "SPV_FilterOptions_1",
-                "SPV_NumEntriesEventList_1", "SPV_OperationHoursSinceReset_1", "SPV_OperationHours_1",
-                "SPV_PreviousEventId_1", "SPV_SimulateDiagCode_1", "SPV_SimulationFailsafeMode_1", "SPV_Version_1");
+                "SPV_EventClassRangePulseOut_1", "SPV_EventClassVerificationActive_1", "SPV_EventClassZPCorrection_1",
+                "SPV_EventListStatus_1", "SPV_NumEntriesEventList_1", "SPV_OperationHoursSinceReset_1",
+                "SPV_OperationHours_1", "SPV_PreviousDiagnosticDateTimeString_1", "SPV_PreviousEventId_1",
+                "SPV_PreviousSysConditionUnion_1", "SPV_SimulateDiagCode_1", "SPV_SimulationFailsafeMode_1",
+                "SPV_Version_1");
         }
     }
 
@@ -174,8 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return MenuItems.Parameters(
                 "TIC_Channel_1", "TIC_Control_1", "TIC_FailsafeMode_1", "TIC_InternalControl_1",
-                "TIC_LimitHysteresis_1", "TIC_OverflowValue_1", "TIC_PresetQuantity_1", "TIC_SumMode_1",
-                "TIC_TotUnit_1");
+                "TIC_LimitHysteresis_1", "TIC_PresetQuantity_1", "TIC_SumMode_1", "TIC_TotUnit_1");
         }
     }
 
@@ -185,8 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return MenuItems.Parameters(
                 "TIC_Channel_2", "TIC_Control_2", "TIC_FailsafeMode_2", "TIC_InternalControl_2",
-                "TIC_LimitHysteresis_2", "TIC_OverflowValue_2", "TIC_PresetQuantity_2", "TIC_SumMode_2",
-                "TIC_TotUnit_2", "TIC_Value_2");
+                "TIC_LimitHysteresis_2", "TIC_PresetQuantity_2", "TIC_SumMode_2", "TIC_TotUnit_2");
         }
     }
 
@@ -196,8 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return MenuItems.Parameters(
                 "TIC_Channel_3", "TIC_Control_3", "TIC_FailsafeMode_3", "TIC_InternalControl_3",
-                "TIC_LimitHysteresis_3", "TIC_OverflowValue_3", "TIC_PresetQuantity_3", "TIC_SumMode_3",
-                "TIC_TotUnit_3", "TIC_Value_3");
+                "TIC_LimitHysteresis_3", "TIC_PresetQuantity_3", "TIC_SumMode_3", "TIC_TotUnit_3");
         }
     }
 
@@ -283,9 +273,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     }
 
-    /// <summary>No file carries help texts for totalizer handling, so its help area lists nothing.</summary>
+    /// <summary>Totalizer handling help: for each totalizer control, the rows that its configuration page's help area gives it (rows 11-13: title, ControlTotalizer_OH text, separator).</summary>
     internal class Online_TotalizersHandling20_HelpArea_1365647110_609310935_1_MenuItemsList : IEDDMenuItemsListProvider
     {
-        public MenuListItem[] GetList() { return new MenuListItem[0]; }
+        public MenuListItem[] GetList()
+        {
+            var configHelp = new IEDDMenuItemsListProvider[] { new Online_TotalizersConfig20_HelpArea_660015446_909004438_1_MenuItemsList(),
+                new Online_TotalizersConfig20_HelpArea_660015446_909004438_2_MenuItemsList(), new Online_TotalizersConfig20_HelpArea_660015446_909004438_3_MenuItemsList() };
+            return configHelp.SelectMany(help => help.GetList().Skip(11).Take(3)).ToArray();
+        }
     }
 }
