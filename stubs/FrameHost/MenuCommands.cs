@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
 
 namespace FrameHost
 {
@@ -46,6 +47,8 @@ namespace FrameHost
                 return Print(page, output);
             }
             if (module != null) return "opens frame module " + module.Module;
+            int failed = button.GetAttributes<DependencyAttribute>().Count(a => a is MethodDependencyAttribute || a is SequenceDependencyAttribute) - methods;
+            if (failed > 0) return "error: " + failed + " method(s) of " + button.Tag + " failed: " + Log.Entries.LastOrDefault(e => e.StartsWith("ERROR"));
             return methods > 0 ? "ran " + methods + " method(s) of " + button.Tag : "error: " + button.Tag + " is not a button";
         }
 

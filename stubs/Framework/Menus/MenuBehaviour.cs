@@ -75,7 +75,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public const string LocalUserLevel = "Parameters.LocalUserLevel";
 
         /// <summary>The current level for that path; null when the model has no such parameter.</summary>
-        public static int? Current(DataObjectBase target, string path)
+        private static int? Current(DataObjectBase target, string path)
         {
             var level = EDDMenuDataObject.Find(target, path ?? LocalUserLevel);
             return level == null || level.ObjectValue == null ? (int?)null : Convert.ToInt32(level.ObjectValue);
