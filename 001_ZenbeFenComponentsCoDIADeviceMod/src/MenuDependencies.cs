@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>NE107 menus: shows or hides the event record of the event category parameter in argument <paramref name="category"/>.</summary>
         protected void ShowRecord(CalcInfo calcInfo, int category, bool visible)
         {
-            foreach (var record in DataObject.Parent.Children.Where(c => c.Tag.EndsWith("_Record_" + _arguments[category].Tag)).ToList())
+            foreach (var record in DataObject.Parent.Children.Where(c => c.Tag.EndsWith("_Record_" + _arguments[category].Tag)))
                 Show(calcInfo, record.Tag, visible);
         }
     }
