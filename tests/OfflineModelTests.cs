@@ -18,6 +18,7 @@ public class OfflineModelTests
         Assert.Equal("User role (STD_UserLevel_1) = Maintenance (read-only)", Run(session, "show STD_UserLevel_1"));
         Assert.EndsWith("= Hardware locked (read-only)", Run(session, "set STD_LockingState_1 256"));
         Assert.EndsWith("= 910 TubesNotOscillating (read-only)", Run(session, "set SPV_DiagListItem4Union_1 2164260944"));
+        Assert.EndsWith("= OK (read-only)", Run(session, "show SPV_PreviousSysConditionUnion_1"));
     }
 
     [Fact]

@@ -70,4 +70,13 @@ public class OnlineTests
         Run(session, "online");
         Assert.True(session.Find("HO_FinalAssemblyNumber_1").IsDeviceWritable);
     }
+
+    [Fact]
+    public void GoingOnlineLeavesTheDevicesValuesAlone()
+    {
+        var session = new Session();
+        Run(session, "device C4W_FluidSelection_1 9999");
+        Run(session, "online");
+        Assert.Equal((ushort)9999, OnDevice(session, "C4W_FluidSelection_1"));
+    }
 }

@@ -68,8 +68,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
             foreach (var key in byAddress.Keys) Read(key);
             if (joined) return;
             joined = true;
-            joinRules(DeviceModel);
-            joinRules(Session);
+            // The rules' first run only brings the model in line with what was read: nothing goes to the device.
+            reading = true;
+            try { joinRules(DeviceModel); joinRules(Session); }
+            finally { reading = false; }
         }
 
         public DataObjectContainerBase DeviceModel { get; private set; }
