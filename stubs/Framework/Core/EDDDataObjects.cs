@@ -69,19 +69,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDI32DataObject(AttributesProvider provider) : base(provider) { }
     }
 
-    public partial class EDDEnumerated8DataObject : EDDValueDataObject<byte>
+    public partial class EDDEnumerated8DataObject : EDDEnumeratedValueDataObject<byte>
     {
         public EDDEnumerated8DataObject() { }
         public EDDEnumerated8DataObject(AttributesProvider provider) : base(provider) { }
     }
 
-    public partial class EDDEnumerated16DataObject : EDDValueDataObject<ushort>
+    public partial class EDDEnumerated16DataObject : EDDEnumeratedValueDataObject<ushort>
     {
         public EDDEnumerated16DataObject() { }
         public EDDEnumerated16DataObject(AttributesProvider provider) : base(provider) { }
     }
 
-    public partial class EDDEnumerated32DataObject : EDDValueDataObject<uint>
+    public partial class EDDEnumerated32DataObject : EDDEnumeratedValueDataObject<uint>
     {
         public EDDEnumerated32DataObject() { }
         public EDDEnumerated32DataObject(AttributesProvider provider) : base(provider) { }

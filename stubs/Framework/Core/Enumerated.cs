@@ -41,36 +41,17 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         }
     }
 
-    public partial class EDDEnumerated8DataObject : IEnumeratedDataObject
+    /// <summary>An enumeration: its entries' texts, the entry of the current value, entries a rule made invalid.</summary>
+    public abstract partial class EDDEnumeratedValueDataObject<T> : EDDValueDataObject<T>, IEnumeratedDataObject
     {
         private readonly HashSet<decimal> invalid = new HashSet<decimal>();
+        protected EDDEnumeratedValueDataObject() { }
+        protected EDDEnumeratedValueDataObject(AttributesProvider provider) : base(provider) { }
         public Func<IList<IEnumListItem>> ItemsSource { get; set; }
         public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, invalid); } }
         public bool IsBitEnumeration { get { return false; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
-        public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
-        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
-    }
-
-    public partial class EDDEnumerated16DataObject : IEnumeratedDataObject
-    {
-        private readonly HashSet<decimal> invalid = new HashSet<decimal>();
-        public Func<IList<IEnumListItem>> ItemsSource { get; set; }
-        public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, invalid); } }
-        public bool IsBitEnumeration { get { return false; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
-        public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
-        public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
-    }
-
-    public partial class EDDEnumerated32DataObject : IEnumeratedDataObject
-    {
-        private readonly HashSet<decimal> invalid = new HashSet<decimal>();
-        public Func<IList<IEnumListItem>> ItemsSource { get; set; }
-        public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, invalid); } }
-        public bool IsBitEnumeration { get { return false; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Value, false); } }
-        public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Value); }
+        public string ValueText { get { return EnumeratedSupport.Text(Items, Convert.ToUInt32(Value), false); } }
+        public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Convert.ToUInt32(Value)); }
         public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
     }
 
