@@ -87,13 +87,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated32DataObject(AttributesProvider provider) : base(provider) { }
     }
 
-    public partial class EDDBitEnumerated16DataObject : EDDValueDataObject<ushort>
+    public partial class EDDBitEnumerated16DataObject : EDDEnumeratedValueDataObject<ushort>
     {
         public EDDBitEnumerated16DataObject() { }
         public EDDBitEnumerated16DataObject(AttributesProvider provider) : base(provider) { }
     }
 
-    public partial class EDDBitEnumerated32DataObject : EDDValueDataObject<uint>
+    public partial class EDDBitEnumerated32DataObject : EDDEnumeratedValueDataObject<uint>
     {
         public EDDBitEnumerated32DataObject() { }
         public EDDBitEnumerated32DataObject(AttributesProvider provider) : base(provider) { }

@@ -41,7 +41,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         }
     }
 
-    /// <summary>An enumeration: its entries' texts, the entry of the current value, entries a rule made invalid.</summary>
+    /// <summary>An enumeration: its entries' texts, the entry of the current value, entries a rule made invalid;
+    /// a bit enumeration shows the texts of its set bits.</summary>
     public abstract partial class EDDEnumeratedValueDataObject<T> : EDDValueDataObject<T>, IEnumeratedDataObject
     {
         private readonly HashSet<decimal> invalid = new HashSet<decimal>();
@@ -49,26 +50,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         protected EDDEnumeratedValueDataObject(AttributesProvider provider) : base(provider) { }
         public Func<IList<IEnumListItem>> ItemsSource { get; set; }
         public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, invalid); } }
-        public bool IsBitEnumeration { get { return false; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Convert.ToUInt32(Value), false); } }
+        public virtual bool IsBitEnumeration { get { return false; } }
+        public string ValueText { get { return EnumeratedSupport.Text(Items, Convert.ToUInt32(Value), IsBitEnumeration); } }
         public EnumListItem GetCurrentItem() { return Items.OfType<EnumListItem>().FirstOrDefault(i => i.Value == Convert.ToUInt32(Value)); }
         public void SetItemValidity(decimal index, bool valid) { if (valid) invalid.Remove(index); else invalid.Add(index); }
     }
 
-    public partial class EDDBitEnumerated16DataObject : IEnumeratedDataObject
+    public partial class EDDBitEnumerated16DataObject
     {
-        public Func<IList<IEnumListItem>> ItemsSource { get; set; }
-        public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, new HashSet<decimal>()); } }
-        public bool IsBitEnumeration { get { return true; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Value, true); } }
+        public override bool IsBitEnumeration { get { return true; } }
     }
 
-    public partial class EDDBitEnumerated32DataObject : IEnumeratedDataObject
+    public partial class EDDBitEnumerated32DataObject
     {
-        public Func<IList<IEnumListItem>> ItemsSource { get; set; }
-        public IList<IEnumListItem> Items { get { return EnumeratedSupport.Items(ItemsSource, new HashSet<decimal>()); } }
-        public bool IsBitEnumeration { get { return true; } }
-        public string ValueText { get { return EnumeratedSupport.Text(Items, Value, true); } }
+        public override bool IsBitEnumeration { get { return true; } }
     }
 }
 
