@@ -78,7 +78,7 @@ namespace FrameHost
                 var path = entry.Target.GetAttribute<ConstantEDDImagePathAttribute>();
                 output.WriteLine(indent + "image " + (path == null ? entry.Target.Tag : path.Path));
             }
-            else output.WriteLine(indent + Label(entry.Target) + " = " + ModelCommands.ValueText(entry.Target) + (entry.Target.Unit == null ? "" : " " + entry.Target.Unit) + Marks(entry));
+            else output.WriteLine(indent + Label(entry.Target) + " = " + ModelCommands.ValueWithUnit(entry.Target) + Marks(entry));
         }
 
         private static bool Shown(DataObjectBase target) { return target.IsVisible && UserLevelCheck.IsShown(target); }

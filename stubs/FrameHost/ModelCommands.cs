@@ -46,11 +46,16 @@ namespace FrameHost
             return value is IFormattable ? ((IFormattable)value).ToString(null, CultureInfo.InvariantCulture) : Convert.ToString(value);
         }
 
+        /// <summary>The value text followed by the unit, where there is one.</summary>
+        public static string ValueWithUnit(DataObjectBase target)
+        {
+            return ValueText(target) + (target.Unit == null ? "" : " " + target.Unit);
+        }
+
         /// <summary>One line: label (name) = value-text unit, marked where the rules hide it or make it read-only.</summary>
         public static string Show(DataObjectBase target)
         {
-            var unit = target.Unit == null ? "" : " " + target.Unit;
-            return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueText(target) + unit
+            return (target.Label == null ? target.Tag : target.Label + " (" + target.Tag + ")") + " = " + ValueWithUnit(target)
                 + (target.IsVisible ? "" : " (hidden)") + (target.IsDeviceWritable ? "" : " (read-only)");
         }
 
