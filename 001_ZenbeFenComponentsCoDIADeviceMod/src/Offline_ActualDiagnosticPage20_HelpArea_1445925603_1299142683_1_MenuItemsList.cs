@@ -1,10 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using System.Drawing;
+    using Color = System.Drawing.Color;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Services.Provider;
     using global::CoDIA.Extension.DataTypes.Primitive;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.ChartDataType;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.EDDDataTypes.Images;
