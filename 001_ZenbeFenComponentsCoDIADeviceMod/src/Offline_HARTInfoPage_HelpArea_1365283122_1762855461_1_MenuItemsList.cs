@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-  using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
   using global::CoDIA.Extension.EDDDataTypes.ListItem;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
   using global::CoDIA.Infrastructure.Localization;
   using System.Drawing;
+  using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
   /// <summary>
   /// Builds the help panel shown beside the offline HART information page. Content is a heading
