@@ -34,6 +34,16 @@ public class OnlineTests
     }
 
     [Fact]
+    public void DensityAdjustmentHelpNamesTheSecondMeasurementForStepTwo()
+    {
+        var session = new Session();
+        Run(session, "device STD_UserLevel_1 33064");
+        Run(session, "online");
+        Assert.Contains("Step 2 (2 point adjustment): Select the \"Measure density @2\" option",
+            Run(session, "menu Online_DensityAdjustmentSelection_HelpArea_1781918394_636354455_1"));
+    }
+
+    [Fact]
     public void UploadCopiesDeviceValuesAndDownloadWritesTheDataset()
     {
         var session = new Session();
