@@ -1,9 +1,8 @@
-using System.Drawing;
+using Color = System.Drawing.Color;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using CoDIA.Infrastructure.Localization;
 
