@@ -71,7 +71,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.HART.Decorators
         [global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.Default)]
         private void Sequence_ClosePort_Proxy (SequenceContext context)
         {
-            var sequenceParameters = context.SequenceParameters;
             Sequence_ClosePort_Impl (context);
         }
         [SynchronousExecutionAllowedAttribute]

@@ -57,7 +57,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.HART.Decorators
         [global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.Default)]
         private void Sequence_EndOfTransfer_Proxy (SequenceContext context)
         {
-            var sequenceParameters = context.SequenceParameters;
             Sequence_EndOfTransfer_Impl (context);
         }
         [SynchronousExecutionAllowedAttribute]

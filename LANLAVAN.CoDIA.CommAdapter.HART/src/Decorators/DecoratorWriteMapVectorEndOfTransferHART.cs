@@ -60,7 +60,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.HART.Decorators
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_EndOfTransfer_Proxy (SequenceContext context)
         {
-            var sequenceParameters = context.SequenceParameters;
             Sequence_EndOfTransfer_Impl (context);
         }
         [SynchronousExecutionAllowedAttribute]
