@@ -25,7 +25,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         private bool disposed;
 
         public SequenceContextInformation ContextInformation { get; } = new SequenceContextInformation();
-        public object[] SequenceParameters { get; set; } = new object[0];
         public int ExecutionPosition { get; set; }
         public SequenceExecutionState ExecutionState { get; set; }
         /// <summary>The answer to the request the sequence sent last; null while it is pending.</summary>
