@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>The twin's items with the last one, the help area link, naming this side's help area.</summary>
         internal static MenuListItem[] WithHelpArea(IEDDMenuItemsListProvider twin, string helpArea)
         {
-            var l = twin.GetList();
-            l[l.Length - 1] = new MenuMenuListItem(helpArea);
-            return l;
+            var items = twin.GetList();
+            items[items.Length - 1] = new MenuMenuListItem(helpArea);
+            return items;
         }
     }
 
