@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using LoginCodeState = ZenbeFen.Components.CoDIA.DeviceModel.ChangeLoginCodeState_BIT_ENUM16.ChangeLoginCodeState_BIT_ENUM16_List;
+using NoYes = ZenbeFen.Components.CoDIA.DeviceModel.NoYes_ENUM16.NoYes_ENUM16_List;
+using SWOptions = ZenbeFen.Components.CoDIA.DeviceModel.SWOptionEnabledOverview_BIT_ENUM32.SWOptionEnabledOverview_BIT_ENUM32_List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -82,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            Show(calcInfo, "Offline_MeasurementMode20_798353528_1941290219_1", Argument(calcInfo, 0) == 33138);
-            Show(calcInfo, "Offline_TwoPhaseFlow_1236790057_1941290219_1", Argument(calcInfo, 1) == 33138);
+            Show(calcInfo, "Offline_MeasurementMode20_798353528_1941290219_1", Argument(calcInfo, 0) == (uint)NoYes.NoYes_Yes);
+            Show(calcInfo, "Offline_TwoPhaseFlow_1236790057_1941290219_1", Argument(calcInfo, 1) == (uint)NoYes.NoYes_Yes);
         }
     }
 
@@ -91,8 +94,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            Show(calcInfo, "Online_MeasurementMode20_798353528_1941290219_1", Argument(calcInfo, 0) == 33138);
-            Show(calcInfo, "Online_TwoPhaseFlow_1236790057_1941290219_1", Argument(calcInfo, 1) == 33138);
+            Show(calcInfo, "Online_MeasurementMode20_798353528_1941290219_1", Argument(calcInfo, 0) == (uint)NoYes.NoYes_Yes);
+            Show(calcInfo, "Online_TwoPhaseFlow_1236790057_1941290219_1", Argument(calcInfo, 1) == (uint)NoYes.NoYes_Yes);
         }
     }
 
@@ -125,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>Heartbeat pages follow the active software options: verification (32768) and monitoring (16384).</summary>
     public class Online_Diagnostics20_994909442_0_1_MenuItemsList_GlobalDep : MenuItemsListDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { Show(calcInfo, "Online_Heartbeat20_1501025997_994909442_1", (Argument(calcInfo, 0) & (32768 | 16384)) != 0); }
+        public override void DoCalculate(CalcInfo calcInfo) { Show(calcInfo, "Online_Heartbeat20_1501025997_994909442_1", (Argument(calcInfo, 0) & ((uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatVerification | (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatMonitoring)) != 0); }
     }
 
     public class Online_Heartbeat20_1501025997_994909442_1_MenuItemsList_GlobalDep : MenuItemsListDependency
@@ -133,9 +136,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             uint options = Argument(calcInfo, 0);
-            Show(calcInfo, "Online_Heartbeat20PerformVerification_1707616605_1501025997_1", (options & 32768) != 0);
-            Show(calcInfo, "Online_Heartbeat20VerificationResult_1305523414_1501025997_1", (options & 32768) != 0);
-            Show(calcInfo, "Online_Heartbeat20Monitoring_1520392094_1501025997_1", (options & 16384) != 0);
+            Show(calcInfo, "Online_Heartbeat20PerformVerification_1707616605_1501025997_1", (options & (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatVerification) != 0);
+            Show(calcInfo, "Online_Heartbeat20VerificationResult_1305523414_1501025997_1", (options & (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatVerification) != 0);
+            Show(calcInfo, "Online_Heartbeat20Monitoring_1520392094_1501025997_1", (options & (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatMonitoring) != 0);
         }
     }
 
@@ -162,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             bool clock = Argument(calcInfo, 4) != 0;
             ShowRecord(calcInfo, 0, clock);
             ShowRecord(calcInfo, 1, clock);
-            ShowRecord(calcInfo, 2, (Argument(calcInfo, 5) & 0x8000) == 0x8000);
+            ShowRecord(calcInfo, 2, (Argument(calcInfo, 5) & (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatVerification) == (uint)SWOptions.SWOptionEnabledOverview_SwOptionHeartbeatVerification);
             ShowRecord(calcInfo, 3, true);
         }
     }
@@ -189,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>The maintenance code is confirmed once the first entry is valid (flag value 4, LoginCodeFirstValid, of the state).</summary>
     public class Online_ChangeLoginCode_634535322_1736067739_1_SequenceDep : MenuItemsListDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { Show(calcInfo, "Online_LoginPasswordNewConfirm_1429381330_634535322_1", (Argument(calcInfo, 0) & 4) != 0); }
+        public override void DoCalculate(CalcInfo calcInfo) { Show(calcInfo, "Online_LoginPasswordNewConfirm_1429381330_634535322_1", (Argument(calcInfo, 0) & (uint)LoginCodeState.ChangeLoginCodeState_LoginCodeFirstValid) != 0); }
     }
 
     /// <summary>The code change is printed once both entries are valid (flag value 8, LoginCodeSecondvalid).</summary>
@@ -197,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObject.IsPrintable = (Argument(calcInfo, 0) & 8) != 0;
+            DataObject.IsPrintable = (Argument(calcInfo, 0) & (uint)LoginCodeState.ChangeLoginCodeState_LoginCodeSecondvalid) != 0;
             calcInfo.CheckAttribute(DataObject, "Validity");
         }
     }
@@ -208,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             Argument(calcInfo, 0);
-            bool sameDevice = Argument(calcInfo, 1) == 33138;
+            bool sameDevice = Argument(calcInfo, 1) == (uint)NoYes.NoYes_Yes;
             Show(calcInfo, "Download_Dataset_Restore", sameDevice);
             Show(calcInfo, "Download_Dataset_Restore_NotSameDevice", !sameDevice);
         }
