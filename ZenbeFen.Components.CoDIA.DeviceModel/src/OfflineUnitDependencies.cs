@@ -5,6 +5,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
+using DeviceVariables = ZenbeFen.Components.CoDIA.DeviceModel.DeviceVariables_ENUM16.DeviceVariables_ENUM16_List;
+using MeasVarMonitoringSelector = ZenbeFen.Components.CoDIA.DeviceModel.MeasVarMonitoringSelector_ENUM16.MeasVarMonitoringSelector_ENUM16_List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -73,32 +75,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public class SU_MassFlow_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_MassFlow_1_OfflineUnitDep() : base(32961, Units.ConvertUnitsToBase_MassFlow, Units.ConvertUnitsToActual_MassFlow) { }
+        public SU_MassFlow_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_MassFlow, Units.ConvertUnitsToBase_MassFlow, Units.ConvertUnitsToActual_MassFlow) { }
     }
 
     public class SU_VolumeFlow_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_VolumeFlow_1_OfflineUnitDep() : base(33122, Units.ConvertUnitsToBase_VolumeFlow, Units.ConvertUnitsToActual_VolumeFlow) { }
+        public SU_VolumeFlow_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_VolumeFlow, Units.ConvertUnitsToBase_VolumeFlow, Units.ConvertUnitsToActual_VolumeFlow) { }
     }
 
     public class SU_CorrVolumeFlow_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_CorrVolumeFlow_1_OfflineUnitDep() : base(33093, Units.ConvertUnitsToBase_StdVolumeFlow, Units.ConvertUnitsToActual_StdVolumeFlow) { }
+        public SU_CorrVolumeFlow_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_StdVolumeFlow, Units.ConvertUnitsToBase_StdVolumeFlow, Units.ConvertUnitsToActual_StdVolumeFlow) { }
     }
 
     public class SU_Density_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_Density_1_OfflineUnitDep() : base(32850, Units.ConvertUnitsToBase_Density, Units.ConvertUnitsToActual_Density) { }
+        public SU_Density_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_Density, Units.ConvertUnitsToBase_Density, Units.ConvertUnitsToActual_Density) { }
     }
 
     public class SU_RefDensity_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_RefDensity_1_OfflineUnitDep() : base(33092, Units.ConvertUnitsToBase_StdDensity, Units.ConvertUnitsToActual_StdDensity) { }
+        public SU_RefDensity_1_OfflineUnitDep() : base((ushort)MeasVarMonitoringSelector.MeasVarMonitoringSelector_StdDensity, Units.ConvertUnitsToBase_StdDensity, Units.ConvertUnitsToActual_StdDensity) { }
     }
 
     public class SU_Temperature_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_Temperature_1_OfflineUnitDep() : base(33101, Units.ConvertUnitsToBase_Temperature, Units.ConvertUnitsToActual_Temperature) { }
+        public SU_Temperature_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_Temperature, Units.ConvertUnitsToBase_Temperature, Units.ConvertUnitsToActual_Temperature) { }
     }
 
     public class SU_Pressure_1_OfflineUnitDep : OfflineUnitDependency
@@ -108,17 +110,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public class SU_Mass_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_Mass_1_OfflineUnitDep() : base(32961, Units.ConvertUnitsToBase_Mass, Units.ConvertUnitsToActual_Mass) { }
+        public SU_Mass_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_MassFlow, Units.ConvertUnitsToBase_Mass, Units.ConvertUnitsToActual_Mass) { }
     }
 
     public class SU_Volume_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_Volume_1_OfflineUnitDep() : base(33122, Units.ConvertUnitsToBase_Volume, Units.ConvertUnitsToActual_Volume) { }
+        public SU_Volume_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_VolumeFlow, Units.ConvertUnitsToBase_Volume, Units.ConvertUnitsToActual_Volume) { }
     }
 
     public class SU_CorrVolume_1_OfflineUnitDep : OfflineUnitDependency
     {
-        public SU_CorrVolume_1_OfflineUnitDep() : base(33093, Units.ConvertUnitsToBase_StdVolume, Units.ConvertUnitsToActual_StdVolume) { }
+        public SU_CorrVolume_1_OfflineUnitDep() : base((ushort)DeviceVariables.DeviceVariables_StdVolumeFlow, Units.ConvertUnitsToBase_StdVolume, Units.ConvertUnitsToActual_StdVolume) { }
     }
 
     /// <summary>
