@@ -3,9 +3,9 @@ using CoDIA.Extension.EDDDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// The role, style and access names that DatasetMasterOnlineMenuContainer.6.cs passes to its
-    /// menu attributes, with the values the same pages carry in DatasetSessionOnlineMenuContainer,
-    /// but for Online_LoginPasswordNewConfirm: there .6.cs passes GRID_TABLE and READWRITE, the
+    /// The role, style and access names that DatasetMasterOnlineMenuContainer's page attributes pass
+    /// to their menu attributes, with the values the same pages carry in DatasetSessionOnlineMenuContainer,
+    /// but for Online_LoginPasswordNewConfirm: there the master passes GRID_TABLE and READWRITE, the
     /// session container style edit and access readOnly.
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer

@@ -3,8 +3,9 @@ using CoDIA.Infrastructure.Localization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// The help texts of the event records in RecordCatalog.cs, with the keys, ids and fallback texts
-    /// that the other event records' help areas give for the same entries.
+    /// The help texts that the help areas of the online event records 374, 441, 442, 443, 832 and 833
+    /// (Online_NNN_Record_..._Helparea_1) show, with the keys, ids and fallback texts that the other
+    /// event records' help areas give for the same entries.
     /// </summary>
     internal static class RecordResources
     {
