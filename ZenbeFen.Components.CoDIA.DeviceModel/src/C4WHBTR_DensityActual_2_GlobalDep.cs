@@ -30,7 +30,7 @@ public class C4WHBTR_DensityActual_2_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_DensityUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 var ev_Schwingungsfrequenz = _arguments[1] as EDDBitEnumerated32DataObject;
 
@@ -44,7 +44,7 @@ calcInfo.CheckArgument(ev_DensityUnitEnum);
 var defaultValue = ev_DensityUnitEnum.GetCurrentItem(); 
 if (defaultValue != null)
 {
-d.Unit = defaultValue.Description;
+dataObject.Unit = defaultValue.Description;
 }
 else
 {
@@ -53,10 +53,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_DensityUnitEnum.Tag);
 
 // The unit checks come before the visibility step, so the label is refreshed even while the value
 // is hidden.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 
 // Visibility-Dependency
 Log.Debug(this, "IsVisible Dependency: IsSwOptionDensity");
@@ -67,18 +67,18 @@ calcInfo.CheckArgument(ev_Schwingungsfrequenz);
  // no effect.
  if ((ev_Schwingungsfrequenz.Value & 0x0100) == 0x0100 )
  {
-        d.IsVisible = true;
+        dataObject.IsVisible = true;
         // Printing follows visibility, so a hidden value also drops out of printouts.
-        d.IsPrintable = true;
+        dataObject.IsPrintable = true;
  }
  else
  {
-        d.IsVisible = false;
-        d.IsPrintable = false;
+        dataObject.IsVisible = false;
+        dataObject.IsPrintable = false;
  }
 
     // Visibility is reported through the Validity attribute.
-    calcInfo.CheckAttribute(d, FloatAttribute.Validity);
+    calcInfo.CheckAttribute(dataObject, FloatAttribute.Validity);
 }
 }
 }

@@ -30,7 +30,7 @@ public class C4WHBTR_ElectronicTemperatureActual_2_GlobalDep : AttributeDependen
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_ElectronicTemperatureUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 
 // Unit-Dependency 
@@ -45,7 +45,7 @@ if (defaultValue != null)
 {
 // The description of the enumeration item becomes the unit label as it stands, with no lookup of
 // its own.
-d.Unit = defaultValue.Description;
+dataObject.Unit = defaultValue.Description;
 }
 else
 {
@@ -53,10 +53,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_ElectronicTemperatureU
 }
 
 // This check runs even when the item was null, so a stale unit is reported unchanged.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

@@ -30,7 +30,7 @@ public class C4WHBTR_InputOutputSlot1Data2MaxLimit_2_GlobalDep : AttributeDepend
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_TransformedProcessValueUnit = _arguments[0] as EDDEnumerated16DataObject;
 calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
 // Only four codes change the label. For any other code, the previous Unit remains and is
@@ -38,22 +38,22 @@ calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
 switch(ev_TransformedProcessValueUnit.Value)
 {
 case 251: // mA
-d.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c70d-0dd2-d6cb-a7e3-c08f9290b3a3", "mA", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c70d-0dd2-d6cb-a7e3-c08f9290b3a3", "mA", "UNIT");
 break;
 case 32989: // No Unit
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb297b73-2025-7dfd-2359-039565d7e4ea", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb297b73-2025-7dfd-2359-039565d7e4ea", " ", "UNIT");
 break;
 case 2289: // hz
-d.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8c70d-0dd2-d6cb-a7e3-c08f926beca3", "Hz", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8c70d-0dd2-d6cb-a7e3-c08f926beca3", "Hz", "UNIT");
 break;
 // Code 2281 maps to the blank "NoUnit" label, as 32989 does, with a separate resource id.
 case 2281:
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6f8ff082-0740-7315-1952-0409c4265440", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6f8ff082-0740-7315-1952-0409c4265440", " ", "UNIT");
 break;
 }
 // Unit and Default are checked after every branch.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

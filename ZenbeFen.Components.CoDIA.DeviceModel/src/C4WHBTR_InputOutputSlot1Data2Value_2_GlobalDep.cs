@@ -30,7 +30,7 @@ public class C4WHBTR_InputOutputSlot1Data2Value_2_GlobalDep : AttributeDependenc
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_TransformedProcessValueUnit = _arguments[0] as EDDEnumerated16DataObject;
 calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
 // An unlisted code leaves the label from the last matching code, while Unit and Default are still
@@ -38,22 +38,22 @@ calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
 switch(ev_TransformedProcessValueUnit.Value)
 {
 case 251: // mA
-d.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8d00d-01fb-d2bd-70ce-ce9e332372a3", "mA", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8d00d-01fb-d2bd-70ce-ce9e332372a3", "mA", "UNIT");
 break;
 case 32989: // No Unit
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "13225b71-3f41-69e5-9fd4-c1a680c0e3f9", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "13225b71-3f41-69e5-9fd4-c1a680c0e3f9", " ", "UNIT");
 break;
 case 2289: // hz
-d.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8d00d-01fb-d2bd-70ce-a9d7332372a3", "Hz", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8d00d-01fb-d2bd-70ce-a9d7332372a3", "Hz", "UNIT");
 break;
 // Code 2281 shows the same blank label as 32989, with its own resource id.
 case 2281:
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "22097667-5637-62e6-1334-1016d5344a6f", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "22097667-5637-62e6-1334-1016d5344a6f", " ", "UNIT");
 break;
 }
 // Both attributes are checked whichever case ran, or when none did.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

@@ -30,7 +30,7 @@ public class C4WHBTR_InputOutputSlot2Data2MinLimit_1_GlobalDep : AttributeDepend
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 // The argument is expected as a 16-bit enumeration. The switch reads its raw Value, not the
 // current list item.
 var ev_UnitOfDometer = _arguments[0] as EDDEnumerated16DataObject;
@@ -40,23 +40,23 @@ calcInfo.CheckArgument(ev_UnitOfDometer);
 switch(ev_UnitOfDometer.Value)
 {
 case 251: // mA
-d.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08e9390b3a3", "mA", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08e9390b3a3", "mA", "UNIT");
 break;
 case 32989: // No Unit
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb298369-2025-7dfd-2359-029665d7e4ea", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb298369-2025-7dfd-2359-029665d7e4ea", " ", "UNIT");
 break;
 case 2289: // hz
-d.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8c715-03d2-d6cb-a7e3-c08e936beca3", "Hz", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8c715-03d2-d6cb-a7e3-c08e936beca3", "Hz", "UNIT");
 break;
 // This case sets the same blank "NoUnit" label as 32989, under its own resource id.
 case 2281:
-d.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6f8ff878-0740-7315-1952-030ac4265440", " ", "UNIT");
+dataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "6f8ff878-0740-7315-1952-030ac4265440", " ", "UNIT");
 break;
 }
 // Unit and Default are both checked after the switch, so the framework sees them whatever branch
 // ran.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

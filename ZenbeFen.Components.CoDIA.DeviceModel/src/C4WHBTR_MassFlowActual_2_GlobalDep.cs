@@ -29,7 +29,7 @@ public class C4WHBTR_MassFlowActual_2_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_MassFlowUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 
 // Unit-Dependency 
@@ -44,7 +44,7 @@ if (defaultValue != null)
 {
 // The label follows whatever description the unit enumeration lists, so adding a unit there needs
 // no change here.
-d.Unit = defaultValue.Description;
+dataObject.Unit = defaultValue.Description;
 }
 else
 {
@@ -52,10 +52,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_MassFlowUnitEnum.Tag);
 }
 
 // Unit and Default are checked on both paths, including the error path.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

@@ -30,7 +30,7 @@ public class C4WHBTR_TemperatureActual_2_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_TemperatureUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 
 // Unit-Dependency 
@@ -44,7 +44,7 @@ var defaultValue = ev_TemperatureUnitEnum.GetCurrentItem();
 if (defaultValue != null)
 {
 // The item description is used directly as the unit label shown next to the value.
-d.Unit = defaultValue.Description;
+dataObject.Unit = defaultValue.Description;
 }
 else
 {
@@ -52,10 +52,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_TemperatureUnitEnum.Ta
 }
 
 // Both checks run on either path, so a failed lookup still reports Unit and Default.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }
