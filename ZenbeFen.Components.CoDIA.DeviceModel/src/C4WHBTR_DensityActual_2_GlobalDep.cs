@@ -41,10 +41,10 @@ calcInfo.CheckArgument(ev_DensityUnitEnum);
 
 // A null current item leaves the unit unchanged and logs an error. The visibility step below still
 // runs.
-var defaultValue = ev_DensityUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_DensityUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
-dataObject.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {

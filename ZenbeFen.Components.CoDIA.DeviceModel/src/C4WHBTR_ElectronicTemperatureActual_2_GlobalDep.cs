@@ -40,12 +40,12 @@ calcInfo.CheckArgument(ev_ElectronicTemperatureUnitEnum);
 
 // GetCurrentItem can return null when the enumeration value matches no list item. In that case the
 // label is left as it was and an error is logged.
-var defaultValue = ev_ElectronicTemperatureUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_ElectronicTemperatureUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
 // The description of the enumeration item becomes the unit label as it stands, with no lookup of
 // its own.
-dataObject.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {

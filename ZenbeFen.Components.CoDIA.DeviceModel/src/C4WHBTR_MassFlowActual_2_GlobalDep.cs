@@ -39,12 +39,12 @@ calcInfo.CheckArgument(ev_MassFlowUnitEnum);
 
 // A null current item means the enumeration value has no matching list entry. The unit then keeps
 // its previous label and an error is logged.
-var defaultValue = ev_MassFlowUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_MassFlowUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
 // The label follows whatever description the unit enumeration lists, so adding a unit there needs
 // no change here.
-dataObject.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {

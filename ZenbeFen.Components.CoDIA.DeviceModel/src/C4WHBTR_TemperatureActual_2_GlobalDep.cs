@@ -40,11 +40,11 @@ calcInfo.CheckArgument(ev_TemperatureUnitEnum);
 
 // GetCurrentItem returns null when the stored enumeration value has no list item. The unit then
 // stays as it was and only an error is logged.
-var defaultValue = ev_TemperatureUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_TemperatureUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
 // The item description is used directly as the unit label shown next to the value.
-dataObject.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {
