@@ -32,7 +32,7 @@ public override void DoCalculate(CalcInfo calcInfo)
 {
 var dataObject = DataObject as EDDFloatDataObject;
 var ev_DensityUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
-var ev_Schwingungsfrequenz = _arguments[1] as EDDBitEnumerated32DataObject;
+var ev_SWOptionActiveOverview = _arguments[1] as EDDBitEnumerated32DataObject;
 
 // Unit-Dependency 
 Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
@@ -61,11 +61,11 @@ calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 // Visibility-Dependency
 Log.Debug(this, "IsVisible Dependency: IsSwOptionDensity");
 
-calcInfo.CheckArgument(ev_Schwingungsfrequenz);
+calcInfo.CheckArgument(ev_SWOptionActiveOverview);
 
  // Only bit 8 decides. For example, 0x0103 shows the value, while 0x00FF hides it. Other bits have
  // no effect.
- if ((ev_Schwingungsfrequenz.Value & 0x0100) == 0x0100 )
+ if ((ev_SWOptionActiveOverview.Value & 0x0100) == 0x0100 )
  {
         dataObject.IsVisible = true;
         // Printing follows visibility, so a hidden value also drops out of printouts.

@@ -28,15 +28,15 @@ public class C4WHBTR_ExternalDeviceInfo_1_GlobalDep : AttributeDependency
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
       {
           EDDStringASCIIDataObject dataObject=this.DataObject as EDDStringASCIIDataObject;
-          // Argument one must be an EDDBitEnumerated32DataObject, because its Value is masked
+          // The first argument must be an EDDBitEnumerated32DataObject, because its Value is masked
           // below without a check.
-          EDDBitEnumerated32DataObject argument1 = _arguments[0] as EDDBitEnumerated32DataObject;
+          EDDBitEnumerated32DataObject argument0 = _arguments[0] as EDDBitEnumerated32DataObject;
           Log.Debug(this, "IsVisible Dependency: IsVerificationResultExternal");
-          calcInfo.CheckArgument(argument1 as IDataObject);
+          calcInfo.CheckArgument(argument0 as IDataObject);
 
           // This test is true when (Value & 7) != 0. For example, 5 shows the text, while 8 or 0
           // hides it. Higher bits have no effect.
-          if ((argument1.Value & 1) == 1 || (argument1.Value & 2) == 2 || (argument1.Value & 4) == 4)    
+          if ((argument0.Value & 1) == 1 || (argument0.Value & 2) == 2 || (argument0.Value & 4) == 4)    
           {
               //visible BIT 1,2,3
                 dataObject.IsVisible = true;

@@ -28,14 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
-         // Argument one must cast to EDDEnumerated16DataObject, because its Value is read without
+         // The first argument must cast to EDDEnumerated16DataObject, because its Value is read without
          // a check.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // An unlisted code leaves Unit unchanged. Each case uses a different identifier string
          // from the other limit and value rules.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251://OK DD
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c7c70d-0dd2-d6cb-a7e3-c08e9290b3a3", "mA", "UNIT", new object[] {});  

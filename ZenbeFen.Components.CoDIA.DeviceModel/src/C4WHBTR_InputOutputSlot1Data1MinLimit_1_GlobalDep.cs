@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
-         // The switch below reads Value, so argument one must be an EDDEnumerated16DataObject.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         // The switch below reads Value, so the first argument must be an EDDEnumerated16DataObject.
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // Only codes 251, 32989, 2289 and 2281 change the unit. Any other code keeps the previous
          // Unit.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251://OK DD
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c7c715-03d2-d6cb-a7e3-c08e9290b3a3", "mA", "UNIT", new object[] {});  

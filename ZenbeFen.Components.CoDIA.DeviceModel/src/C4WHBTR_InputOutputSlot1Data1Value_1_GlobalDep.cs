@@ -30,12 +30,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
          // The first argument must be an EDDEnumerated16DataObject, because the switch below reads
          // its Value directly.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // Each case maps one unit code to a unit text, each with its own identifier string. A
          // code outside these four leaves Unit as it was.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251: //Dropdown value is the same than DD file index 251
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c7d00d-01fb-d2bd-6fce-ce9e332372a3", "mA", "UNIT", new object[] {});  

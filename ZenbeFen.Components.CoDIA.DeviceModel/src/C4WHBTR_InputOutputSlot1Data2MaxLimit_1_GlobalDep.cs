@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
-         // Argument one must be an EDDEnumerated16DataObject, because Value is read without a
+         // The first argument must be an EDDEnumerated16DataObject, because Value is read without a
          // check.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // An unlisted code leaves Unit unchanged. The identifier strings differ from those in the
          // minimum limit rule.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251://OK DD
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c8c70d-0dd2-d6cb-a7e3-c08e9290b3a3", "mA", "UNIT", new object[] {});  

@@ -27,12 +27,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
-         // The switch reads Value directly, so argument one must be an EDDEnumerated16DataObject.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         // The switch reads Value directly, so the first argument must be an EDDEnumerated16DataObject.
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // Four codes map to a unit text. Any other code keeps the previous Unit.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251://OK DD
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08e9290b3a3", "mA", "UNIT", new object[] {});  

@@ -30,12 +30,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
          // The first argument must be an EDDEnumerated16DataObject, because its Value is read
          // without a check.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // Each of four codes maps to a unit text with its own identifier string. Any other code
          // keeps the earlier Unit.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251: //Dropdown value is the same than DD file index 251
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c7d00d-01fb-d2bd-6fce-ce9e342372a3", "mA", "UNIT", new object[] {});  

@@ -27,13 +27,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDFloatDataObject objectParameter =  DataObject as EDDFloatDataObject;
-         // Argument one must cast to EDDEnumerated16DataObject, because Value is read unchecked.
-         EDDEnumerated16DataObject argument1 =  _arguments[0] as EDDEnumerated16DataObject;
-         calcInfo.CheckArgument(argument1 as IDataObject);
+         // The first argument must cast to EDDEnumerated16DataObject, because Value is read unchecked.
+         EDDEnumerated16DataObject argument0 =  _arguments[0] as EDDEnumerated16DataObject;
+         calcInfo.CheckArgument(argument0 as IDataObject);
  
          // An unlisted code keeps the previous Unit. The identifier strings differ from the slot
          // 2, data 1 limit.
-         switch(argument1.Value)
+         switch(argument0.Value)
          {
             case 251://OK DD
               objectParameter.Unit =  new LocalizedString("DeviceModelResources","mA_mA", "c4c8c70d-0dd2-d6cb-a7e3-c08e9390b3a3", "mA", "UNIT", new object[] {});  

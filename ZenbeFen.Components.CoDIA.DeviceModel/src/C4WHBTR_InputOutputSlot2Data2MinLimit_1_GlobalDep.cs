@@ -33,11 +33,11 @@ public override void DoCalculate(CalcInfo calcInfo)
 var dataObject = DataObject as EDDFloatDataObject;
 // The argument is expected as a 16-bit enumeration. The switch reads its raw Value, not the
 // current list item.
-var ev_UnitOfDometer = _arguments[0] as EDDEnumerated16DataObject;
-calcInfo.CheckArgument(ev_UnitOfDometer);
+var ev_TransformedProcessValueUnit = _arguments[0] as EDDEnumerated16DataObject;
+calcInfo.CheckArgument(ev_TransformedProcessValueUnit);
 // A value matching no case leaves the previous Unit in place, though both attributes below are
 // still checked.
-switch(ev_UnitOfDometer.Value)
+switch(ev_TransformedProcessValueUnit.Value)
 {
 case 251: // mA
 dataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08e9390b3a3", "mA", "UNIT");

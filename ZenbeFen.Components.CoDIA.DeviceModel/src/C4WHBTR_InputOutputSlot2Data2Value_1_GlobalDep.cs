@@ -28,14 +28,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
         {
           EDDFloatDataObject objectParameter = DataObject as EDDFloatDataObject;
-          // Argument one must be an EDDEnumerated16DataObject, because the switch reads its Value
+          // The first argument must be an EDDEnumerated16DataObject, because the switch reads its Value
           // directly.
-          EDDEnumerated16DataObject argument1 = _arguments[0] as EDDEnumerated16DataObject;
-          calcInfo.CheckArgument(argument1 as IDataObject);
+          EDDEnumerated16DataObject argument0 = _arguments[0] as EDDEnumerated16DataObject;
+          calcInfo.CheckArgument(argument0 as IDataObject);
  
           // Four codes map to a unit text, each with its own identifier string. A code outside
           // these four leaves Unit as it was.
-          switch (argument1.Value)
+          switch (argument0.Value)
           {
               case 251: //Dropdown value is the same than DD file index 251
                   objectParameter.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8d00d-01fb-d2bd-6fce-ce9e342372a3", "mA", "UNIT", new object[] { });
