@@ -12,13 +12,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            var u8 = DataObject as EDDU8DataObject;
+            var lockCode = DataObject as EDDU8DataObject;
             var lockingStatus = _arguments[0] as EDDBitEnumerated16DataObject;
             // Clears writability before the locking status is read, so an offline parameter stays
             // read-only even if the status check stops the calculation.
-            if (!calcInfo.IsParameterOnline(u8))
+            if (!calcInfo.IsParameterOnline(lockCode))
             {
-                u8.IsDeviceWritable = false;
+                lockCode.IsDeviceWritable = false;
             }
             Log.Debug(this, "Parameter: HO_LockCode_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingStatus);
@@ -26,21 +26,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // 0x0300 gives read-only.
             if ((lockingStatus.Value & 0x100) != 256)
             {
-                if (!calcInfo.IsParameterOnline(u8))
+                if (!calcInfo.IsParameterOnline(lockCode))
                 {
-                    u8.IsDeviceWritable = false;
+                    lockCode.IsDeviceWritable = false;
                 }
                 else
                 {
-                    u8.IsDeviceWritable = true;
+                    lockCode.IsDeviceWritable = true;
                 }
             }
             else
             {
-                u8.IsDeviceWritable = false;
+                lockCode.IsDeviceWritable = false;
             }
             // Writability is published through the Handling attribute.
-            calcInfo.CheckAttribute(u8, "Handling");
+            calcInfo.CheckAttribute(lockCode, "Handling");
         }
     }
 }

@@ -12,80 +12,80 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            var eEnum16 = DataObject as EDDEnumerated16DataObject;
+            var selector = DataObject as EDDEnumerated16DataObject;
             var lockingStatus = _arguments[0] as EDDBitEnumerated16DataObject;
-            var bit = _arguments[1] as EDDBitEnumerated32DataObject;
-            var swi = _arguments[2] as EDDBitEnumerated32DataObject;
+            var swOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
+            var swOptionEnabled = _arguments[2] as EDDBitEnumerated32DataObject;
             Log.Debug(this, "Parameter: HO_TVSelector_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingStatus);
             // Online state is not considered here; either lock bit alone, for example a status of
             // 0x0100, makes the selector read-only.
             if ((lockingStatus.Value & 0x100) != 256 && (lockingStatus.Value & 0x200) != 512)
             {
-                eEnum16.IsDeviceWritable = true;
+                selector.IsDeviceWritable = true;
             }
             else
             {
-                eEnum16.IsDeviceWritable = false;
+                selector.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(eEnum16, "Handling");
+            calcInfo.CheckAttribute(selector, "Handling");
             //IsDynamicEnum Attribute Abhängigkeiten
             Log.Debug(this, "Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: IsSwOptionDensity");
             // Argument 1 bit 0x100 controls item 3.
-            calcInfo.CheckArgument(bit);
-            if ((bit.Value & 0x100) == 256)
+            calcInfo.CheckArgument(swOptionActive);
+            if ((swOptionActive.Value & 0x100) == 256)
             {
-                eEnum16.SetItemValidity(3, true);
+                selector.SetItemValidity(3, true);
             }
             else
             {
-                eEnum16.SetItemValidity(3, false);
+                selector.SetItemValidity(3, false);
             }
             Log.Debug(this, "Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: IsSWOptionEnabledHeartbeatMonitoring");
             // Items 7, 8, 10 and 12 all follow the same bit 0x4000 of argument 2, so they appear
             // or disappear together.
-            calcInfo.CheckArgument(swi);
-            if ((swi.Value & 0x4000) == 16384)
+            calcInfo.CheckArgument(swOptionEnabled);
+            if ((swOptionEnabled.Value & 0x4000) == 16384)
             {
-                eEnum16.SetItemValidity(7, true);
+                selector.SetItemValidity(7, true);
             }
             else
             {
-                eEnum16.SetItemValidity(7, false);
+                selector.SetItemValidity(7, false);
             }
             Log.Debug(this, "Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: IsSWOptionEnabledHeartbeatMonitoring");
-            calcInfo.CheckArgument(swi);
-            if ((swi.Value & 0x4000) == 16384)
+            calcInfo.CheckArgument(swOptionEnabled);
+            if ((swOptionEnabled.Value & 0x4000) == 16384)
             {
-                eEnum16.SetItemValidity(8, true);
+                selector.SetItemValidity(8, true);
             }
             else
             {
-                eEnum16.SetItemValidity(8, false);
+                selector.SetItemValidity(8, false);
             }
             Log.Debug(this, "Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: IsSWOptionEnabledHeartbeatMonitoring");
-            calcInfo.CheckArgument(swi);
-            if ((swi.Value & 0x4000) == 16384)
+            calcInfo.CheckArgument(swOptionEnabled);
+            if ((swOptionEnabled.Value & 0x4000) == 16384)
             {
-                eEnum16.SetItemValidity(10, true);
+                selector.SetItemValidity(10, true);
             }
             else
             {
-                eEnum16.SetItemValidity(10, false);
+                selector.SetItemValidity(10, false);
             }
             Log.Debug(this, "Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: IsSWOptionEnabledHeartbeatMonitoring");
-            calcInfo.CheckArgument(swi);
-            if ((swi.Value & 0x4000) == 16384)
+            calcInfo.CheckArgument(swOptionEnabled);
+            if ((swOptionEnabled.Value & 0x4000) == 16384)
             {
-                eEnum16.SetItemValidity(12, true);
+                selector.SetItemValidity(12, true);
             }
             else
             {
-                eEnum16.SetItemValidity(12, false);
+                selector.SetItemValidity(12, false);
             }
             // Item validity changes are published through the enumeration list attribute,
             // separately from Handling.
-            calcInfo.CheckAttribute(eEnum16, "EDDEnumerationlist");
+            calcInfo.CheckAttribute(selector, "EDDEnumerationlist");
         }
     }
 }
