@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /// <summary>
         /// Derives this float's unit and Min/Max from PFS_SensorUnit_1, then its visibility from
-        /// unit and operating mode, then device writability from the function-class flags. Argument
+        /// unit and operating mode, then device writability from the locking-state bits. Argument
         /// order in _arguments is fixed: indices 0..7 must match the casts below.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             EDDEnumerated16DataObject PFS_SensorUnit_1 = _arguments[2] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_SensorUnitSI_1 = _arguments[3] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[4] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject PFS_SensorFunctionClass_1 = _arguments[5] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[5] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_SensorUnitTemperature_1 = _arguments[6] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_SensorUnitSI_2 = _arguments[7] as EDDEnumerated16DataObject;
             // Each argument is passed to CheckArgument before its value is read, and only on the
@@ -253,10 +253,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             calcInfo.CheckAttribute(DataObject, "Validity");
             Log.Debug(this, "Parameter: PFS_FrequencyMinValue_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(PFS_SensorFunctionClass_1);
-            // Writable to the device only when neither function-class bit 0x0100 nor bit 0x0200 is
+            calcInfo.CheckArgument(STD_LockingState_1);
+            // Writable to the device only when neither locking-state bit 0x0100 nor bit 0x0200 is
             // set; either bit alone is enough to lock it.
-            if ((((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /// <summary>
         /// Visible and printable only in frequency operating mode (33307), and device-writable only
-        /// when function-class bits 0x0100 and 0x0200 are both clear.
+        /// when locking-state bits 0x0100 and 0x0200 are both clear.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject thisDataObject = DataObject as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject PFS_SensorFunctionClass_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[1] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "IsVisible Dependency: IsPFSOperatingModeFrequency");
             calcInfo.CheckArgument(PFS_OperatingMode_1);
             if ((PFS_OperatingMode_1 as U16DataObject).Value == 33307)
@@ -38,9 +38,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             calcInfo.CheckAttribute(DataObject, "Validity");
             Log.Debug(this, "Parameter: PFS_FrequencySimulationMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(PFS_SensorFunctionClass_1);
+            calcInfo.CheckArgument(STD_LockingState_1);
             // Either lock bit set (0x0100 or 0x0200) makes the parameter read-only on the device.
-            if ((((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /// <summary>
         /// Visibility requires operating mode 33006 and simulation mode 33307 together; writability
-        /// follows the same function-class lock bits as the other PFS parameters.
+        /// follows the same locking-state bits as the other PFS parameters.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject thisDataObject = DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_SimulationMode_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject PFS_SensorFunctionClass_1 = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "IsVisible Dependency: IsSimulationFrequencyOn");
             calcInfo.CheckArgument(PFS_OperatingMode_1);
             calcInfo.CheckArgument(PFS_SimulationMode_1);
@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             calcInfo.CheckAttribute(DataObject, "Validity");
             Log.Debug(this, "Parameter: PFS_FrequencySimulationValue_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(PFS_SensorFunctionClass_1);
-            // Writable only when bits 0x0100 and 0x0200 of the function class are both clear.
-            if ((((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            calcInfo.CheckArgument(STD_LockingState_1);
+            // Writable only when bits 0x0100 and 0x0200 of the locking state are both clear.
+            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -21,12 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject thisDataObject = DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject PFS_SensorFunctionClass_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: PFS_OperatingMode_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(PFS_SensorFunctionClass_1);
-            // Bit 0x0100 or bit 0x0200 in the function class locks the operating mode against
+            calcInfo.CheckArgument(STD_LockingState_1);
+            // Bit 0x0100 or bit 0x0200 in the locking state locks the operating mode against
             // device writes; both must be clear for it to be writable.
-            if ((((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -16,18 +16,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class PFS_OutSignalInvert_1_GlobalDep : AttributeDependency
     {
         /// <summary>
-        /// Only writability depends on the function class here; the parameter's visibility is not
+        /// Only writability depends on the locking state here; the parameter's visibility is not
         /// changed.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject thisDataObject = DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject PFS_SensorFunctionClass_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[0] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: PFS_OutSignalInvert_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(PFS_SensorFunctionClass_1);
-            // Read-only on the device as soon as either function-class bit 0x0100 or 0x0200 is
+            calcInfo.CheckArgument(STD_LockingState_1);
+            // Read-only on the device as soon as either locking-state bit 0x0100 or 0x0200 is
             // set.
-            if ((((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((PFS_SensorFunctionClass_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }
