@@ -16,21 +16,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class PFS_FrequencySimulationValue_1_GlobalDep : AttributeDependency
     {
         /// <summary>
-        /// Visibility requires operating mode 33006 and simulation mode 33307 together; writability
+        /// Visibility requires simulation mode 33006 (on) and operating mode 33307 together; writability
         /// follows the same locking-state bits as the other PFS parameters.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject thisDataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SimulationMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_FrequencySimulationMode_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[2] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "IsVisible Dependency: IsSimulationFrequencyOn");
+            calcInfo.CheckArgument(PFS_FrequencySimulationMode_1);
             calcInfo.CheckArgument(PFS_OperatingMode_1);
-            calcInfo.CheckArgument(PFS_SimulationMode_1);
             // Both conditions must hold; a change in either argument hides the value and drops it
             // from printouts.
-            if (((PFS_OperatingMode_1 as U16DataObject).Value == 33006) && ((PFS_SimulationMode_1 as U16DataObject).Value == 33307))
+            if (((PFS_FrequencySimulationMode_1 as U16DataObject).Value == 33006) && ((PFS_OperatingMode_1 as U16DataObject).Value == 33307))
             {
                 thisDataObject.IsVisible = true;
                 thisDataObject.IsPrintable = true;
