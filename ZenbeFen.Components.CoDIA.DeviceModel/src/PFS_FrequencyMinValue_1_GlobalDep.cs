@@ -17,28 +17,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class PFS_FrequencyMinValue_1_GlobalDep : AttributeDependency
     {
         /// <summary>
-        /// Derives this float's unit and Min/Max from PFS_SensorUnit_1, then its visibility from
-        /// unit and operating mode, then device writability from the locking-state bits. Argument
+        /// Derives this float's unit and Min/Max from PFS_FrequencyInputSelector_1, then its visibility from
+        /// input selector and operating mode, then device writability from the locking-state bits. Argument
         /// order in _arguments is fixed: indices 0..7 must match the casts below.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject thisDataObject = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject PFS_SensorUnitCustom_2 = _arguments[0] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SensorUnitCustom_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SensorUnit_1 = _arguments[2] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SensorUnitSI_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Density_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_MassFlow_1 = _arguments[3] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[4] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[5] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SensorUnitTemperature_1 = _arguments[6] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject PFS_SensorUnitSI_2 = _arguments[7] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[6] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_VolumeFlow_1 = _arguments[7] as EDDEnumerated16DataObject;
             // Each argument is passed to CheckArgument before its value is read, and only on the
             // branch that reads it, so unused unit objects are not touched.
-            calcInfo.CheckArgument(PFS_SensorUnit_1);
-            ushort PFS_SensorUnit_1_enumValue = (PFS_SensorUnit_1 as U16DataObject).Value;
-            // A unit code with no case leaves Unit, Min and Max as they were; nothing here resets
+            calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
+            ushort PFS_FrequencyInputSelector_1_enumValue = (PFS_FrequencyInputSelector_1 as U16DataObject).Value;
+            // A selector code with no case leaves Unit, Min and Max as they were; nothing here resets
             // them.
-            switch (PFS_SensorUnit_1_enumValue)
+            switch (PFS_FrequencyInputSelector_1_enumValue)
             {
                 case 1125: // Percent [%]
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "519b789f-8e79-6b52-776c-6f2d7330082d", "%", "UNIT");
@@ -50,43 +50,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Min = -3.00000E+38f;
                     thisDataObject.Max = 3.00000E+38f;
                     break;
-                // Unit text comes from the custom unit list's current item; if that item is null
+                // Unit text comes from the density unit list's current item; if that item is null
                 // only an error is logged and the previous Unit stays, while Min/Max are still set
                 // to 0..1.4E21.
-                case 32850: // According to PFS_SensorUnitCustom
-                    calcInfo.CheckArgument(PFS_SensorUnitCustom_1);
-                    EnumListItem listItem_PFS_SensorUnitCustom_1 = PFS_SensorUnitCustom_1.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitCustom_1 != null)
+                case 32850: // According to SU_Density_1
+                    calcInfo.CheckArgument(SU_Density_1);
+                    EnumListItem densityUnitItem = SU_Density_1.GetCurrentItem();
+                    if (densityUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitCustom_1.Description;
+                        thisDataObject.Unit = densityUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitCustom_1.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_Density_1.Tag);
                     }
                     thisDataObject.Min = (float)0.00000E+00;
                     thisDataObject.Max = 1.40000E+21f;
                     break;
                 // The temperature range depends on the selected temperature unit, so
-                // PFS_SensorUnit_1_enumValue is reused to hold the temperature unit code.
-                case 1042: // According to PFS_SensorUnitTemperature
-                    calcInfo.CheckArgument(PFS_SensorUnitTemperature_1);
-                    EnumListItem listItem_PFS_SensorUnitTemperature_1 = PFS_SensorUnitTemperature_1.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitTemperature_1 != null)
+                // PFS_FrequencyInputSelector_1_enumValue is reused to hold the temperature unit code.
+                case 1042: // According to SU_Temperature_1
+                    calcInfo.CheckArgument(SU_Temperature_1);
+                    EnumListItem electronicsTemperatureUnitItem = SU_Temperature_1.GetCurrentItem();
+                    if (electronicsTemperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitTemperature_1.Description;
+                        thisDataObject.Unit = electronicsTemperatureUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitTemperature_1.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
                     }
-                    // From here on the variable holds the temperature code, not the sensor unit;
-                    // the visibility check below rereads PFS_SensorUnit_1 directly for that
+                    // From here on the variable holds the temperature code, not the input selector;
+                    // the visibility check below rereads PFS_FrequencyInputSelector_1 directly for that
                     // reason.
-                    PFS_SensorUnit_1_enumValue = (PFS_SensorUnitTemperature_1 as U16DataObject).Value;
+                    PFS_FrequencyInputSelector_1_enumValue = (SU_Temperature_1 as U16DataObject).Value;
                     // The lower bounds are absolute zero in each scale, e.g. -273.15 °C, -459.67
                     // °F, 0 K, 0 °R. An unlisted temperature code leaves Min/Max unchanged.
-                    switch (PFS_SensorUnit_1_enumValue)
+                    switch (PFS_FrequencyInputSelector_1_enumValue)
                     {
                         case 1001: // degree Celsius [°C]
                             thisDataObject.Min = (float)-2.73150E+02;
@@ -109,18 +109,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             break;
                     }
                     break;
-                // The SI unit text is taken from the SI list's current item; the range is
+                // The unit text is taken from the mass flow unit list's current item; the range is
                 // symmetric ±1.4E21 whether or not that item was found.
-                case 32961: // According to PFS_SensorUnitSI
-                    calcInfo.CheckArgument(PFS_SensorUnitSI_1);
-                    EnumListItem listItem_PFS_SensorUnitSI_1 = PFS_SensorUnitSI_1.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitSI_1 != null)
+                case 32961: // According to SU_MassFlow_1
+                    calcInfo.CheckArgument(SU_MassFlow_1);
+                    EnumListItem massFlowUnitItem = SU_MassFlow_1.GetCurrentItem();
+                    if (massFlowUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitSI_1.Description;
+                        thisDataObject.Unit = massFlowUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitSI_1.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_MassFlow_1.Tag);
                     }
                     thisDataObject.Min = -1.40000E+21f;
                     thisDataObject.Max = (float)1.40000E+21f;
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Min = -3.00000E+38f;
                     thisDataObject.Max = 3.00000E+38f;
                     break;
-                case 33004: // Without Unit
+                case 33004: // Off
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cfd006ee-b5da-e9e6-a613-2c764d6d6e77", " ", "UNIT");
                     thisDataObject.Min = -3.40000E+38f;
                     thisDataObject.Max = 3.40000E+38f;
@@ -155,18 +155,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Min = (float)0.00000E+00;
                     thisDataObject.Max = (float)1.40000E+21f;
                     break;
-                // This code uses the second custom-unit argument (index 0) and, unlike code 32850,
+                // This code uses the corrected volume flow unit (index 0) and, unlike code 32850,
                 // allows negative values down to -1.4E21.
-                case 33093: // According to PFS_SensorUnitCustom
-                    calcInfo.CheckArgument(PFS_SensorUnitCustom_2);
-                    EnumListItem listItem_PFS_SensorUnitCustom_2 = PFS_SensorUnitCustom_2.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitCustom_2 != null)
+                case 33093: // According to SU_CorrVolumeFlow_1
+                    calcInfo.CheckArgument(SU_CorrVolumeFlow_1);
+                    EnumListItem corrVolumeFlowUnitItem = SU_CorrVolumeFlow_1.GetCurrentItem();
+                    if (corrVolumeFlowUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitCustom_2.Description;
+                        thisDataObject.Unit = corrVolumeFlowUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitCustom_2.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_CorrVolumeFlow_1.Tag);
                     }
                     thisDataObject.Min = (float)-1.40000E+21f;
                     thisDataObject.Max = (float)1.40000E+21f;
@@ -181,20 +181,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     thisDataObject.Min = (float)0.00000E+00;
                     thisDataObject.Max = (float)1.40000E+21f;
                     break;
-                // Same handling as code 1042, again driven by PFS_SensorUnitTemperature_1.
-                case 33101: // According to PFS_SensorUnitTemperature
-                    calcInfo.CheckArgument(PFS_SensorUnitTemperature_1);
-                    EnumListItem listItem_PFS_SensorUnitTemperature_2 = PFS_SensorUnitTemperature_1.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitTemperature_2 != null)
+                // Same handling as code 1042, again driven by SU_Temperature_1.
+                case 33101: // According to SU_Temperature_1
+                    calcInfo.CheckArgument(SU_Temperature_1);
+                    EnumListItem temperatureUnitItem = SU_Temperature_1.GetCurrentItem();
+                    if (temperatureUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitTemperature_2.Description;
+                        thisDataObject.Unit = temperatureUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitTemperature_1.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
                     }
-                    PFS_SensorUnit_1_enumValue = (PFS_SensorUnitTemperature_1 as U16DataObject).Value;
-                    switch (PFS_SensorUnit_1_enumValue)
+                    PFS_FrequencyInputSelector_1_enumValue = (SU_Temperature_1 as U16DataObject).Value;
+                    switch (PFS_FrequencyInputSelector_1_enumValue)
                     {
                         case 1001: // degree Celsius [°C]
                             thisDataObject.Min = (float)-2.73150E+02;
@@ -214,17 +214,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             break;
                     }
                     break;
-                // Same as code 32961 but reads the second SI-unit argument (index 7).
-                case 33122: // According to PFS_SensorUnitSI
-                    calcInfo.CheckArgument(PFS_SensorUnitSI_2);
-                    EnumListItem listItem_PFS_SensorUnitSI_2 = PFS_SensorUnitSI_2.GetCurrentItem();
-                    if (listItem_PFS_SensorUnitSI_2 != null)
+                // Same as code 32961 but reads the volume flow unit (index 7).
+                case 33122: // According to SU_VolumeFlow_1
+                    calcInfo.CheckArgument(SU_VolumeFlow_1);
+                    EnumListItem volumeFlowUnitItem = SU_VolumeFlow_1.GetCurrentItem();
+                    if (volumeFlowUnitItem != null)
                     {
-                        thisDataObject.Unit = listItem_PFS_SensorUnitSI_2.Description;
+                        thisDataObject.Unit = volumeFlowUnitItem.Description;
                     }
                     else
                     {
-                        Log.Error(this, "Current item is null! DataObject: " + PFS_SensorUnitSI_2.Tag);
+                        Log.Error(this, "Current item is null! DataObject: " + SU_VolumeFlow_1.Tag);
                     }
                     thisDataObject.Min = -1.40000E+21f;
                     thisDataObject.Max = (float)1.40000E+21f;
@@ -236,12 +236,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(DataObject, "Range");
             calcInfo.CheckAttribute(DataObject, "Default");
             Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-            calcInfo.CheckArgument(PFS_SensorUnit_1);
+            calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
             calcInfo.CheckArgument(PFS_OperatingMode_1);
-            // Shown only when a unit is selected other than "Without Unit" (33004) and the
+            // Shown only when the input selector is not Off (33004) and the
             // operating mode is frequency (33307); in every other combination it is hidden and
             // left out of printouts.
-            if (((PFS_SensorUnit_1 as U16DataObject).Value != 33004) && ((PFS_OperatingMode_1 as U16DataObject).Value == 33307))
+            if (((PFS_FrequencyInputSelector_1 as U16DataObject).Value != 33004) && ((PFS_OperatingMode_1 as U16DataObject).Value == 33307))
             {
                 thisDataObject.IsVisible = true;
                 thisDataObject.IsPrintable = true;
