@@ -17,15 +17,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             var burstDeviceVariableCode1_1 = this.DataObject as EDDEnumerated8DataObject;
             // The argument order is fixed by index and is the same in all four burst variable code
-            // rules: command, sw_Status2, density range, monitoring status, sw_Status, sw_Option,
-            // sw_Option2. Reordering the inputs breaks every cast below.
+            // rules: command, mode2OscillationControl, HBT monitoring mode, promassQ, lockingState,
+            // swOptionActive, swOptionEnabled. Reordering the inputs breaks every cast below.
             var burstCommand9Or33 = _arguments[0] as EDDEnumerated8DataObject;
-            var sw_Status2 = _arguments[1] as EDDU8DataObject;
-            var densitySensiRange = _arguments[2] as EDDEnumerated16DataObject;
-            var hbtMonitoringModeStatus = _arguments[3] as EDDEnumerated16DataObject;
-            var sw_Status = _arguments[4] as EDDBitEnumerated16DataObject;
-            var sw_Option = _arguments[5] as EDDBitEnumerated32DataObject;
-            var sw_Option2 = _arguments[6] as EDDBitEnumerated32DataObject;
+            var mode2OscillationControl = _arguments[1] as EDDU8DataObject;
+            var hbtMonitoringMode = _arguments[2] as EDDEnumerated16DataObject;
+            var promassQ = _arguments[3] as EDDEnumerated16DataObject;
+            var lockingState = _arguments[4] as EDDBitEnumerated16DataObject;
+            var swOptionActive = _arguments[5] as EDDBitEnumerated32DataObject;
+            var swOptionEnabled = _arguments[6] as EDDBitEnumerated32DataObject;
             
         if (!calcInfo.IsParameterOnline(burstDeviceVariableCode1_1))
             {
@@ -55,14 +55,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // sees visibility and printability together.
             calcInfo.CheckAttribute(burstDeviceVariableCode1_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode1_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(sw_Status);
+            calcInfo.CheckArgument(lockingState);
             // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
             // 256
             // 512
             if (
-                ((sw_Status.Value) & (256)) != (256)
+                ((lockingState.Value) & (256)) != (256)
                  &&
-                ((sw_Status.Value) & (512)) != (512))
+                ((lockingState.Value) & (512)) != (512))
             {
                 // A parameter that is not online is never device-writable, even when both
                 // protection bits are clear. This repeats the earlier offline test because this
@@ -78,17 +78,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 else
                 {
                     // If either bit 256 or bit 512 is set, the parameter is read-only. For
-                    // example, sw_Status 0x0200 gives read-only.
+                    // example, lockingState 0x0200 gives read-only.
                     burstDeviceVariableCode1_1.IsDeviceWritable = false;
                 }
             // Handling is reported after both the offline test and the protection test have run.
             calcInfo.CheckAttribute(burstDeviceVariableCode1_1, "Handling");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsSwOptionDensity");
-            calcInfo.CheckArgument(sw_Option);
+            calcInfo.CheckArgument(swOptionActive);
 
-            // Item 3 of the list is valid only while bit 256 of sw_Option is set. For example,
-            // sw_Option 0x0100 enables it and 0x0000 disables it.
-            if (((sw_Option.Value) & (256)) == (256))
+            // Item 3 of the list is valid only while bit 256 of swOptionActive is set. For example,
+            // swOptionActive 0x0100 enables it and 0x0000 disables it.
+            if (((swOptionActive.Value) & (256)) == (256))
             {
                 burstDeviceVariableCode1_1.SetItemValidity(3, true);
             }
@@ -99,21 +99,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // remark SetItemEnabled & SetItemDisabled are not able to change the Value of an enumlist. So I Set the Validity.
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-            calcInfo.CheckArgument(densitySensiRange);
-            calcInfo.CheckArgument(sw_Option2);
-            calcInfo.CheckArgument(hbtMonitoringModeStatus);
-            calcInfo.CheckArgument(sw_Status2);
+            calcInfo.CheckArgument(hbtMonitoringMode);
+            calcInfo.CheckArgument(swOptionEnabled);
+            calcInfo.CheckArgument(promassQ);
+            calcInfo.CheckArgument(mode2OscillationControl);
 
-            // Item 8 stays valid for every density range except 33004. For 33004, all three
-            // conditions must hold: bit 0x4000 set in sw_Option2, monitoring status not 33138, and
-            // sw_Status2 exactly 1. For example, range 33004 with sw_Option2 0x4000, status 33138
-            // and sw_Status2 1 makes item 8 invalid.
-            if (((densitySensiRange.Value) != (33004))
+            // Item 8 stays valid whenever the HBT monitoring mode is not Off (33004). For 33004, all
+            // three conditions must hold: bit 0x4000 set in swOptionEnabled, promassQ not 33138, and
+            // mode2OscillationControl exactly 1. For example, mode 33004 with swOptionEnabled
+            // 0x4000, promassQ 33138 and mode2OscillationControl 1 makes item 8 invalid.
+            if (((hbtMonitoringMode.Value) != (33004))
                  ||  
-                 ((((sw_Option2.Value) & (16384)) == (16384)) //0x00004000
-                 && ((hbtMonitoringModeStatus.Value) != (33138))
+                 ((((swOptionEnabled.Value) & (16384)) == (16384)) //0x00004000
+                 && ((promassQ.Value) != (33138))
                  && 
-                 (sw_Status2.Value) == (1)))
+                 (mode2OscillationControl.Value) == (1)))
             {
                 burstDeviceVariableCode1_1.SetItemValidity(8, true);
             }
@@ -133,12 +133,12 @@ public class HBM_BurstDeviceVariableCode2_1_GlobalDep : AttributeDependency
             // The argument order is fixed by index and is the same as in the other burst variable
             // code rules.
             var burstCommand9Or33 = _arguments[0] as EDDEnumerated8DataObject;
-            var sw_Status2 = _arguments[1] as EDDU8DataObject;
-            var densitySensiRange = _arguments[2] as EDDEnumerated16DataObject;
-            var hbtMonitoringModeStatus = _arguments[3] as EDDEnumerated16DataObject;
-            var sw_Status = _arguments[4] as EDDBitEnumerated16DataObject;
-            var sw_Option = _arguments[5] as EDDBitEnumerated32DataObject;
-            var sw_Option2 = _arguments[6] as EDDBitEnumerated32DataObject;
+            var mode2OscillationControl = _arguments[1] as EDDU8DataObject;
+            var hbtMonitoringMode = _arguments[2] as EDDEnumerated16DataObject;
+            var promassQ = _arguments[3] as EDDEnumerated16DataObject;
+            var lockingState = _arguments[4] as EDDBitEnumerated16DataObject;
+            var swOptionActive = _arguments[5] as EDDBitEnumerated32DataObject;
+            var swOptionEnabled = _arguments[6] as EDDBitEnumerated32DataObject;
             
         if (!calcInfo.IsParameterOnline(burstDeviceVariableCode2_1))
             {
@@ -161,14 +161,14 @@ public class HBM_BurstDeviceVariableCode2_1_GlobalDep : AttributeDependency
             }
             calcInfo.CheckAttribute(burstDeviceVariableCode2_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(sw_Status);
+            calcInfo.CheckArgument(lockingState);
             // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
             // 256
             // 512
             if (
-                ((sw_Status.Value) & (256)) != (256)
+                ((lockingState.Value) & (256)) != (256)
                  &&
-                ((sw_Status.Value) & (512)) != (512))
+                ((lockingState.Value) & (512)) != (512))
             {
                 // A parameter that is not online is never device-writable, even when both
                 // protection bits are clear.
@@ -187,10 +187,10 @@ public class HBM_BurstDeviceVariableCode2_1_GlobalDep : AttributeDependency
                 }
             calcInfo.CheckAttribute(burstDeviceVariableCode2_1, "Handling");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_1 start IsDynamicEnum Dependency: IsSwOptionDensity");
-            calcInfo.CheckArgument(sw_Option);
+            calcInfo.CheckArgument(swOptionActive);
 
-            // Item 3 of the list is valid only while bit 256 of sw_Option is set.
-            if (((sw_Option.Value) & (256)) == (256))
+            // Item 3 of the list is valid only while bit 256 of swOptionActive is set.
+            if (((swOptionActive.Value) & (256)) == (256))
             {
                 burstDeviceVariableCode2_1.SetItemValidity(3, true);
             }
@@ -201,20 +201,20 @@ public class HBM_BurstDeviceVariableCode2_1_GlobalDep : AttributeDependency
 
             // remark SetItemEnabled & SetItemDisabled are not able to change the Value of an enumlist. So I Set the Validity.
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_1 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-            calcInfo.CheckArgument(densitySensiRange);
-            calcInfo.CheckArgument(sw_Option2);
-            calcInfo.CheckArgument(hbtMonitoringModeStatus);
-            calcInfo.CheckArgument(sw_Status2);
+            calcInfo.CheckArgument(hbtMonitoringMode);
+            calcInfo.CheckArgument(swOptionEnabled);
+            calcInfo.CheckArgument(promassQ);
+            calcInfo.CheckArgument(mode2OscillationControl);
 
-            // Item 8 stays valid for every density range except 33004. For 33004, all three
-            // conditions must hold: bit 0x4000 set in sw_Option2, monitoring status not 33138, and
-            // sw_Status2 exactly 1.
-            if (((densitySensiRange.Value) != (33004))
+            // Item 8 stays valid whenever the HBT monitoring mode is not Off (33004). For 33004, all
+            // three conditions must hold: bit 0x4000 set in swOptionEnabled, promassQ not 33138, and
+            // mode2OscillationControl exactly 1.
+            if (((hbtMonitoringMode.Value) != (33004))
                  ||  
-                 ((((sw_Option2.Value) & (16384)) == (16384)) //0x00004000
-                 && ((hbtMonitoringModeStatus.Value) != (33138))
+                 ((((swOptionEnabled.Value) & (16384)) == (16384)) //0x00004000
+                 && ((promassQ.Value) != (33138))
                  && 
-                 (sw_Status2.Value) == (1)))
+                 (mode2OscillationControl.Value) == (1)))
             {
                 burstDeviceVariableCode2_1.SetItemValidity(8, true);
             }
@@ -233,12 +233,12 @@ public class HBM_BurstDeviceVariableCode3_1_GlobalDep : AttributeDependency
             // The argument order is fixed by index and is the same as in the other burst variable
             // code rules.
             var burstCommand9Or33 = _arguments[0] as EDDEnumerated8DataObject;
-            var sw_Status2 = _arguments[1] as EDDU8DataObject;
-            var densitySensiRange = _arguments[2] as EDDEnumerated16DataObject;
-            var hbtMonitoringModeStatus = _arguments[3] as EDDEnumerated16DataObject;
-            var sw_Status = _arguments[4] as EDDBitEnumerated16DataObject;
-            var sw_Option = _arguments[5] as EDDBitEnumerated32DataObject;
-            var sw_Option2 = _arguments[6] as EDDBitEnumerated32DataObject;
+            var mode2OscillationControl = _arguments[1] as EDDU8DataObject;
+            var hbtMonitoringMode = _arguments[2] as EDDEnumerated16DataObject;
+            var promassQ = _arguments[3] as EDDEnumerated16DataObject;
+            var lockingState = _arguments[4] as EDDBitEnumerated16DataObject;
+            var swOptionActive = _arguments[5] as EDDBitEnumerated32DataObject;
+            var swOptionEnabled = _arguments[6] as EDDBitEnumerated32DataObject;
             
         if (!calcInfo.IsParameterOnline(burstDeviceVariableCode3_1))
             {
@@ -261,14 +261,14 @@ public class HBM_BurstDeviceVariableCode3_1_GlobalDep : AttributeDependency
             }
             calcInfo.CheckAttribute(burstDeviceVariableCode3_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(sw_Status);
+            calcInfo.CheckArgument(lockingState);
             // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
             // 256
             // 512
             if (
-                ((sw_Status.Value) & (256)) != (256)
+                ((lockingState.Value) & (256)) != (256)
                  &&
-                ((sw_Status.Value) & (512)) != (512))
+                ((lockingState.Value) & (512)) != (512))
             {
                 // A parameter that is not online is never device-writable, even when both
                 // protection bits are clear.
@@ -287,10 +287,10 @@ public class HBM_BurstDeviceVariableCode3_1_GlobalDep : AttributeDependency
                 }
             calcInfo.CheckAttribute(burstDeviceVariableCode3_1, "Handling");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_1 start IsDynamicEnum Dependency: IsSwOptionDensity");
-            calcInfo.CheckArgument(sw_Option);
+            calcInfo.CheckArgument(swOptionActive);
 
-            // Item 3 of the list is valid only while bit 256 of sw_Option is set.
-            if (((sw_Option.Value) & (256)) == (256))
+            // Item 3 of the list is valid only while bit 256 of swOptionActive is set.
+            if (((swOptionActive.Value) & (256)) == (256))
             {
                 burstDeviceVariableCode3_1.SetItemValidity(3, true);
             }
@@ -301,20 +301,20 @@ public class HBM_BurstDeviceVariableCode3_1_GlobalDep : AttributeDependency
 
             // remark SetItemEnabled & SetItemDisabled are not able to change the Value of an enumlist. So I Set the Validity.
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_1 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-            calcInfo.CheckArgument(densitySensiRange);
-            calcInfo.CheckArgument(sw_Option2);
-            calcInfo.CheckArgument(hbtMonitoringModeStatus);
-            calcInfo.CheckArgument(sw_Status2);
+            calcInfo.CheckArgument(hbtMonitoringMode);
+            calcInfo.CheckArgument(swOptionEnabled);
+            calcInfo.CheckArgument(promassQ);
+            calcInfo.CheckArgument(mode2OscillationControl);
 
-            // Item 8 stays valid for every density range except 33004. For 33004, all three
-            // conditions must hold: bit 0x4000 set in sw_Option2, monitoring status not 33138, and
-            // sw_Status2 exactly 1.
-            if (((densitySensiRange.Value) != (33004))
+            // Item 8 stays valid whenever the HBT monitoring mode is not Off (33004). For 33004, all
+            // three conditions must hold: bit 0x4000 set in swOptionEnabled, promassQ not 33138, and
+            // mode2OscillationControl exactly 1.
+            if (((hbtMonitoringMode.Value) != (33004))
                  ||  
-                 ((((sw_Option2.Value) & (16384)) == (16384)) //0x00004000
-                 && ((hbtMonitoringModeStatus.Value) != (33138))
+                 ((((swOptionEnabled.Value) & (16384)) == (16384)) //0x00004000
+                 && ((promassQ.Value) != (33138))
                  && 
-                 (sw_Status2.Value) == (1)))
+                 (mode2OscillationControl.Value) == (1)))
             {
                 burstDeviceVariableCode3_1.SetItemValidity(8, true);
             }
@@ -333,12 +333,12 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
             // The argument order is fixed by index and is the same as in the other burst variable
             // code rules.
             var burstCommand9Or33 = _arguments[0] as EDDEnumerated8DataObject;
-            var sw_Status2 = _arguments[1] as EDDU8DataObject;
-            var densitySensiRange = _arguments[2] as EDDEnumerated16DataObject;
-            var hbtMonitoringModeStatus = _arguments[3] as EDDEnumerated16DataObject;
-            var sw_Status = _arguments[4] as EDDBitEnumerated16DataObject;
-            var sw_Option = _arguments[5] as EDDBitEnumerated32DataObject;
-            var sw_Option2 = _arguments[6] as EDDBitEnumerated32DataObject;
+            var mode2OscillationControl = _arguments[1] as EDDU8DataObject;
+            var hbtMonitoringMode = _arguments[2] as EDDEnumerated16DataObject;
+            var promassQ = _arguments[3] as EDDEnumerated16DataObject;
+            var lockingState = _arguments[4] as EDDBitEnumerated16DataObject;
+            var swOptionActive = _arguments[5] as EDDBitEnumerated32DataObject;
+            var swOptionEnabled = _arguments[6] as EDDBitEnumerated32DataObject;
             
         if (!calcInfo.IsParameterOnline(burstDeviceVariableCode4_1))
             {
@@ -361,14 +361,14 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
             }
             calcInfo.CheckAttribute(burstDeviceVariableCode4_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(sw_Status);
+            calcInfo.CheckArgument(lockingState);
             // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
             // 256
             // 512
             if (
-                ((sw_Status.Value) & (256)) != (256)
+                ((lockingState.Value) & (256)) != (256)
                  &&
-                ((sw_Status.Value) & (512)) != (512))
+                ((lockingState.Value) & (512)) != (512))
             {
                 // A parameter that is not online is never device-writable, even when both
                 // protection bits are clear.
@@ -387,10 +387,10 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
                 }
             calcInfo.CheckAttribute(burstDeviceVariableCode4_1, "Handling");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_1 start IsDynamicEnum Dependency: IsSwOptionDensity");
-            calcInfo.CheckArgument(sw_Option);
+            calcInfo.CheckArgument(swOptionActive);
 
-            // Item 3 of the list is valid only while bit 256 of sw_Option is set.
-            if (((sw_Option.Value) & (256)) == (256))
+            // Item 3 of the list is valid only while bit 256 of swOptionActive is set.
+            if (((swOptionActive.Value) & (256)) == (256))
             {
                 burstDeviceVariableCode4_1.SetItemValidity(3, true);
             }
@@ -401,20 +401,20 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
 
             // remark SetItemEnabled & SetItemDisabled are not able to change the Value of an enumlist. So I Set the Validity.
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_1 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-            calcInfo.CheckArgument(densitySensiRange);
-            calcInfo.CheckArgument(sw_Option2);
-            calcInfo.CheckArgument(hbtMonitoringModeStatus);
-            calcInfo.CheckArgument(sw_Status2);
+            calcInfo.CheckArgument(hbtMonitoringMode);
+            calcInfo.CheckArgument(swOptionEnabled);
+            calcInfo.CheckArgument(promassQ);
+            calcInfo.CheckArgument(mode2OscillationControl);
 
-            // Item 8 stays valid for every density range except 33004. For 33004, all three
-            // conditions must hold: bit 0x4000 set in sw_Option2, monitoring status not 33138, and
-            // sw_Status2 exactly 1.
-            if (((densitySensiRange.Value) != (33004))
+            // Item 8 stays valid whenever the HBT monitoring mode is not Off (33004). For 33004, all
+            // three conditions must hold: bit 0x4000 set in swOptionEnabled, promassQ not 33138, and
+            // mode2OscillationControl exactly 1.
+            if (((hbtMonitoringMode.Value) != (33004))
                  ||  
-                 ((((sw_Option2.Value) & (16384)) == (16384)) //0x00004000
-                 && ((hbtMonitoringModeStatus.Value) != (33138))
+                 ((((swOptionEnabled.Value) & (16384)) == (16384)) //0x00004000
+                 && ((promassQ.Value) != (33138))
                  && 
-                 (sw_Status2.Value) == (1)))
+                 (mode2OscillationControl.Value) == (1)))
             {
                 burstDeviceVariableCode4_1.SetItemValidity(8, true);
             }
@@ -426,27 +426,27 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
         }
 }
 /// <summary>
-/// Only the write-protection rule applies here, and sw_Status is its single argument.
+/// Only the write-protection rule applies here, and lockingState is its single argument.
 /// </summary>
 public class HBM_BurstMinPeriod_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var burstMinPeriod_1 = this.DataObject as EDDU32DataObject;
-            var sw_Status = _arguments[0] as EDDBitEnumerated16DataObject;
+            var lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             
         Log.Debug(this, "Parameter: HBM_BurstMinPeriod_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(sw_Status);
+            calcInfo.CheckArgument(lockingState);
             // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
             // 256
             // 512
             if (
-                ((sw_Status.Value) & (256)) != (256)
+                ((lockingState.Value) & (256)) != (256)
                  &&
-                ((sw_Status.Value) & (512)) != (512))
+                ((lockingState.Value) & (512)) != (512))
             {
                 // Here writability depends only on the two protection bits; no online test is made
-                // for this parameter. For example, sw_Status 0x0000 gives writable, while 0x0100,
+                // for this parameter. For example, lockingState 0x0000 gives writable, while 0x0100,
                 // 0x0200 or 0x0300 give read-only.
                 burstMinPeriod_1.IsDeviceWritable = true;
             }

@@ -40,12 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Argument positions must match the order in which the dependency was registered; a
 			// wrong position makes the cast yield null and the first property access throw.
 			EDDEnumerated8DataObject burstCommandDataObject = _arguments[0] as EDDEnumerated8DataObject;
-			EDDU8DataObject burstDeviceVariableCode2DataObject = _arguments[1] as EDDU8DataObject;
-			EDDEnumerated16DataObject swVersion1DataObject = _arguments[2] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject burstPressureUnitCodeDataObject = _arguments[3] as EDDEnumerated16DataObject;
-			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
-			EDDBitEnumerated32DataObject swOptionDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
-			EDDBitEnumerated32DataObject hbmSupportedVariablesDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
+			EDDU8DataObject mode2OscillationControlDataObject = _arguments[1] as EDDU8DataObject;
+			EDDEnumerated16DataObject hbtMonitoringModeDataObject = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject promassQDataObject = _arguments[3] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingStateDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated32DataObject swOptionActiveDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
+			EDDBitEnumerated32DataObject swOptionEnabledDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
 
 			#endregion Read dependent device variables
 
@@ -79,11 +79,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#region Write Protection Dependencies
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start WriteProtection Dependency");
-			calcInfo.CheckArgument(communicationStatusDataObject);
-			// Writable only when bits 0x100 and 0x200 of the communication status are both clear;
+			calcInfo.CheckArgument(lockingStateDataObject);
+			// Writable only when bits 0x100 and 0x200 of the locking state are both clear;
 			// either bit set forces read-only, even online. Example: status 0x0300 or 0x0100 gives
 			// read-only, 0x0000 gives writable when online.
-			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			if ((((lockingStateDataObject.Value & 0x100) != 0x100) && ((lockingStateDataObject.Value & 0x200) != 0x200)))
 			{
 			 	if (!calcInfo.IsParameterOnline(dataObject)) 
 			 		dataObject.IsDeviceWritable = false; 
@@ -101,9 +101,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			#endregion
 
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start IsDynamicEnum Dependency: IsSwOptionDensity");
-			calcInfo.CheckArgument(swOptionDataObject);
-			// Enumeration item 3 is offered only while bit 0x100 of the software option is set.
-			if ((swOptionDataObject.Value & 0x100) == 0x100)
+			calcInfo.CheckArgument(swOptionActiveDataObject);
+			// Enumeration item 3 is offered only while bit 0x100 of the active software options is set.
+			if ((swOptionActiveDataObject.Value & 0x100) == 0x100)
 			{
 				dataObject.SetItemValidity(3, true);
 			}
@@ -113,17 +113,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_2 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-			calcInfo.CheckArgument(swVersion1DataObject);
-			calcInfo.CheckArgument(hbmSupportedVariablesDataObject);
-			calcInfo.CheckArgument(burstPressureUnitCodeDataObject);
-			calcInfo.CheckArgument(burstDeviceVariableCode2DataObject);
-			// Item 8 is offered whenever the software version is not 33004. For 33004 it also
-			// needs bit 0x4000 of the supported variables, a unit code other than 33138 and this
-			// code equal to 1; otherwise it is withdrawn.
-			if (swVersion1DataObject.Value != 33004
-			|| ((hbmSupportedVariablesDataObject.Value & 0x4000) == 0x4000
-			&& burstPressureUnitCodeDataObject.Value != 33138
-			&& burstDeviceVariableCode2DataObject.Value == 1))
+			calcInfo.CheckArgument(hbtMonitoringModeDataObject);
+			calcInfo.CheckArgument(swOptionEnabledDataObject);
+			calcInfo.CheckArgument(promassQDataObject);
+			calcInfo.CheckArgument(mode2OscillationControlDataObject);
+			// Item 8 is offered whenever the HBT monitoring mode is not Off (33004). For 33004 it
+			// also needs bit 0x4000 of the enabled software options, PromassQ other than 33138 and
+			// Mode2OscillationControl equal to 1; otherwise it is withdrawn.
+			if (hbtMonitoringModeDataObject.Value != 33004
+			|| ((swOptionEnabledDataObject.Value & 0x4000) == 0x4000
+			&& promassQDataObject.Value != 33138
+			&& mode2OscillationControlDataObject.Value == 1))
 			{
 				dataObject.SetItemValidity(8, true);
 			}

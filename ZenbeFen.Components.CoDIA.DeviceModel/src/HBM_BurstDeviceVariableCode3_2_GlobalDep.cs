@@ -21,8 +21,8 @@ using CoDIA.Extension.Interfaces.Frameworks.Tags.TagDatastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>
-	/// Same rules as for the second code, applied to the third burst device variable code, with a
-	/// different software version and unit code as inputs.
+	/// Same rules as for the second code, applied to the third burst device variable code, with the
+	/// same inputs.
 	/// </summary>
 	public class HBM_BurstDeviceVariableCode3_2_GlobalDep : AttributeDependency
 	{
@@ -40,12 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Argument positions must match the registration order; a wrong position makes the
 			// cast yield null and the first property access throw.
 			EDDEnumerated8DataObject burstCommandDataObject = _arguments[0] as EDDEnumerated8DataObject;
-			EDDU8DataObject burstDeviceVariableCode3DataObject = _arguments[1] as EDDU8DataObject;
-			EDDEnumerated16DataObject swVersion2DataObject = _arguments[2] as EDDEnumerated16DataObject;
-			EDDEnumerated16DataObject burstVolumeUnitCodeDataObject = _arguments[3] as EDDEnumerated16DataObject;
-			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
-			EDDBitEnumerated32DataObject swOptionDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
-			EDDBitEnumerated32DataObject hbmSupportedVariablesDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
+			EDDU8DataObject mode2OscillationControlDataObject = _arguments[1] as EDDU8DataObject;
+			EDDEnumerated16DataObject hbtMonitoringModeDataObject = _arguments[2] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject promassQDataObject = _arguments[3] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingStateDataObject = _arguments[4] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated32DataObject swOptionActiveDataObject = _arguments[5] as EDDBitEnumerated32DataObject;
+			EDDBitEnumerated32DataObject swOptionEnabledDataObject = _arguments[6] as EDDBitEnumerated32DataObject;
 
 			#endregion Read dependent device variables
 
@@ -75,10 +75,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#region Write Protection Dependencies
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_2 start WriteProtection Dependency");
-			calcInfo.CheckArgument(communicationStatusDataObject);
-			// Either communication status bit 0x100 or 0x200 set makes the setting read-only; with
+			calcInfo.CheckArgument(lockingStateDataObject);
+			// Either locking-state bit 0x100 or 0x200 set makes the setting read-only; with
 			// both clear it is writable only when online. Example: 0x0200 gives read-only.
-			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			if ((((lockingStateDataObject.Value & 0x100) != 0x100) && ((lockingStateDataObject.Value & 0x200) != 0x200)))
 			{
 			 	if (!calcInfo.IsParameterOnline(dataObject)) 
 			 		dataObject.IsDeviceWritable = false; 
@@ -95,9 +95,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			#endregion
 
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_2 start IsDynamicEnum Dependency: IsSwOptionDensity");
-			calcInfo.CheckArgument(swOptionDataObject);
-			// Item 3 is offered only while software option bit 0x100 is set.
-			if ((swOptionDataObject.Value & 0x100) == 0x100)
+			calcInfo.CheckArgument(swOptionActiveDataObject);
+			// Item 3 is offered only while active software option bit 0x100 is set.
+			if ((swOptionActiveDataObject.Value & 0x100) == 0x100)
 			{
 				dataObject.SetItemValidity(3, true);
 			}
@@ -107,16 +107,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 
 			Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_2 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-			calcInfo.CheckArgument(swVersion2DataObject);
-			calcInfo.CheckArgument(hbmSupportedVariablesDataObject);
-			calcInfo.CheckArgument(burstVolumeUnitCodeDataObject);
-			calcInfo.CheckArgument(burstDeviceVariableCode3DataObject);
-			// Item 8 is offered for any software version other than 33004. For 33004 it needs bit
-			// 0x4000, a volume unit code other than 33138 and this code equal to 1.
-			if (swVersion2DataObject.Value != 33004
-			|| ((hbmSupportedVariablesDataObject.Value & 0x4000) == 0x4000
-			&& burstVolumeUnitCodeDataObject.Value != 33138
-			&& burstDeviceVariableCode3DataObject.Value == 1))
+			calcInfo.CheckArgument(hbtMonitoringModeDataObject);
+			calcInfo.CheckArgument(swOptionEnabledDataObject);
+			calcInfo.CheckArgument(promassQDataObject);
+			calcInfo.CheckArgument(mode2OscillationControlDataObject);
+			// Item 8 is offered for any HBT monitoring mode other than Off (33004). For 33004 it needs
+			// bit 0x4000, PromassQ other than 33138 and Mode2OscillationControl equal to 1.
+			if (hbtMonitoringModeDataObject.Value != 33004
+			|| ((swOptionEnabledDataObject.Value & 0x4000) == 0x4000
+			&& promassQDataObject.Value != 33138
+			&& mode2OscillationControlDataObject.Value == 1))
 			{
 				dataObject.SetItemValidity(8, true);
 			}

@@ -19,13 +19,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
            EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
 // The casts rely on the argument order 0 to 6 being registered exactly as listed. A different
 // order or type throws InvalidCastException here.
-EDDEnumerated8DataObject argIsBurstCommand9_0 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
-EDDU8DataObject argHBM_BurstCommand9PreambleExtension = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
-EDDEnumerated16DataObject arg_HBTMonitoringMode_0 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
-EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
-EDDBitEnumerated16DataObject argWriteProtectionDisplay = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
-EDDBitEnumerated32DataObject argDevOptExtend = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
-EDDBitEnumerated32DataObject arg_PowerLineFrequency_0 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
 if (!calcInfo.IsParameterOnline(target))
 {
 	target.IsDeviceWritable=(false);
@@ -34,10 +34,10 @@ if (!calcInfo.IsParameterOnline(target))
 
 
 Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
-calcInfo.CheckArgument(argIsBurstCommand9_0);
+calcInfo.CheckArgument(argHBM_BurstCommand_3);
 // Only the exact value 9 shows the slot. Every other value hides it and leaves it out of
 // printouts.
-if (argIsBurstCommand9_0.Value==(9))
+if (argHBM_BurstCommand_3.Value==(9))
 {
 	target.IsVisible=(true);
 	target.IsPrintable=(true);
@@ -50,10 +50,10 @@ else
 calcInfo.CheckAttribute(target,"Validity");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start WriteProtection Dependency");
-calcInfo.CheckArgument(argWriteProtectionDisplay);
+calcInfo.CheckArgument(argSTD_LockingState_1);
 // Writing is blocked if either bit 0x100 or bit 0x200 is set. For example, 0 allows writing, while
 // 256, 512 or 768 block it.
-if ((argWriteProtectionDisplay.Value&(256))!=(256)&&(argWriteProtectionDisplay.Value&(512))!=(512))
+if ((argSTD_LockingState_1.Value&(256))!=(256)&&(argSTD_LockingState_1.Value&(512))!=(512))
 {
 	// Even with both bits clear, the slot is writable only while the parameter is online.
 	if (!calcInfo.IsParameterOnline(target))
@@ -74,10 +74,10 @@ else
 calcInfo.CheckAttribute(target,"Handling");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
-calcInfo.CheckArgument(argDevOptExtend);
-// Item 3 is offered only when bit 0x100 of the option mask is set. For example, 0x1100 enables it
+calcInfo.CheckArgument(argSTD_SWOptionActiveOverview_1);
+// Item 3 is offered only when bit 0x100 of the active software options is set. For example, 0x1100 enables it
 // and 0x1000 does not.
-if ((argDevOptExtend.Value&(256))==(256))
+if ((argSTD_SWOptionActiveOverview_1.Value&(256))==(256))
 {
 	target.SetItemValidity(3,true);
 }
@@ -86,14 +86,14 @@ else
 	target.SetItemValidity(3,false);;
 }
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode5_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-calcInfo.CheckArgument(arg_HBTMonitoringMode_0);
-calcInfo.CheckArgument(arg_PowerLineFrequency_0);
-calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode);
-calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension);
+calcInfo.CheckArgument(argHBT_MonitoringMode_1);
+calcInfo.CheckArgument(argSTD_SWOptionEnabledOverview_1);
+calcInfo.CheckArgument(argC4W_PromassQ_1);
+calcInfo.CheckArgument(argC4W_Mode2OscillationControl_1);
 // Item 8 is valid when the monitoring mode differs from 33004. It is also valid when bit 0x4000 is
-// set, the second mode is not 33138 and the extension byte is exactly 1. The && group binds
+// set, PromassQ is not 33138 and Mode2OscillationControl is exactly 1. The && group binds
 // tighter than ||, so all three must hold together.
-if (arg_HBTMonitoringMode_0.Value!=(33004)||((arg_PowerLineFrequency_0.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode.Value!=(33138)&&argHBM_BurstCommand9PreambleExtension.Value==
+if (argHBT_MonitoringMode_1.Value!=(33004)||((argSTD_SWOptionEnabledOverview_1.Value&(16384))==(16384)&&argC4W_PromassQ_1.Value!=(33138)&&argC4W_Mode2OscillationControl_1.Value==
 (1)))
 {
 	target.SetItemValidity(8,true);

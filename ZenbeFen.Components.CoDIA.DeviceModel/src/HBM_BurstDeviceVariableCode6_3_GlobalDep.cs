@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
            EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
 // Argument indexes 0 to 6 must keep this order and these data-object types, or the casts fail.
-EDDEnumerated8DataObject argIsBurstCommand9_0_0 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
-EDDU8DataObject argHBM_BurstCommand9PreambleExtension_0 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
-EDDEnumerated16DataObject arg_HBTMonitoringMode_0 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
-EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode_0 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
-EDDBitEnumerated16DataObject argWriteProtectionDisplay_0 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
-EDDBitEnumerated32DataObject argDevOptExtend_0 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
-EDDBitEnumerated32DataObject arg_PowerLineFrequency_0_0 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
 if (!calcInfo.IsParameterOnline(target))
 {
 	target.IsDeviceWritable=(false);
@@ -32,9 +32,9 @@ if (!calcInfo.IsParameterOnline(target))
 
 
 Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
-calcInfo.CheckArgument(argIsBurstCommand9_0_0);
+calcInfo.CheckArgument(argHBM_BurstCommand_3);
 // Only a value of exactly 9 makes the slot visible and printable.
-if (argIsBurstCommand9_0_0.Value==(9))
+if (argHBM_BurstCommand_3.Value==(9))
 {
 	target.IsVisible=(true);
 	target.IsPrintable=(true);
@@ -47,9 +47,9 @@ else
 calcInfo.CheckAttribute(target,"Validity");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode6_3 start WriteProtection Dependency");
-calcInfo.CheckArgument(argWriteProtectionDisplay_0);
+calcInfo.CheckArgument(argSTD_LockingState_1);
 // Either write-protection bit, 0x100 or 0x200, blocks writing. A value of 768 sets both.
-if ((argWriteProtectionDisplay_0.Value&(256))!=(256)&&(argWriteProtectionDisplay_0.Value&(512))!=(512))
+if ((argSTD_LockingState_1.Value&(256))!=(256)&&(argSTD_LockingState_1.Value&(512))!=(512))
 {
 	// With both bits clear, online state alone decides whether the slot is writable.
 	if (!calcInfo.IsParameterOnline(target))
@@ -70,9 +70,9 @@ else
 calcInfo.CheckAttribute(target,"Handling");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode6_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
-calcInfo.CheckArgument(argDevOptExtend_0);
-// Item 3 follows bit 0x100 of the extended option mask.
-if ((argDevOptExtend_0.Value&(256))==(256))
+calcInfo.CheckArgument(argSTD_SWOptionActiveOverview_1);
+// Item 3 follows bit 0x100 of the active software options.
+if ((argSTD_SWOptionActiveOverview_1.Value&(256))==(256))
 {
 	target.SetItemValidity(3,true);
 }
@@ -81,14 +81,14 @@ else
 	target.SetItemValidity(3,false);;
 }
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode6_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-calcInfo.CheckArgument(arg_HBTMonitoringMode_0);
-calcInfo.CheckArgument(arg_PowerLineFrequency_0_0);
-calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode_0);
-calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension_0);
-// Item 8 is enabled by a mode other than 33004, or by bit 0x4000 together with a second mode other
-// than 33138 and an extension byte of 1.
-if (arg_HBTMonitoringMode_0.Value!=(33004)||((arg_PowerLineFrequency_0_0.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode_0.Value!=(33138)&&
-argHBM_BurstCommand9PreambleExtension_0.Value==(1)))
+calcInfo.CheckArgument(argHBT_MonitoringMode_1);
+calcInfo.CheckArgument(argSTD_SWOptionEnabledOverview_1);
+calcInfo.CheckArgument(argC4W_PromassQ_1);
+calcInfo.CheckArgument(argC4W_Mode2OscillationControl_1);
+// Item 8 is enabled by a monitoring mode other than 33004, or by bit 0x4000 together with PromassQ
+// other than 33138 and Mode2OscillationControl of 1.
+if (argHBT_MonitoringMode_1.Value!=(33004)||((argSTD_SWOptionEnabledOverview_1.Value&(16384))==(16384)&&argC4W_PromassQ_1.Value!=(33138)&&
+argC4W_Mode2OscillationControl_1.Value==(1)))
 {
 	target.SetItemValidity(8,true);
 }

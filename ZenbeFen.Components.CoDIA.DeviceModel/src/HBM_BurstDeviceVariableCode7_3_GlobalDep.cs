@@ -19,13 +19,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
            EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
 // The seven casts depend on the registered argument order and types. A mismatch throws
 // InvalidCastException.
-EDDEnumerated8DataObject argIsBurstCommand9_0_1 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
-EDDU8DataObject argHBM_BurstCommand9PreambleExtension_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
-EDDEnumerated16DataObject arg_HBTMonitoringMode_0_0 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
-EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
-EDDBitEnumerated16DataObject argWriteProtectionDisplay_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
-EDDBitEnumerated32DataObject argDevOptExtend_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
-EDDBitEnumerated32DataObject arg_PowerLineFrequency_0_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
 if (!calcInfo.IsParameterOnline(target))
 {
 	target.IsDeviceWritable=(false);
@@ -34,9 +34,9 @@ if (!calcInfo.IsParameterOnline(target))
 
 
 Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
-calcInfo.CheckArgument(argIsBurstCommand9_0_1);
+calcInfo.CheckArgument(argHBM_BurstCommand_3);
 // Any value other than 9 hides the slot and excludes it from printing.
-if (argIsBurstCommand9_0_1.Value==(9))
+if (argHBM_BurstCommand_3.Value==(9))
 {
 	target.IsVisible=(true);
 	target.IsPrintable=(true);
@@ -49,9 +49,9 @@ else
 calcInfo.CheckAttribute(target,"Validity");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode7_3 start WriteProtection Dependency");
-calcInfo.CheckArgument(argWriteProtectionDisplay_1);
+calcInfo.CheckArgument(argSTD_LockingState_1);
 // Writing needs both bit 0x100 and bit 0x200 clear. For example, 256 blocks it and 0 does not.
-if ((argWriteProtectionDisplay_1.Value&(256))!=(256)&&(argWriteProtectionDisplay_1.Value&(512))!=(512))
+if ((argSTD_LockingState_1.Value&(256))!=(256)&&(argSTD_LockingState_1.Value&(512))!=(512))
 {
 	// Offline parameters stay non-writable even without protection bits.
 	if (!calcInfo.IsParameterOnline(target))
@@ -72,9 +72,9 @@ else
 calcInfo.CheckAttribute(target,"Handling");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode7_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
-calcInfo.CheckArgument(argDevOptExtend_1);
+calcInfo.CheckArgument(argSTD_SWOptionActiveOverview_1);
 // The mask 0x100 decides item 3. For example, 0x0100 enables it and 0x0000 disables it.
-if ((argDevOptExtend_1.Value&(256))==(256))
+if ((argSTD_SWOptionActiveOverview_1.Value&(256))==(256))
 {
 	target.SetItemValidity(3,true);
 }
@@ -83,15 +83,15 @@ else
 	target.SetItemValidity(3,false);;
 }
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode7_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-calcInfo.CheckArgument(arg_HBTMonitoringMode_0_0);
-calcInfo.CheckArgument(arg_PowerLineFrequency_0_1);
-calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode_1);
-calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension_1);
-// Because && binds tighter than ||, item 8 is valid in two cases. The first is a mode other than
-// 33004. The second is bit 0x4000, a second mode other than 33138 and an extension byte of 1, all
-// together.
-if (arg_HBTMonitoringMode_0_0.Value!=(33004)||((arg_PowerLineFrequency_0_1.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode_1.Value!=(33138)&&
-argHBM_BurstCommand9PreambleExtension_1.Value==(1)))
+calcInfo.CheckArgument(argHBT_MonitoringMode_1);
+calcInfo.CheckArgument(argSTD_SWOptionEnabledOverview_1);
+calcInfo.CheckArgument(argC4W_PromassQ_1);
+calcInfo.CheckArgument(argC4W_Mode2OscillationControl_1);
+// Because && binds tighter than ||, item 8 is valid in two cases. The first is a monitoring mode
+// other than 33004. The second is bit 0x4000, PromassQ other than 33138 and Mode2OscillationControl
+// of 1, all together.
+if (argHBT_MonitoringMode_1.Value!=(33004)||((argSTD_SWOptionEnabledOverview_1.Value&(16384))==(16384)&&argC4W_PromassQ_1.Value!=(33138)&&
+argC4W_Mode2OscillationControl_1.Value==(1)))
 {
 	target.SetItemValidity(8,true);
 }

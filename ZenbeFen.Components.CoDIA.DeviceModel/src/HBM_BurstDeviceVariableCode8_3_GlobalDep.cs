@@ -16,13 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
            EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
 // Argument order 0 to 6 and the data-object types must match the registration, or the casts throw.
-EDDEnumerated8DataObject argIsBurstCommand9_0_2 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
-EDDU8DataObject argHBM_BurstCommand9PreambleExtension_2 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
-EDDEnumerated16DataObject arg_HBTMonitoringMode_0_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
-EDDEnumerated16DataObject argHard_TubeTemperatureMonitoringMode_2 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
-EDDBitEnumerated16DataObject argWriteProtectionDisplay_2 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
-EDDBitEnumerated32DataObject argDevOptExtend_2 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
-EDDBitEnumerated32DataObject arg_PowerLineFrequency_0_2 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
+EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
+EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
+EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
+EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
+EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
+EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
 if (!calcInfo.IsParameterOnline(target))
 {
 	target.IsDeviceWritable=(false);
@@ -31,9 +31,9 @@ if (!calcInfo.IsParameterOnline(target))
 
 
 Log.Debug(this, "IsVisible Dependency: IsBurstCommand9");
-calcInfo.CheckArgument(argIsBurstCommand9_0_2);
+calcInfo.CheckArgument(argHBM_BurstCommand_3);
 // Only the exact value 9 shows and prints this slot.
-if (argIsBurstCommand9_0_2.Value==(9))
+if (argHBM_BurstCommand_3.Value==(9))
 {
 	target.IsVisible=(true);
 	target.IsPrintable=(true);
@@ -46,9 +46,9 @@ else
 calcInfo.CheckAttribute(target,"Validity");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start WriteProtection Dependency");
-calcInfo.CheckArgument(argWriteProtectionDisplay_2);
+calcInfo.CheckArgument(argSTD_LockingState_1);
 // A set bit at 0x100 or 0x200 blocks writing. Values such as 512 or 768 do so.
-if ((argWriteProtectionDisplay_2.Value&(256))!=(256)&&(argWriteProtectionDisplay_2.Value&(512))!=(512))
+if ((argSTD_LockingState_1.Value&(256))!=(256)&&(argSTD_LockingState_1.Value&(512))!=(512))
 {
 	// With both bits clear, the slot is writable only while online.
 	if (!calcInfo.IsParameterOnline(target))
@@ -69,9 +69,9 @@ else
 calcInfo.CheckAttribute(target,"Handling");
 
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start IsDynamicEnum Dependency: IsSwOptionDensity");
-calcInfo.CheckArgument(argDevOptExtend_2);
-// Item 3 is enabled only by bit 0x100 of the extended option mask.
-if ((argDevOptExtend_2.Value&(256))==(256))
+calcInfo.CheckArgument(argSTD_SWOptionActiveOverview_1);
+// Item 3 is enabled only by bit 0x100 of the active software options.
+if ((argSTD_SWOptionActiveOverview_1.Value&(256))==(256))
 {
 	target.SetItemValidity(3,true);
 }
@@ -80,13 +80,13 @@ else
 	target.SetItemValidity(3,false);;
 }
 Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode8_3 start IsDynamicEnum Dependency: IsHBTMonitoringModeNotOffOrPromassIWithHBTMonitoring");
-calcInfo.CheckArgument(arg_HBTMonitoringMode_0_1);
-calcInfo.CheckArgument(arg_PowerLineFrequency_0_2);
-calcInfo.CheckArgument(argHard_TubeTemperatureMonitoringMode_2);
-calcInfo.CheckArgument(argHBM_BurstCommand9PreambleExtension_2);
-// Item 8 is valid when the mode is not 33004. It is also valid when bit 0x4000 is set, the second
-// mode is not 33138 and the extension byte is 1.
-if (arg_HBTMonitoringMode_0_1.Value!=(33004)||((arg_PowerLineFrequency_0_2.Value&(16384))==(16384)&&argHard_TubeTemperatureMonitoringMode_2.Value!=(33138)&& argHBM_BurstCommand9PreambleExtension_2.Value==(1)))
+calcInfo.CheckArgument(argHBT_MonitoringMode_1);
+calcInfo.CheckArgument(argSTD_SWOptionEnabledOverview_1);
+calcInfo.CheckArgument(argC4W_PromassQ_1);
+calcInfo.CheckArgument(argC4W_Mode2OscillationControl_1);
+// Item 8 is valid when the monitoring mode is not 33004. It is also valid when bit 0x4000 is set,
+// PromassQ is not 33138 and Mode2OscillationControl is 1.
+if (argHBT_MonitoringMode_1.Value!=(33004)||((argSTD_SWOptionEnabledOverview_1.Value&(16384))==(16384)&&argC4W_PromassQ_1.Value!=(33138)&& argC4W_Mode2OscillationControl_1.Value==(1)))
 {
 	target.SetItemValidity(8,true);
 }

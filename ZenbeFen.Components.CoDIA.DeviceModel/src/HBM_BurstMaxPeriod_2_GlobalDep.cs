@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>
 	/// Sets visibility, printability and write access of the maximum burst period from the trigger
-	/// mode and the communication status.
+	/// mode and the locking state.
 	/// </summary>
 	public class HBM_BurstMaxPeriod_2_GlobalDep : AttributeDependency
 	{
@@ -37,10 +37,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject; 
 
 			#region Read dependent device variables
-			// Index 0 must be the trigger mode and index 1 the communication status, matching the
+			// Index 0 must be the trigger mode and index 1 the locking state, matching the
 			// registration order.
 			EDDEnumerated8DataObject burstTriggerModeDataObject = _arguments[0] as EDDEnumerated8DataObject;
-			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[1] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingStateDataObject = _arguments[1] as EDDBitEnumerated16DataObject;
 
 			#endregion Read dependent device variables
 
@@ -67,10 +67,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#region Write Protection Dependencies
 			Log.Debug(this, "Parameter: HBM_BurstMaxPeriod_2 start WriteProtection Dependency");
-			calcInfo.CheckArgument(communicationStatusDataObject);
+			calcInfo.CheckArgument(lockingStateDataObject);
 			// Writable whenever status bits 0x100 and 0x200 are both clear; online state is not
 			// checked here.
-			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			if ((((lockingStateDataObject.Value & 0x100) != 0x100) && ((lockingStateDataObject.Value & 0x200) != 0x200)))
 			{
 			 	dataObject.IsDeviceWritable = true;
 			}

@@ -36,17 +36,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDU32DataObject dataObject = this.DataObject as EDDU32DataObject; 
 
 			#region Read dependent device variables
-			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingStateDataObject = _arguments[0] as EDDBitEnumerated16DataObject;
 
 			#endregion Read dependent device variables
 
 			#region Write Protection Dependencies
 			Log.Debug(this, "Parameter: HBM_BurstMinPeriod_2 start WriteProtection Dependency");
-			calcInfo.CheckArgument(communicationStatusDataObject);
+			calcInfo.CheckArgument(lockingStateDataObject);
 			// Unlike the device variable codes, online state is not consulted: with status bits
 			// 0x100 and 0x200 both clear the value is writable even offline. Example: 0x0000 gives
 			// writable, 0x0300 gives read-only.
-			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			if ((((lockingStateDataObject.Value & 0x100) != 0x100) && ((lockingStateDataObject.Value & 0x200) != 0x200)))
 			{
 			 	dataObject.IsDeviceWritable = true;
 			}

@@ -21,7 +21,7 @@ using CoDIA.Extension.Interfaces.Frameworks.Tags.TagDatastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>
-	/// Sets write access and the offered trigger modes from the communication status and the burst
+	/// Sets write access and the offered trigger modes from the locking state and the burst
 	/// command.
 	/// </summary>
 	public class HBM_BurstTriggerMode_2_GlobalDep : AttributeDependency
@@ -38,16 +38,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 			#region Read dependent device variables
 			EDDEnumerated8DataObject burstCommandDataObject = _arguments[0] as EDDEnumerated8DataObject;
-			EDDBitEnumerated16DataObject communicationStatusDataObject = _arguments[1] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lockingStateDataObject = _arguments[1] as EDDBitEnumerated16DataObject;
 
 			#endregion Read dependent device variables
 
 			#region Write Protection Dependencies
 			Log.Debug(this, "Parameter: HBM_BurstTriggerMode_2 start WriteProtection Dependency");
-			calcInfo.CheckArgument(communicationStatusDataObject);
+			calcInfo.CheckArgument(lockingStateDataObject);
 			// Writable whenever status bits 0x100 and 0x200 are both clear; online state is not
 			// checked.
-			if ((((communicationStatusDataObject.Value & 0x100) != 0x100) && ((communicationStatusDataObject.Value & 0x200) != 0x200)))
+			if ((((lockingStateDataObject.Value & 0x100) != 0x100) && ((lockingStateDataObject.Value & 0x200) != 0x200)))
 			{
 			 	dataObject.IsDeviceWritable = true;
 			}
