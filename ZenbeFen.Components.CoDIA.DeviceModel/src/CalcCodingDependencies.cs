@@ -64,15 +64,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDFloatDataObject o_Handling = this.DataObject as EDDFloatDataObject;
 
 			// get parameter objects
-			EDDEnumerated16DataObject o_SensorType_2 = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject o_PromassQ_1 = _arguments[0] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject o_WriteProtection = _arguments[1] as EDDBitEnumerated16DataObject;
 
 			// calculate
 			Log.Debug(this, "IsVisible Dependency: IsPromassQ");
-			calcInfo.CheckArgument(o_SensorType_2);
+			calcInfo.CheckArgument(o_PromassQ_1);
 			// The parameter is shown and printed only for this one sensor-type value. Every other
 			// value hides it.
-			if (o_SensorType_2.Value == 0x8172) {
+			if (o_PromassQ_1.Value == 0x8172) {
 				o_Handling.IsVisible = true;
 				o_Handling.IsPrintable = true;
 			} else {
@@ -307,18 +307,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDFloatDataObject o_Handling = this.DataObject as EDDFloatDataObject;
 
 			// get parameter objects
-			EDDEnumerated16DataObject o_OperatingModeUnit = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject o_InputSelector_1 = _arguments[0] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject o_OperatingMode_1 = _arguments[1] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject o_WriteProtection = _arguments[2] as EDDBitEnumerated16DataObject;
 
 			// calculate
 			Log.Debug(this, "IsVisible Dependency: IsInputSelectorNotOffAndNotFixedCurrent");
-			calcInfo.CheckArgument(o_OperatingModeUnit);
+			calcInfo.CheckArgument(o_InputSelector_1);
 			calcInfo.CheckArgument(o_OperatingMode_1);
-			// Visibility needs both conditions: the unit mode must not be 0x80EC and the operating
-			// mode must not be 0x8088. Either value alone hides the parameter. For example, 0x80EC
+			// Visibility needs both conditions: the input selector must not be 0x80EC (Off) and the
+			// operating mode must not be 0x8088. Either value alone hides the parameter. For example, 0x80EC
 			// with 0x800A is hidden, and 0x800A with 0x800A is visible.
-			if (o_OperatingModeUnit.Value != 0x80EC && o_OperatingMode_1.Value != 0x8088) {
+			if (o_InputSelector_1.Value != 0x80EC && o_OperatingMode_1.Value != 0x8088) {
 				o_Handling.IsVisible = true;
 				o_Handling.IsPrintable = true;
 			} else {

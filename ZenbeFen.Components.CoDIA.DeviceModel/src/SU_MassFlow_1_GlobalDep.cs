@@ -12,14 +12,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject argSz1000 = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: SU_MassFlow_1 start WriteProtection Dependency");
             // The argument is checked before its Value is read, and after the casts above, which
             // give null on a type mismatch.
-            calcInfo.CheckArgument(argSz1000);
+            calcInfo.CheckArgument(lockingState);
             // Writable only when bits 256 and 512 of the argument value are both clear; if either
             // bit is set, the parameter becomes read-only.
-            if ((argSz1000.Value & 256) != 256 && (argSz1000.Value & 512) != 512)
+            if ((lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512)
             {
                 dataObject.IsDeviceWritable = true;
             }

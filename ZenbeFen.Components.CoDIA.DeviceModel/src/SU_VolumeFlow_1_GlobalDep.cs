@@ -16,25 +16,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDEnumerated16DataObject enumdata = DataObject as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject bitenumdata = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject dataObject = DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             Log.Debug(this, "Parameter: SU_VolumeFlow_1 start WriteProtection Dependency");
 
             // Argument is checked before its Value is read at the mask test below.
-            calcInfo.CheckArgument(bitenumdata);
+            calcInfo.CheckArgument(lockingState);
            
             // Writable only when both bit 8 (0x0100) and bit 9 (0x0200) are clear; either one set
             // makes it read-only, e.g. a value of 0x0300 or 0x0100 blocks writing.
-            if (((bitenumdata.Value & 0x0100) != 0x0100) && ((bitenumdata.Value & 0x0200) != 0x0200))
+            if (((lockingState.Value & 0x0100) != 0x0100) && ((lockingState.Value & 0x0200) != 0x0200))
             {
-                enumdata.IsDeviceWritable = true;
+                dataObject.IsDeviceWritable = true;
             }
             else
             {
-                enumdata.IsDeviceWritable = false;
+                dataObject.IsDeviceWritable = false;
             }
             // Rechecked after IsDeviceWritable changes so Handling reflects the new write state.
-            calcInfo.CheckAttribute(enumdata, "Handling");
+            calcInfo.CheckAttribute(dataObject, "Handling");
         }
     }
 }
