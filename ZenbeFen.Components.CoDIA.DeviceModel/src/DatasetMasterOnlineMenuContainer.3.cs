@@ -42,8 +42,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticSettingsPage20_552188191_1286332349_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("Properties"), (string)("2341182a-344c-4ca1-9ca7-af81b5a3dce2"), (string)("Properties"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "Properties", "2341182a-344c-4ca1-9ca7-af81b5a3dce2", "Properties", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -58,8 +58,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubAndDisplayMenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperature_564750392_2122855818_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("MediumTemperature"), (string)("0e281b3b-4d6f-58df-d2e4-d89a7c8aa2ca"), (string)("Medium temperature"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "MediumTemperature", "0e281b3b-4d6f-58df-d2e4-d89a7c8aa2ca", "Medium temperature", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -74,8 +74,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubAndDisplayMenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_ReCalibration20_582197813_1088536445_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("Recalibration"), (string)("23a8baf8-ee10-c696-c7b5-968488939bd5"), (string)("Recalibration"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(3), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "23a8baf8-ee10-c696-c7b5-968488939bd5", "Recalibration", "no description available")
+,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -86,8 +86,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubAndDisplayMenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersHandling20_609310935_899383904_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerHandling"), (string)("1f011e1a-2c47-333f-21fa-e99e8bb2b1e6"), (string)("Totalizer handling"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerHandling", "1f011e1a-2c47-333f-21fa-e99e8bb2b1e6", "Totalizer handling", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -108,8 +108,8 @@ new EDDMenuConstraintAttribute()
 ,new SequenceDependencyAttribute("Sequence_ChangeLoginCode_634535322_1736067739_1_Container", typeof(Online_ChangeLoginCode_634535322_1736067739_1_SequenceDep), new string[] {"Parameters.STD_ChangeLoginPasswordState_1"})
 ,new DependencyAttribute(typeof(Online_ChangeLoginCode_634535322_1736067739_1_PrintableDep), new string[] {"Parameters.STD_ChangeLoginPasswordState_1"})
 ,new DynamicEDDMenuValueListAttribute("Sequence_ChangeLoginCode_634535322_1736067739_1_Container", typeof(Online_ChangeLoginCode_634535322_1736067739_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("DefineMaintenanceCode"), (string)("230f2261-1a54-6b38-2fa2-8b8c9b83a5b6"), (string)("Define Maintenance code"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(2), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "DefineMaintenanceCode", "230f2261-1a54-6b38-2fa2-8b8c9b83a5b6", "Define Maintenance code", "no description available")
+,new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -123,8 +123,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubAndDisplayMenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DensityAdjustmentSelection_636354455_191710525_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("DensityAdjustment"), (string)("275a5379-4b2b-340c-1125-010a081a2621"), (string)("Density adjustment"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(3), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "DensityAdjustment", "275a5379-4b2b-340c-1125-010a081a2621", "Density adjustment", "no description available")
+,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -144,8 +144,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new SequenceDependencyAttribute("Sequence_Commissioning20_653708675_1275191451_1_Container", typeof(Online_Commissioning20_653708675_1275191451_1_SequenceDep), new string[] {"Parameters.MDI_ModuleAvailable_3"})
 ,new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_653708675_1275191451_1_Container", typeof(Online_Commissioning20_653708675_1275191451_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("Commissioning"), (string)("13b7b0f8-de13-d0a2-c4b0-b3a49f86abe0"), (string)("Commissioning"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "13b7b0f8-de13-d0a2-c4b0-b3a49f86abe0", "Commissioning", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -162,8 +162,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_HelpArea_660015446_909004438_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_1"), (string)("03eab8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 1"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "03eab8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 1", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -174,8 +174,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_660015446_909004438_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_1"), (string)("03eab8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 1"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "03eab8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 1", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -191,8 +191,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_HelpArea_660015446_909004438_2_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_2"), (string)("03ebb8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 2"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "03ebb8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 2", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -203,8 +203,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_660015446_909004438_2_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_2"), (string)("03ebb8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 2"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "03ebb8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 2", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -215,8 +215,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_HelpArea_660015446_909004438_3_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_3"), (string)("03ecb8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 3"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "03ecb8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 3", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -227,8 +227,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersConfig20_660015446_909004438_3_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("TotalizerX_3"), (string)("03ecb8a6-d40a-ebdd-d7b0-aad3a27faad0"), (string)("Totalizer 3"), (string)("Page for Totalizer setup menu"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "03ecb8a6-d40a-ebdd-d7b0-aad3a27faad0", "Totalizer 3", "Page for Totalizer setup menu")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -243,8 +243,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValuesReset_HelpArea_663564514_1849011110_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("ResetMinimumMaximumValues"), (string)("161e0528-4957-5653-4246-3deff1e624c1"), (string)("Reset minimum/maximum values"), (string)("Tooling Page #101.1"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "ResetMinimumMaximumValues", "161e0528-4957-5653-4246-3deff1e624c1", "Reset minimum/maximum values", "Tooling Page #101.1")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -255,8 +255,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValuesReset_663564514_1849011110_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("ResetMinimumMaximumValues"), (string)("161e0528-4957-5653-4246-3deff1e624c1"), (string)("Reset minimum/maximum values"), (string)("Tooling Page #101.1"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "ResetMinimumMaximumValues", "161e0528-4957-5653-4246-3deff1e624c1", "Reset minimum/maximum values", "Tooling Page #101.1")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -287,8 +287,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayMenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayChapter_671197743_653708675_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("DisplayX"), (string)("86dab60a-1512-10c5-ab9a-3b412e222d7e"), (string)("Display"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "86dab60a-1512-10c5-ab9a-3b412e222d7e", "Display", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -303,8 +303,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPageOutput_HelpArea_719047206_1174217908_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("SimulationOutput"), (string)("18262001-3b51-3702-45e3-e1e6ecb589e7"), (string)("Output simulation"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "SimulationOutput", "18262001-3b51-3702-45e3-e1e6ecb589e7", "Output simulation", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -315,8 +315,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu)
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPageOutput_719047206_1174217908_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("SimulationOutput"), (string)("18262001-3b51-3702-45e3-e1e6ecb589e7"), (string)("Output simulation"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "SimulationOutput", "18262001-3b51-3702-45e3-e1e6ecb589e7", "Output simulation", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 
@@ -331,8 +331,8 @@ new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute("HELPPAGE")
 ,new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Operate)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementMode20_HelpArea_760186371_798353528_1_MenuItemsList))
-,new ConstantLabelAttribute((string)("DeviceModelResources"), (string)("MediumSettings"), (string)("1d1525dc-d9f8-face-97bb-d0829f9fafd1"), (string)("Medium settings"), (string)("no description available"))
-,new UserLevelValidityAttribute((int)(1), _String_Parameters_LocalUserLevel)
+,new ConstantLabelAttribute("DeviceModelResources", "MediumSettings", "1d1525dc-d9f8-face-97bb-d0829f9fafd1", "Medium settings", "no description available")
+,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 };
         }
 	}

@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                  {
                     new CommunicationConfigHARTAttribute((short)0x011A),
                     new ConstantHelpLinkAttribute("HO_Tag_1_1.html"),
-                    new ConstantStringDefaultAttribute((string)"PROMASS "),
-                    new ConstantStringValidationRegexAttribute((string)"^[A-Z0-9\"^ _!@\\\\#$%&\'()*+,-./;:<=>?\\[\\]]{0,8}$"),
+                    new ConstantStringDefaultAttribute("PROMASS "),
+                    new ConstantStringValidationRegexAttribute("^[A-Z0-9\"^ _!@\\\\#$%&\'()*+,-./;:<=>?\\[\\]]{0,8}$"),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((byte)8),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_Tag_1_GlobalDep),new string[]{"STD_LockingState_1"}),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] HO_RevHART_1_Attrs() =>
              new DataObjectDecoratorAttributeBase[]
                  {
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true,(bool)false,(bool)false),
+                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false,false),
                     new CommunicationConfigHARTAttribute((short)0x0114),
                     new ConstantHelpLinkAttribute("HO_RevHART_1_1.html"),
                     new ConstantU8DefaultAttribute((byte)7),
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                  {
                     new CommunicationConfigHARTAttribute((short)0x0105),
                     new ConstantHelpLinkAttribute("HO_DateCode_1_1.html"),
-                    new ConstantStringDefaultAttribute((string)"2021-03-01"),
-                    new ConstantStringValidationRegexAttribute((string)"^(19|20)\\d\\d[-](0[1-9]|1[012])[-](0[1-9]|[12]\\d|3[01])$"),
+                    new ConstantStringDefaultAttribute("2021-03-01"),
+                    new ConstantStringValidationRegexAttribute("^(19|20)\\d\\d[-](0[1-9]|1[012])[-](0[1-9]|[12]\\d|3[01])$"),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((byte)10),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_DateCode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
@@ -240,8 +240,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                  {
                     new CommunicationConfigHARTAttribute((short)0x013A),
                     new ConstantHelpLinkAttribute(""),
-                    new ConstantStringDefaultAttribute((string)"Process Unit Tag"),
-                    new ConstantStringValidationRegexAttribute((string)"^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
+                    new ConstantStringDefaultAttribute("Process Unit Tag"),
+                    new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((byte)32),
                     new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_ProcessUnitTag_1_GlobalDep),new string[]{"STD_LockingState_1"}),

@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         Log.Error(this, "Current item is null! DataObject: " + SU_MassFlow_1.Tag);
                     }
                     thisDataObject.Min = -1.40000E+21f;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
                 case 3541: // Nondimensional
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "3c346971-3c27-4d3c-1477-0ee5b4d2dcc0", " ", "UNIT");
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case 1124: // Percent [%]
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "519b789f-8e79-6b52-776c-6f2d7330082d", "%", "UNIT");
                     thisDataObject.Min = (float)0.00000E+00;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
                 case 1056: // Ampere [A]
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "A_A", "519b789f-8e79-6b52-776c-6f2d734c082d", "A", "UNIT");
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case 1066: // Hertz [Hz]
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "519b789f-8e79-6b52-776c-6f2d7353822d", "Hz", "UNIT");
                     thisDataObject.Min = (float)0.00000E+00;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
                 // This code uses the corrected volume flow unit (index 0) and, unlike code 32850,
                 // allows negative values down to -1.4E21.
@@ -168,8 +168,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         Log.Error(this, "Current item is null! DataObject: " + SU_CorrVolumeFlow_1.Tag);
                     }
-                    thisDataObject.Min = (float)-1.40000E+21f;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Min = -1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
                 case 1054: // Dimensionless
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "053f5e64-2f50-424e-aa0f-7feab1b1d3ed", " ", "UNIT");
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case 1062: // Dimensionless
                     thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "332e7f4a-484b-4fea-a210-7feab1b1d3ed", " ", "UNIT");
                     thisDataObject.Min = (float)0.00000E+00;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
                 // Same handling as code 1042, again driven by SU_Temperature_1.
                 case 33101: // According to SU_Temperature_1
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         Log.Error(this, "Current item is null! DataObject: " + SU_VolumeFlow_1.Tag);
                     }
                     thisDataObject.Min = -1.40000E+21f;
-                    thisDataObject.Max = (float)1.40000E+21f;
+                    thisDataObject.Max = 1.40000E+21f;
                     break;
             }
             // Unit, Range and Default are reported only after the switch has set them, so
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             // Writable to the device only when neither locking-state bit 0x0100 nor bit 0x0200 is
             // set; either bit alone is enough to lock it.
-            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & 0x0100) != 0x0100) && (((STD_LockingState_1 as U16DataObject).Value & 0x0200) != 0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

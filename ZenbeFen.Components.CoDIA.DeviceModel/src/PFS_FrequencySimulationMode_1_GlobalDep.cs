@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: PFS_FrequencySimulationMode_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             // Either lock bit set (0x0100 or 0x0200) makes the parameter read-only on the device.
-            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & 0x0100) != 0x0100) && (((STD_LockingState_1 as U16DataObject).Value & 0x0200) != 0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Parameter: PFS_FrequencySimulationValue_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(STD_LockingState_1);
             // Writable only when bits 0x0100 and 0x0200 of the locking state are both clear.
-            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & 0x0100) != 0x0100) && (((STD_LockingState_1 as U16DataObject).Value & 0x0200) != 0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             // Bit 0x0100 or bit 0x0200 in the locking state locks the operating mode against
             // device writes; both must be clear for it to be writable.
-            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & 0x0100) != 0x0100) && (((STD_LockingState_1 as U16DataObject).Value & 0x0200) != 0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }

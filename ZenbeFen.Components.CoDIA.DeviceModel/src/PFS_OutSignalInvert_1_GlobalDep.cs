@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(STD_LockingState_1);
             // Read-only on the device as soon as either locking-state bit 0x0100 or 0x0200 is
             // set.
-            if ((((STD_LockingState_1 as U16DataObject).Value & (int)0x0100) != (int)0x0100) && (((STD_LockingState_1 as U16DataObject).Value & (int)0x0200) != (int)0x0200))
+            if ((((STD_LockingState_1 as U16DataObject).Value & 0x0100) != 0x0100) && (((STD_LockingState_1 as U16DataObject).Value & 0x0200) != 0x0200))
             {
                 thisDataObject.IsDeviceWritable = true;
             }
