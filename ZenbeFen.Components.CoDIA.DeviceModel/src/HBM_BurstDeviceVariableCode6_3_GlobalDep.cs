@@ -15,15 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-           EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)((((AttributeDependency)this).DataObject));
+           EDDEnumerated8DataObject target = (EDDEnumerated8DataObject)DataObject;
 // Argument indexes 0 to 6 must keep this order and these data-object types, or the casts fail.
-EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)((((AttributeDependency)this)._arguments[0]));
-EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)((((AttributeDependency)this)._arguments[1]));
-EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[2]));
-EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)((((AttributeDependency)this)._arguments[3]));
-EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)((((AttributeDependency)this)._arguments[4]));
-EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[5]));
-EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)((((AttributeDependency)this)._arguments[6]));
+EDDEnumerated8DataObject argHBM_BurstCommand_3 = (EDDEnumerated8DataObject)_arguments[0];
+EDDU8DataObject argC4W_Mode2OscillationControl_1 = (EDDU8DataObject)_arguments[1];
+EDDEnumerated16DataObject argHBT_MonitoringMode_1 = (EDDEnumerated16DataObject)_arguments[2];
+EDDEnumerated16DataObject argC4W_PromassQ_1 = (EDDEnumerated16DataObject)_arguments[3];
+EDDBitEnumerated16DataObject argSTD_LockingState_1 = (EDDBitEnumerated16DataObject)_arguments[4];
+EDDBitEnumerated32DataObject argSTD_SWOptionActiveOverview_1 = (EDDBitEnumerated32DataObject)_arguments[5];
+EDDBitEnumerated32DataObject argSTD_SWOptionEnabledOverview_1 = (EDDBitEnumerated32DataObject)_arguments[6];
 if (!calcInfo.IsParameterOnline(target))
 {
 	target.IsDeviceWritable=(false);
