@@ -61,7 +61,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)1.000000E-05),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "6faea09b-7f51-8480-5e8f-732a19173535", "unit", "UNIT"),
                     new DependencyAttribute(typeof(FLOW_MaxMeasVarValue_1_GlobalDep), "SU_Density_1","FLOW_MeasVarMonitoringSelector_1","SU_RefDensity_1","STD_LockingState_1"),
-                    new DatasetAffinityAttribute((Int32)1, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "HighValuePartialFilledPipeDetection", "1b444045-7e5e-21f0-3f66-2bd944063266", "High value partial filled pipe detection", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "HighValuePartFilledPipeDet_TT", "1441615e-413f-3d1e-28c5-85c3cfb1d3d8", "Enter upper limit value for deactivating partialy filled pipe detection", "no description available"),
                     new UserLevelAttribute((byte)1,(byte)2)
