@@ -428,7 +428,6 @@ public class ScanningInfo
 	{
 		// Example output: "<display name>:flow DD-Vers.:17-114-1-1". The final "-1" is literal
 		// text, and the value before it is DeviceRevision.
-		string scanningInfo = string.Format("{0}:{1} DD-Vers.:{2}-{3}-{4}-1", global::Configuration_DeviceModelBasis.ScanningInfoDisplayName, global::Configuration_DeviceModelBasis.Classification, global::Configuration_DeviceModelBasis.ManufacturerID, global::Configuration_DeviceModelBasis.DeviceId, global::Configuration_DeviceModelBasis.DeviceRevision);
-		return scanningInfo;
+		return string.Format("{0}:{1} DD-Vers.:{2}-{3}-{4}-1", global::Configuration_DeviceModelBasis.ScanningInfoDisplayName, global::Configuration_DeviceModelBasis.Classification, global::Configuration_DeviceModelBasis.ManufacturerID, global::Configuration_DeviceModelBasis.DeviceId, global::Configuration_DeviceModelBasis.DeviceRevision);
 	}
 }

@@ -31,10 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       EDDEnumerated16DataObject dynenumoldValue_4 = this._arguments[4] as EDDEnumerated16DataObject;
       EDDEnumerated16DataObject dynenumoldValue_5 = this._arguments[5] as EDDEnumerated16DataObject;
       calcInfo.CheckArgument(dynenumoldValue_3);
-      ushort dynenum_Choice_0 = dynenumoldValue_3.Value;
       // There are two kinds of case. Some set a fixed unit string. Others copy the description of
       // the chosen item in another unit enumeration, so that unit tracks that enumeration.
-      switch (dynenum_Choice_0)
+      switch (dynenumoldValue_3.Value)
       {
       case 1125:
         dataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "1f815036-201b-13f1-f237-f3f70f0b081e", "%", "UNIT", new object[0]);
