@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject doUnit = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject textObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject verification = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
 			Log.Debug(this, "IsVisible Dependency: IsVerificationResultExternal");
 			calcInfo.CheckArgument(verification);
@@ -106,16 +106,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				{
 					// Visibility and printing are always switched together, so a hidden field is
 					// never printed.
-					doUnit.IsVisible = true;
-					doUnit.IsPrintable = true;
+					textObject.IsVisible = true;
+					textObject.IsPrintable = true;
 					}
 			else
 				{
-					doUnit.IsVisible = false;
-					doUnit.IsPrintable = false;
+					textObject.IsVisible = false;
+					textObject.IsPrintable = false;
 				}
 			// Only Validity is reported after the visibility change. No unit is involved here.
-			calcInfo.CheckAttribute(doUnit, "Validity");
+			calcInfo.CheckAttribute(textObject, "Validity");
 			} // DoCalculate
 		}
 	/// <summary>
