@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                   objectParameter.Unit = new LocalizedString("DeviceModelResources", "Hertz_Hz", "c4c8d00d-01fb-d2bd-6fce-a9d7342372a3", "Hz", "UNIT", new object[] { });
                   break;
 
-              case 2281: //% -Dropdown value is the same than DD file index 2281
+              case 2281: //blank unit -Dropdown value is the same than DD file index 2281
                   objectParameter.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "22097667-5637-62e5-1334-1017d5344a6f", " ", "UNIT", new object[] { });
                   break;
           }

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					break;
 				// Codes 32989 and 2281 both give the NoUnit text, a single space. Both therefore
 				// show the same blank unit, each with its own resource identifier.
-				case 32989: // 32989 %
+				case 32989: // 32989 none (blank unit)
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fa298369-2025-7dfd-2359-039665d7e4ea", " ", "UNIT");
 					break;
 				// A leading zero does not make a C# integer literal octal, so 02289 is decimal
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 251: // 251 mA
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c7d00d-01fb-d2bd-70ce-ce9e342372a3", "mA", "UNIT");
 					break;
-				case 32989: // 32989 %
+				case 32989: // 32989 none (blank unit)
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "12225b71-3f41-69e5-9fd4-c1a780c0e3f9", " ", "UNIT");
 					break;
 				case 02289: // 02289 Hz
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 251: // 251 mA
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8d00d-01fb-d2bd-70ce-ce9e342372a3", "mA", "UNIT");
 					break;
-				case 32989: // 32989 %
+				case 32989: // 32989 none (blank unit)
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "13225b71-3f41-69e5-9fd4-c1a780c0e3f9", " ", "UNIT");
 					break;
 				case 02289: // 02289 Hz
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 251: // 251 mA
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c70d-0dd2-d6cb-a7e3-c08f9390b3a3", "mA", "UNIT");
 					break;
-				case 32989: // 32989 %
+				case 32989: // 32989 none (blank unit)
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb297b73-2025-7dfd-2359-039665d7e4ea", " ", "UNIT");
 					break;
 				case 02289: // 02289 Hz
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 251: // 251 mA
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c8c715-03d2-d6cb-a7e3-c08f9390b3a3", "mA", "UNIT");
 					break;
-				case 32989: // 32989 %
+				case 32989: // 32989 none (blank unit)
 					doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fb298369-2025-7dfd-2359-039665d7e4ea", " ", "UNIT");
 					break;
 				case 02289: // 02289 Hz
@@ -364,7 +364,7 @@ public class C4WHBTR_InputOutputSlot1Data1Value_3_GlobalDep: global::CoDIA.Exten
 			case 251: // 251 mA
 				doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c7d00d-01fb-d2bd-71ce-ce9e332372a3", "mA", "UNIT");
 				break;
-			case 32989: // 32989 %
+			case 32989: // 32989 none (blank unit)
 				doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "12225b71-3f41-69e6-9fd4-c1a680c0e3f9", " ", "UNIT");
 				break;
 			case 02289: // 02289 Hz
@@ -394,7 +394,7 @@ public class C4WHBTR_InputOutputSlot1Data1MinLimit_3_GlobalDep: global::CoDIA.Ex
 			case 251: // 251 mA
 				doUnit.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "c4c7c715-03d2-d6cb-a7e3-c0909290b3a3", "mA", "UNIT");
 				break;
-			case 32989: // 32989 %
+			case 32989: // 32989 none (blank unit)
 				doUnit.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "fa298369-2025-7dfd-2359-049565d7e4ea", " ", "UNIT");
 				break;
 			case 02289: // 02289 Hz
