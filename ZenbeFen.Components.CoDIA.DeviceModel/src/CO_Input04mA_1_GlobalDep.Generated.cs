@@ -11,19 +11,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo) {
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject coinput04ma1 = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1FactoryLimitRangeUnitC = (this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1UpperFactoryLimitC = (this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1RangeUnitC = (this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1PercentValueUnitC = (this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1SelectorC = (this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject coinput04ma1OperatingModeC = (this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1UnitC = (this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coinput04ma1OperatingModeUnitC = (this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
-            calcInfo.CheckArgument(coinput04ma1RangeUnitC);
-            // The range unit code picks the unit text and limits; a code not listed leaves Unit,
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject suCorrVolumeFlow1 = (this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject suDensity1 = (this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coInputSelector1 = (this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject suMassFlow1 = (this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject coOperatingMode1 = (this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject stdLockingState1 = (this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject suTemperature1 = (this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject suVolumeFlow1 = (this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            calcInfo.CheckArgument(coInputSelector1);
+            // The input selector code picks the unit text and limits; a code not listed leaves Unit,
             // Min and Max as they were from the previous run, and the attributes are still checked
             // below.
-            switch (coinput04ma1RangeUnitC.Value) {
+            switch (coInputSelector1.Value) {
                 case ((ushort)(1125)):
                     coinput04ma1.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Percent_%", "2f815c95-4516-13f1-eb2f-0e0c17c5d62c", "%", "UNIT");
                     // This pair stays just inside float.MaxValue (about 3.4028E+38), unlike the
@@ -37,16 +37,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     coinput04ma1.Max = 3E+38f;
                     break;
                 case ((ushort)(32850)):
-                    calcInfo.CheckArgument(coinput04ma1UpperFactoryLimitC);
+                    calcInfo.CheckArgument(suDensity1);
                     // Here the unit text is taken from the current entry of another enumerated
                     // argument; if it has none, the error is logged and the old Unit is kept while
                     // Min and Max are still updated.
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1UpperFactoryLimitCCEnumListItem = coinput04ma1UpperFactoryLimitC.GetCurrentItem();
-                    if ((coInput04mA1UpperFactoryLimitCCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1UpperFactoryLimitCCEnumListItem.Description;
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suDensity1EnumListItem = suDensity1.GetCurrentItem();
+                    if ((suDensity1EnumListItem != null)) {
+                        coinput04ma1.Unit = suDensity1EnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1UpperFactoryLimitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suDensity1.Tag)));
                     }
                     coinput04ma1.Min = 0f;
                     // 1.4E+21 is the upper limit shared by every case whose unit comes from an
@@ -56,19 +56,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     break;
                 case ((ushort)(1042)):
                     // Only this argument is registered for cases 1042 and 33101, so changes to it
-                    // trigger recalculation only while the range unit is one of those codes.
-                    calcInfo.CheckArgument(coinput04ma1UnitC);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1UnitCEnumListItem = coinput04ma1UnitC.GetCurrentItem();
-                    if ((coInput04mA1UnitCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1UnitCEnumListItem.Description;
+                    // trigger recalculation only while the input selector is one of those codes.
+                    calcInfo.CheckArgument(suTemperature1);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suTemperature1EnumListItem = suTemperature1.GetCurrentItem();
+                    if ((suTemperature1EnumListItem != null)) {
+                        coinput04ma1.Unit = suTemperature1EnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1UnitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suTemperature1.Tag)));
                     }
                     // The range follows the sub-unit; each pair spans the same interval, for
                     // example -273.15 to 99726.85 is 100000 wide. An unlisted sub-unit code keeps
                     // the previous Min and Max.
-                    switch (coinput04ma1UnitC.Value) {
+                    switch (suTemperature1.Value) {
                         case ((ushort)(1001)):
                             coinput04ma1.Min = -273.15f;
                             coinput04ma1.Max = 99726.85f;
@@ -91,13 +91,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     }
                     break;
                 case ((ushort)(32961)):
-                    calcInfo.CheckArgument(coinput04ma1PercentValueUnitC);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1PercentValueUnitCEnumListItem = coinput04ma1PercentValueUnitC.GetCurrentItem();
-                    if ((coInput04mA1PercentValueUnitCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1PercentValueUnitCEnumListItem.Description;
+                    calcInfo.CheckArgument(suMassFlow1);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suMassFlow1EnumListItem = suMassFlow1.GetCurrentItem();
+                    if ((suMassFlow1EnumListItem != null)) {
+                        coinput04ma1.Unit = suMassFlow1EnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1PercentValueUnitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suMassFlow1.Tag)));
                     }
                     coinput04ma1.Min = -1.4E+21f;
                     coinput04ma1.Max = 1.4E+21f;
@@ -133,13 +133,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     coinput04ma1.Max = 1.4E+21f;
                     break;
                 case ((ushort)(33093)):
-                    calcInfo.CheckArgument(coinput04ma1FactoryLimitRangeUnitC);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1FactoryLimitRangeUnitCEnumListItem = coinput04ma1FactoryLimitRangeUnitC.GetCurrentItem();
-                    if ((coInput04mA1FactoryLimitRangeUnitCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1FactoryLimitRangeUnitCEnumListItem.Description;
+                    calcInfo.CheckArgument(suCorrVolumeFlow1);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suCorrVolumeFlow1EnumListItem = suCorrVolumeFlow1.GetCurrentItem();
+                    if ((suCorrVolumeFlow1EnumListItem != null)) {
+                        coinput04ma1.Unit = suCorrVolumeFlow1EnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1FactoryLimitRangeUnitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suCorrVolumeFlow1.Tag)));
                     }
                     coinput04ma1.Min = -1.4E+21f;
                     coinput04ma1.Max = 1.4E+21f;
@@ -157,15 +157,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // Same handling as case 1042, including the sub-unit range table, so a change to
                 // one table has to be copied to the other.
                 case ((ushort)(33101)):
-                    calcInfo.CheckArgument(coinput04ma1UnitC);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1UnitCCEnumListItem = coinput04ma1UnitC.GetCurrentItem();
-                    if ((coInput04mA1UnitCCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1UnitCCEnumListItem.Description;
+                    calcInfo.CheckArgument(suTemperature1);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suTemperature1CEnumListItem = suTemperature1.GetCurrentItem();
+                    if ((suTemperature1CEnumListItem != null)) {
+                        coinput04ma1.Unit = suTemperature1CEnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1UnitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suTemperature1.Tag)));
                     }
-                    switch (coinput04ma1UnitC.Value) {
+                    switch (suTemperature1.Value) {
                         case ((ushort)(1001)):
                             coinput04ma1.Min = -273.15f;
                             coinput04ma1.Max = 99726.85f;
@@ -185,13 +185,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     }
                     break;
                 case ((ushort)(33122)):
-                    calcInfo.CheckArgument(coinput04ma1OperatingModeUnitC);
-                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem coInput04mA1OperatingModeUnitCEnumListItem = coinput04ma1OperatingModeUnitC.GetCurrentItem();
-                    if ((coInput04mA1OperatingModeUnitCEnumListItem != null)) {
-                        coinput04ma1.Unit = coInput04mA1OperatingModeUnitCEnumListItem.Description;
+                    calcInfo.CheckArgument(suVolumeFlow1);
+                    global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem suVolumeFlow1EnumListItem = suVolumeFlow1.GetCurrentItem();
+                    if ((suVolumeFlow1EnumListItem != null)) {
+                        coinput04ma1.Unit = suVolumeFlow1EnumListItem.Description;
                     }
                     else {
-                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + coinput04ma1OperatingModeUnitC.Tag)));
+                        global::CoDIA.Infrastructure.Logging.Log.Error(((object)(this)), (("Current item is null! DataObject: " + suVolumeFlow1.Tag)));
                     }
                     coinput04ma1.Min = -1.4E+21f;
                     coinput04ma1.Max = 1.4E+21f;
@@ -203,12 +203,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             calcInfo.CheckAttribute(coinput04ma1, "Range");
             calcInfo.CheckAttribute(coinput04ma1, "Default");
             global::CoDIA.Infrastructure.Logging.Log.Debug(((object)(this)), "IsVisible Dependency: IsCOInputSelectorNotOffANDCOOperatingmodeNotFixed");
-            calcInfo.CheckArgument(coinput04ma1SelectorC);
+            calcInfo.CheckArgument(coOperatingMode1);
             // Both operands compare against 32904, so the parameter is visible and printable
-            // exactly when the selector is not 32904; the operating mode takes no part here
-            // despite the logged dependency name.
-            if ((((coinput04ma1SelectorC.Value != ((ushort)(32904))) 
-                        && (coinput04ma1SelectorC.Value != ((ushort)(32904))))))
+            // exactly when the operating mode is not 32904 (fixed current); the input selector
+            // takes no part here despite the logged dependency name.
+            if ((((coOperatingMode1.Value != ((ushort)(32904))) 
+                        && (coOperatingMode1.Value != ((ushort)(32904))))))
             {
                 coinput04ma1.IsVisible = true;
                 coinput04ma1.IsPrintable = true;
@@ -222,22 +222,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // new visibility.
             calcInfo.CheckAttribute(coinput04ma1, "Validity");
             global::CoDIA.Infrastructure.Logging.Log.Debug(((object)(this)), "Parameter: CO_Input04mA_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(coinput04ma1OperatingModeC);
-            // Writing is allowed only when neither bit 256 nor bit 512 of the operating mode is
-            // set; either bit alone forces IsDeviceWritable to false regardless of the selector.
-            if ((((coinput04ma1OperatingModeC.Value & 256) 
+            calcInfo.CheckArgument(stdLockingState1);
+            // Writing is allowed only when neither bit 256 nor bit 512 of the locking state is
+            // set; either bit alone forces IsDeviceWritable to false regardless of the mode.
+            if ((((stdLockingState1.Value & 256) 
                         != 256) 
-                        && ((coinput04ma1OperatingModeC.Value & 512) 
+                        && ((stdLockingState1.Value & 512) 
                         != 512)))
             {
                 global::CoDIA.Infrastructure.Logging.Log.Debug(((object)(this)), "Parameter: CO_Input04mA_1 start IsWriteable Dependency: IsNotCurrentOperatingModeFixedCurrent");
-                // These repeat the argument checks from lines 182 and 196 inside the writable
-                // branch.
-                calcInfo.CheckArgument(coinput04ma1SelectorC);
-                calcInfo.CheckArgument(coinput04ma1OperatingModeC);
-                // With both mode bits clear, the selector still decides: value 32904 blocks
+                // These repeat the argument checks made above, inside the writable branch.
+                calcInfo.CheckArgument(coOperatingMode1);
+                calcInfo.CheckArgument(stdLockingState1);
+                // With both lock bits clear, the operating mode still decides: value 32904 blocks
                 // writing just as it hides the parameter above.
-                if ((coinput04ma1SelectorC.Value != ((ushort)(32904))))
+                if ((coOperatingMode1.Value != ((ushort)(32904))))
                 {
                     coinput04ma1.IsDeviceWritable = true;
                 }
