@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
     
         /// <summary>
-        /// This wizard uses the same resource key as the form at line 33, but a different id. Keep
+        /// This wizard uses the same resource key as the form Online_EmptyPipeDetection20_1082624889_1104530830_1 above, but a different id. Keep
         /// that in mind if the two are merged or made to share one resource entry.
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EmptyPipeDetection20_1104530830_1941290219_1_Attrs()

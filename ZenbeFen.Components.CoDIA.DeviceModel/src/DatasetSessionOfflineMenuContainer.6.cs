@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         } 		
         /// <summary>
         /// This menu is only visible from user level 2 upward. It uses the HeartbeatMonitoring
-        /// resource key with a different label GUID than the pair at 162 and 173. Each label
+        /// resource key with a different label GUID than the help-area pair below. Each label
         /// therefore resolves by its own GUID.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_Heartbeat20Monitoring_1520392094_1501025997_1_Attrs() 
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of the pulse/frequency/switch output menu at 51. Both share
+        /// This is the help-page twin of the pulse/frequency/switch output menu below. Both share
         /// the resource key and label GUID, so one translation covers both. They differ only in the
         /// "HELPPAGE" style and their own item list type.
         /// </summary>
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is a MENU-style entry with a constant item list. Its help area at 40 must keep the
+        /// This is a MENU-style entry with a constant item list. Its help area above must keep the
         /// same label to stay paired in the UI.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_PFSOutput20_1527442696_13592492_1_Attrs() 
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of the access rights menu at 95. Both share the AccessRights
+        /// This is the help-page twin of the access rights menu below. Both share the AccessRights
         /// key and GUID.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_UserManagement20_HelpArea_1662147662_1736067739_1_Attrs() 
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// Access rights is a plain MENU-style entry. Its label matches the help area at 84.
+        /// Access rights is a plain MENU-style entry. Its label matches the help area above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_UserManagement20_1662147662_1736067739_1_Attrs() 
         { 
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of 117. The description text "Tooling Page #103.1" is carried
+        /// This is the help-page twin of the menu below. The description text "Tooling Page #103.1" is carried
         /// through identically in both labels.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_SimulationDiagnostic_HelpArea_1666478242_1174217908_1_Attrs() 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is a MENU-style entry readable from user level 1, paired with the help area at 106.
+        /// This is a MENU-style entry readable from user level 1, paired with the help area above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_SimulationDiagnostic_1666478242_1174217908_1_Attrs() 
         { 
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of the HART configuration menu at 151. Both share the same
+        /// This is the help-page twin of the HART configuration menu below. Both share the same
         /// label and user level 1.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_HARTConfig20_HelpArea_1714084359_949371148_1_Attrs() 
@@ -195,8 +195,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is a MENU-style entry whose item list type is distinct from the help area's list at
-        /// 140.
+        /// This is a MENU-style entry whose item list type is distinct from the help area's list
+        /// above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_HARTConfig20_1714084359_949371148_1_Attrs() 
         { 
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of 173. Both keep user level 2 and the same label GUID, so
+        /// This is the help-page twin of the menu below. Both keep user level 2 and the same label GUID, so
         /// raising or lowering one without the other shows the help area and its menu at different
         /// levels.
         /// </summary>
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the MENU-style heartbeat entry at user level 2, sharing its label GUID with 162.
+        /// This is the MENU-style heartbeat entry at user level 2, sharing its label GUID with the help area above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_Heartbeat20Monitoring_1719304789_1520392094_1_Attrs() 
         { 
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// User management shares the trailing number 527517088 with software configuration at 73.
+        /// User management shares the trailing number 527517088 with software configuration above.
         /// It is an IMAGE_SMALL entry, unlike the MENU-style access rights pair.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_UserManagement20_1736067739_527517088_1_Attrs() 
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         } 		
         /// <summary>
         /// This is an IMAGE_SMALL information entry whose label key is InformationX. It shares the
-        /// trailing number 830651784 with the output menu at 195.
+        /// trailing number 830651784 with the output menu above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_HARTInfo_1762855461_830651784_1_Attrs() 
         { 
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is the help-page twin of the low flow cut off menu at 228. Both share the same
+        /// This is the help-page twin of the low flow cut off menu below. Both share the same
         /// label and user level 1.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_LowFlowCutoff20_HelpArea_1775250883_370943424_1_Attrs() 
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
              };
         } 		
         /// <summary>
-        /// This is a MENU-style entry with a constant item list, paired with the help area at 217.
+        /// This is a MENU-style entry with a constant item list, paired with the help area above.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_LowFlowCutoff20_1775250883_370943424_1_Attrs() 
         { 

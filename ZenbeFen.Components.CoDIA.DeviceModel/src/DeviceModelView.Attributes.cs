@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] Online_SystemUnits_HelpArea_1257435999_1000861397_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            // This help page and the normal page at 61 share one label key and identifier, so
+            // This help page and the normal page below share one label key and identifier, so
             // renaming or retranslating "SystemUnits" changes both. They differ only in style:
             // here a "HELPPAGE" string, there the NormalMenu enum value.
             attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE");
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         
         /// <summary>
-        /// Help area for the totalizer page at 127.
+        /// Help area for the totalizer page below.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Totalizer_HelpArea_1360815184_355755369_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE");
             attrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.FullAccess);
             attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Totalizer_HelpArea_1360815184_355755369_1_MenuItemsList));
-            // The resource key "TotalizerX" is shared with the normal totalizer page at 133, so
+            // The resource key "TotalizerX" is shared with the normal totalizer page below, so
             // both show the same localized text.
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "d4f1d9dd-c7e3-c03a-3150-44444e3e6ebc", "Totalizer", "no description available");
             attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         
         /// <summary>
-        /// Help area for the HART information page at 149. It is the only pair here whose
+        /// Help area for the HART information page below. It is the only pair here whose
         /// description is not "no description available".
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_HARTInfoPage_HelpArea_1365283122_1762855461_1_Attrs() {
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE");
             attrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.FullAccess);
             attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfoPage_HelpArea_1365283122_1762855461_1_MenuItemsList));
-            // The description text "Tooling Page #80 " here matches the one at 155 character for
+            // The description text "Tooling Page #80 " here matches the one below character for
             // character, including the trailing space. Edit both together so the help and normal
             // pages keep one resource entry.
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HARTInformation", "dcabb3e9-e6e4-d0a2-a1b5-857f8b64a9d3", "HART information", "Tooling Page #80 ");
@@ -214,13 +214,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         
         /// <summary>
-        /// Help area for totalizer handling. It is paired with the NormalMenu page at 171.
+        /// Help area for totalizer handling. It is paired with the NormalMenu page below.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_TotalizersHandling20_HelpArea_1365647110_609310935_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
             attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // Like the other help areas, this page keeps the label of its paired NormalMenu page
-            // at 177 and differs only in style.
+            // below and differs only in style.
             attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE");
             attrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.FullAccess);
             attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersHandling20_HelpArea_1365647110_609310935_1_MenuItemsList));
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         
         /// <summary>
-        /// Help area for device management. It is paired with the page at 204 and shares its label
+        /// Help area for device management. It is paired with the page below and shares its label
         /// key and identifier.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DeviceManagement20_HelpArea_1394863203_859125477_1_Attrs() {
