@@ -56,9 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckAttribute(burstDeviceVariableCode1_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode1_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingState);
-            // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
-            // 256
-            // 512
+            // Locking-state bits 256 (hardware locked) and 512 (temporarily locked) must both be clear.
             if (
                 ((lockingState.Value) & (256)) != (256)
                  &&
@@ -162,9 +160,7 @@ public class HBM_BurstDeviceVariableCode2_1_GlobalDep : AttributeDependency
             calcInfo.CheckAttribute(burstDeviceVariableCode2_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode2_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingState);
-            // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
-            // 256
-            // 512
+            // Locking-state bits 256 (hardware locked) and 512 (temporarily locked) must both be clear.
             if (
                 ((lockingState.Value) & (256)) != (256)
                  &&
@@ -262,9 +258,7 @@ public class HBM_BurstDeviceVariableCode3_1_GlobalDep : AttributeDependency
             calcInfo.CheckAttribute(burstDeviceVariableCode3_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode3_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingState);
-            // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
-            // 256
-            // 512
+            // Locking-state bits 256 (hardware locked) and 512 (temporarily locked) must both be clear.
             if (
                 ((lockingState.Value) & (256)) != (256)
                  &&
@@ -362,9 +356,7 @@ public class HBM_BurstDeviceVariableCode4_1_GlobalDep : AttributeDependency
             calcInfo.CheckAttribute(burstDeviceVariableCode4_1, "Validity");
             Log.Debug(this, "Parameter: HBM_BurstDeviceVariableCode4_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingState);
-            // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
-            // 256
-            // 512
+            // Locking-state bits 256 (hardware locked) and 512 (temporarily locked) must both be clear.
             if (
                 ((lockingState.Value) & (256)) != (256)
                  &&
@@ -437,9 +429,7 @@ public class HBM_BurstMinPeriod_1_GlobalDep : AttributeDependency
             
         Log.Debug(this, "Parameter: HBM_BurstMinPeriod_1 start WriteProtection Dependency");
             calcInfo.CheckArgument(lockingState);
-            // new TurnedOff mit 6-Condition 2559-WriteprotectionbitValue AND 256-BitValueWPnTotalizerreset AND 512-BitValueWPn1aaandn1bTotalizerreset = False
-            // 256
-            // 512
+            // Locking-state bits 256 (hardware locked) and 512 (temporarily locked) must both be clear.
             if (
                 ((lockingState.Value) & (256)) != (256)
                  &&

@@ -10,8 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /// <summary>
         /// Write protection of attribute Handling 
-        ///   - if _arguments[0], bit 9 (SPECIAL CONFIGURATION) is "1"
-        ///   - if _arguments[0], bit 8 (LOCAL OPERATION) is "1"
+        ///   - if _arguments[0], bit 9 (temporarily locked) is "1"
+        ///   - if _arguments[0], bit 8 (hardware locked) is "1"
         ///   ---> attribute Handling becomes Read only           
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
