@@ -51,7 +51,7 @@ public class HO_QvValue_1_GlobalDep : AttributeDependency
 
 
     /// <summary>
-    /// Sets the Unit shown with this float value from the unit code in argument_3. Fixed codes get
+    /// Sets the Unit shown with this float value from the selector code in argument_3. Fixed codes get
     /// a localized literal unit, and the other codes copy the description of the current item of
     /// another enumerated argument. A code with no case leaves Unit as it was.
     /// </summary>

@@ -51,7 +51,7 @@ public class HO_SvValue_1_GlobalDep : AttributeDependency
 
 
     /// <summary>
-    /// Sets the Unit shown with this float value from the unit code in argument_3. Fixed codes give
+    /// Sets the Unit shown with this float value from the selector code in argument_3. Fixed codes give
     /// a localized literal unit, and the other codes copy the description of the current item of
     /// another enumerated argument. Unmatched codes leave Unit unchanged.
     /// </summary>
