@@ -110,7 +110,8 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttrib
 
  /// <summary>
  /// Slot 2 of message 2, labelled "Burst variable 1". The default 250 is shared by every slot
- /// except Code1_3, whose default is 1, so a new message starts with only its first slot assigned.
+ /// except slot 1 of each message (Code1_1 to Code1_3), whose default is 1, so a new message starts
+ /// with only its first slot assigned.
  /// The enum list is DynamicEDDEnumeratedListAttribute over BurstVariables_ENUM8, so the allowed
  /// codes can change at run time. EDDEnumValidationRule then checks the value against whatever list
  /// is current.
