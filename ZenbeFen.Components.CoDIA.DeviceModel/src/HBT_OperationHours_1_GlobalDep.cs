@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 thisObject.IsVisible = false;
                 thisObject.IsPrintable = false;
             }
-            // Only Validity is reported here. The visibility changes are not passed to
-            // CheckAttribute.
+            // Only Validity is reported here; it carries the visibility and printability just
+            // set.
             calcInfo.CheckAttribute(thisObject, "Validity");
         }
     }

@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 thisObject.IsVisible = false;
                 thisObject.IsPrintable = false;
             }
-            // Only Validity is reported here. The visibility and writability changes are not
-            // passed to CheckAttribute.
+            // Only Validity is reported here, for the visibility just set; the writability change
+            // is not reported through Handling.
             calcInfo.CheckAttribute(thisObject, "Validity");
         }
     }
