@@ -38,10 +38,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // DataObject must be a float parameter, or dObj_ is null and the first attribute
             // assignment throws.
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            // The argument order is fixed: index 0 must be the 16-bit write-mode enumeration and
+            // The argument order is fixed: index 0 must be the 16-bit locking-state bit set and
             // index 1 the 32-bit option enumeration. With any other type, as yields null and the
             // first Value read throws a NullReferenceException.
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -71,12 +71,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter3_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
             // Either write-protection bit alone blocks writing. Only a value with both 0x0100 and
             // 0x0200 clear goes on to the option check. For example, 0x0100, 0x0200 and 0x0300 all
             // end as not writable, while 0x00FF goes on.
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter3_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -153,9 +153,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter4_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter4_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter5_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter5_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -293,9 +293,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter6_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter6_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -363,9 +363,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter7_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter7_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -407,7 +407,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -433,9 +433,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter8_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter8_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
@@ -477,7 +477,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public override void DoCalculate( CalcInfo calcInfo ) {
 
             EDDFloatDataObject dObj_ = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject WriteMode = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated16DataObject LockingState = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDBitEnumerated32DataObject SwOptionActive = _arguments[1] as EDDBitEnumerated32DataObject;
 
 
@@ -503,9 +503,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 
             Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter9_1 start WriteProtection Dependency" );
-            calcInfo.CheckArgument( WriteMode );
+            calcInfo.CheckArgument( LockingState );
 
-            if ( ( WriteMode.Value & 0x0100 ) != 0x0100 && ( WriteMode.Value & 0x0200 ) != 0x0200 ) {
+            if ( ( LockingState.Value & 0x0100 ) != 0x0100 && ( LockingState.Value & 0x0200 ) != 0x0200 ) {
 
                 Log.Debug(this, "Parameter: C4W_ApplicationSpecificParameter9_1 start IsWriteable Dependency: IsSwOptionActiveApplicationSpecificCalculation" );
 
