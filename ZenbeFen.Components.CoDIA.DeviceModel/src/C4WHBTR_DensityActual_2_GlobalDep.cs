@@ -30,9 +30,9 @@ public class C4WHBTR_DensityActual_2_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_DensityUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
-var ev_Schwingungsfrequenz = _arguments[1] as EDDBitEnumerated32DataObject;
+var ev_SWOptionActiveOverview = _arguments[1] as EDDBitEnumerated32DataObject;
 
 // Unit-Dependency 
 Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
@@ -41,10 +41,10 @@ calcInfo.CheckArgument(ev_DensityUnitEnum);
 
 // A null current item leaves the unit unchanged and logs an error. The visibility step below still
 // runs.
-var defaultValue = ev_DensityUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_DensityUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
-d.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {
@@ -53,32 +53,32 @@ Log.Error(this, "Current item is null! DataObject: " + ev_DensityUnitEnum.Tag);
 
 // The unit checks come before the visibility step, so the label is refreshed even while the value
 // is hidden.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 
 // Visibility-Dependency
 Log.Debug(this, "IsVisible Dependency: IsSwOptionDensity");
 
-calcInfo.CheckArgument(ev_Schwingungsfrequenz);
+calcInfo.CheckArgument(ev_SWOptionActiveOverview);
 
  // Only bit 8 decides. For example, 0x0103 shows the value, while 0x00FF hides it. Other bits have
  // no effect.
- if ((ev_Schwingungsfrequenz.Value & 0x0100) == 0x0100 )
+ if ((ev_SWOptionActiveOverview.Value & 0x0100) == 0x0100 )
  {
-        d.IsVisible = true;
+        dataObject.IsVisible = true;
         // Printing follows visibility, so a hidden value also drops out of printouts.
-        d.IsPrintable = true;
+        dataObject.IsPrintable = true;
  }
  else
  {
-        d.IsVisible = false;
-        d.IsPrintable = false;
+        dataObject.IsVisible = false;
+        dataObject.IsPrintable = false;
  }
 
     // Visibility is reported through the Validity attribute.
-    calcInfo.CheckAttribute(d, FloatAttribute.Validity);
+    calcInfo.CheckAttribute(dataObject, FloatAttribute.Validity);
 }
 }
 }

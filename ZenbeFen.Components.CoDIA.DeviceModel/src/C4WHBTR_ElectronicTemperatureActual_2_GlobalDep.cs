@@ -30,7 +30,7 @@ public class C4WHBTR_ElectronicTemperatureActual_2_GlobalDep : AttributeDependen
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_ElectronicTemperatureUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 
 // Unit-Dependency 
@@ -40,12 +40,12 @@ calcInfo.CheckArgument(ev_ElectronicTemperatureUnitEnum);
 
 // GetCurrentItem can return null when the enumeration value matches no list item. In that case the
 // label is left as it was and an error is logged.
-var defaultValue = ev_ElectronicTemperatureUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_ElectronicTemperatureUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
 // The description of the enumeration item becomes the unit label as it stands, with no lookup of
 // its own.
-d.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {
@@ -53,10 +53,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_ElectronicTemperatureU
 }
 
 // This check runs even when the item was null, so a stale unit is reported unchanged.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

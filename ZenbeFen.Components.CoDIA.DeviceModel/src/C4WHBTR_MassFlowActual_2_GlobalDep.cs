@@ -29,7 +29,7 @@ public class C4WHBTR_MassFlowActual_2_GlobalDep : AttributeDependency
 {
 public override void DoCalculate(CalcInfo calcInfo)
 {
-var d = DataObject as EDDFloatDataObject;
+var dataObject = DataObject as EDDFloatDataObject;
 var ev_MassFlowUnitEnum = _arguments[0] as EDDEnumerated16DataObject;
 
 // Unit-Dependency 
@@ -39,12 +39,12 @@ calcInfo.CheckArgument(ev_MassFlowUnitEnum);
 
 // A null current item means the enumeration value has no matching list entry. The unit then keeps
 // its previous label and an error is logged.
-var defaultValue = ev_MassFlowUnitEnum.GetCurrentItem(); 
-if (defaultValue != null)
+var unitItem = ev_MassFlowUnitEnum.GetCurrentItem(); 
+if (unitItem != null)
 {
 // The label follows whatever description the unit enumeration lists, so adding a unit there needs
 // no change here.
-d.Unit = defaultValue.Description;
+dataObject.Unit = unitItem.Description;
 }
 else
 {
@@ -52,10 +52,10 @@ Log.Error(this, "Current item is null! DataObject: " + ev_MassFlowUnitEnum.Tag);
 }
 
 // Unit and Default are checked on both paths, including the error path.
-calcInfo.CheckAttribute(d, FloatAttribute.Unit);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Unit);
 
 
-calcInfo.CheckAttribute(d, FloatAttribute.Default);
+calcInfo.CheckAttribute(dataObject, FloatAttribute.Default);
 }
 }
 }

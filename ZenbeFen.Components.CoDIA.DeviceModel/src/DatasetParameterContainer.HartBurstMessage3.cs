@@ -72,7 +72,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAt
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)2E-38),
 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)(-3.4E+38), (Single)3.4E+38),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (Single)(0.00001f)),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBM_BurstTriggerLevel_2_GlobalDep), "HBM_BurstCommand_2", "HBM_BurstTriggerMode_2", "STD_LockingState_1"),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstTriggerLevel", "c9f100e2-050e-bfa1-cbf7-98d0bdcdc588", "Burst trigger level", "no description available"),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstTriggerLevel_TT", "12f4e90a-fbce-d2bb-d9bb-d7b1dab8cbf7", "Enter the burst trigger value that determines together with the option selected in 'Burst trigger mode' parameter the time of burst message", "no description available"),
@@ -110,7 +110,8 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttrib
 
  /// <summary>
  /// Slot 2 of message 2, labelled "Burst variable 1". The default 250 is shared by every slot
- /// except Code1_3, whose default is 1, so a new message starts with only its first slot assigned.
+ /// except slot 1 of each message (Code1_1 to Code1_3), whose default is 1, so a new message starts
+ /// with only its first slot assigned.
  /// The enum list is DynamicEDDEnumeratedListAttribute over BurstVariables_ENUM8, so the allowed
  /// codes can change at run time. EDDEnumValidationRule then checks the value against whatever list
  /// is current.
@@ -268,7 +269,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttrib
   new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((short)1333,(byte)2),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)1000),
-new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((UInt32)0, (UInt32)4294967295),
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((UInt32)0, 4294967295),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "5c7290a8-898a-6a3f-3562-807c160aef28", "ms", "UNIT"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBM_BurstMinPeriod_3_GlobalDep), "STD_LockingState_1"),
@@ -364,7 +365,7 @@ new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttrib
   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)2000),
-new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((UInt32)0, (UInt32)4294967295),
+new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((UInt32)0, 4294967295),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "667290a8-898a-6a3f-3562-807c160aef20", "ms", "UNIT"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HBM_BurstMaxPeriod_3_GlobalDep), "HBM_BurstTriggerMode_3", "STD_LockingState_1"),
