@@ -1,5 +1,7 @@
 using static Host;
 using System.IO;
+using System.Linq;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using FrameHost;
 using Xunit;
 
@@ -32,5 +34,12 @@ public class OfflineModelTests
         Assert.StartsWith("error:", Run(session, "set STD_UserLevel_1 12345"));
         Assert.Equal(before, Run(session, "show STD_UserLevel_1"));
         Assert.Equal("Density adjustment offset (C4W_DensityAdjustOffset_1) = 0 (read-only)", Run(session, "show C4W_DensityAdjustOffset_1"));
+    }
+
+    [Fact]
+    public void DiagnosticSimulationChoicesEachHaveTheirOwnListPosition()
+    {
+        var items = ((IEnumeratedDataObject)new Session().Find("SPV_SimulateDiagCode_1")).Items;
+        Assert.Equal(Enumerable.Range(0, items.Count).Select(i => (decimal)i), items.Select(i => i.Index));
     }
 }
