@@ -71,12 +71,14 @@ public class CommAdapterTests
         Assert.Contains("result Failed, status Closed", Transfer(options));
     }
 
-    [Fact]
-    public void MapVectorResultDependsOnDeviceStatusOnly()
+    [Theory]
+    [InlineData("readmap", "21")]
+    [InlineData("writemap", "22")]
+    public void MapVectorFailsWhenDeviceAnswersNoErrorButPrepareStatusIsAnError(string kind, string transaction)
     {
-        string text = Transfer("readmap arg Transaction13 7");
-        Assert.Contains("answer NoError: 21 05 07 01", text);
-        Assert.Contains("result Ok", text);
+        string text = Transfer(kind + " arg Transaction13 7");
+        Assert.Contains("answer NoError: " + transaction + " 05 07 01", text);
+        Assert.Contains("result Failed, status Closed", text);
     }
 
     [Theory]

@@ -140,9 +140,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.HART.Decorators
                     }
                     else
                     {
-                        // The result depends only on deviceStatus; cmdStatus is logged but does
-                        // not change it.
-                        this.Result = deviceStatus == LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NoError ? LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaResult.Ok : LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaResult.Failed;
+                        // Ok only when both the device status and the prepare command status are
+                        // NoError.
+                        this.Result = deviceStatus == LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NoError && cmdStatus == LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.NoError ? LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaResult.Ok : LANLAVAN.CoDIA.CommAdapter.Base.Enumerations.CaResult.Failed;
                     }
 
                     Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferHART end");
